@@ -1,0 +1,19 @@
+using ProtoBuf;
+
+namespace SolnoVia
+{
+    /// <summary>
+    /// Statistics category codes. Adding a category means taking a new value, because existing
+    /// numbers are already agreed by both sides.
+    /// </summary>
+    [ProtoContract(Name = "TKPIType")]
+    public enum TKPIType : int
+    {
+        [ProtoEnum(Name = "KPI_MAHJONG_MAX_FLOWER", Value = 1)]
+        KPI_MAHJONG_MAX_FLOWER = 1, ///花牌数
+        [ProtoEnum(Name = "KPI_MAHJONG_TEMP_ROOM", Value = 2)]
+        KPI_MAHJONG_TEMP_ROOM = 2,  /// 临时房间
+        [ProtoEnum(Name = "KPI_MAHJONG_CLUB_ROOM", Value = 3)]
+        KPI_MAHJONG_CLUB_ROOM = 3,  /// 私人房间
+    }
+}

@@ -1,0 +1,6 @@
+public abstract class ContextState
+{
+    public abstract void Handle(UpdateContext context);
+
+    public abstract bool UpdateUI();
+}

@@ -1,0 +1,25 @@
+using Spine;
+
+namespace LongCard
+{
+    public class LongCardZuanEffect : LongCardEffectBase
+    {
+        public SkeletonAnimation mZuanEffect;
+        public void PlayerZuanEffect()
+        {
+            if (!mZuanEffect.gameObject.activeSelf)
+            {
+                mZuanEffect.gameObject.SetActive(true);
+            }
+            // Reset restarts the skeleton; the End handler hides the object once the animation
+            // finishes, and repeat calls add further handlers.
+            SkeletonAnimation Peng = mZuanEffect.GetComponent<SkeletonAnimation>();
+            mZuanEffect.Reset();
+            Spine.Animation PengAnimation = Peng.skeleton.data.FindAnimation("play");
+            Peng.state.End += delegate
+            {
+                Peng.gameObject.SetActive(false);
+            };
+        }
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Pairs a level with its experience value.
+/// </summary>
+public class LvData
+{
+    public int level;
+    public long exp;
+
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+using Spine.Unity;
+using Spine;
+
+/// <summary>
+/// Plays the pass animation and hides it when the animation ends.
+/// </summary>
+public class MahJongGuoEffect : MahJongEffectBase
+{
+    public SkeletonAnimation mGuoEffect;
+
+    /// <summary>
+    /// 播放过动画
+    /// </summary>
+    public void PlayerGuoEffect()
+    {
+        if (!mGuoEffect.gameObject.activeSelf)
+        {
+            mGuoEffect.gameObject.SetActive(true);
+        }
+        SkeletonAnimation Peng = mGuoEffect.GetComponent<SkeletonAnimation>();
+        mGuoEffect.Reset();
+        var Pengs = Peng.skeleton.Data.FindAnimation("play");
+        // Handlers pile up across calls because a new one is added on every play.
+        Peng.state.End += delegate
+        {
+            Peng.gameObject.SetActive(false);
+        };
+    }
+}

@@ -1,0 +1,210 @@
+using UnityEngine;
+using MahJong;
+using SolnoVia;
+using Net;
+using System.Collections.Generic;
+using ProtoBuf;
+
+
+
+
+/// <summary>
+/// Plays back recorded match nodes one at a time, in list order; the index only moves forward, so
+/// each node runs at most once.
+/// </summary>
+public class MahJongRecordNode : MonoBehaviour
+{
+    private const string RECORD_FAST_FORWARD_NOTIFY = "MJ_RD_FD";
+    private const string USER_OUT_CARD_NOTIFY = "MJ_OC";
+
+    private const int RECORD_CMD_PLAYER_LINE_STATE = 0;
+    private const int RECORD_CMD_GAME_START = 1;
+    private const int RECORD_CMD_USER_OPERATE_RESULT = 2;
+    private const int RECORD_CMD_USER_SEND_CARD = 3;
+    private const int RECORD_CMD_USER_OUT_CARD = 4;
+
+    public static MahJongRecordNode Instance { get; private set; }
+   
+    private int mRecordNodeIdx = 0;
+
+    private List<MsgRecordNodeList> mRecordNodeList = new List<MsgRecordNodeList>();
+
+
+    void Awake()
+    {
+        Instance = this;
+        // Registered in Awake and removed in OnDestroy so the fast-forward handler never outlives
+        // this component.
+        MessageController.Instance.AddNotification(RECORD_FAST_FORWARD_NOTIFY, RecordFastForward);
+    }
+
+    void OnDestroy()
+    {
+        MessageController.Instance.RemoveNotification(RECORD_FAST_FORWARD_NOTIFY, RecordFastForward);
+
+    }
+    private void RecordFastForward(Notification notify)
+    {
+        if (notify == null)
+            return;
+        // The notification content must be a boxed float; any other type throws on this cast. It
+        // becomes the seconds between playback steps.
+        var InvokeRepeatingTime = (float)notify.Content;
+        // Cancels the running schedule first, so a second fast-forward replaces the step rate
+        // instead of adding a second timer.
+        CancelInvoke("ExecuteRecrordNodeRun");
+        // The string must match the method name exactly. The first step after a rate change waits
+        // 3 seconds, then one node runs each interval.
+        InvokeRepeating("ExecuteRecrordNodeRun", 3.0F, InvokeRepeatingTime);
+    }
+
+    public void ParseRecordNodeList(MsgRecordNodeList RecordNode)
+    {
+        if (RecordNode == null)
+            return;
+        // Nodes are appended, so repeated calls extend the queue without restarting playback.
+        for (int i = 0; i < RecordNode.next_node.Count; ++i)
+        {
+            mRecordNodeList.Add(RecordNode.next_node[i]);
+        }
+        // Runs the first pending node at once; later nodes wait for the repeating timer.
+        ExecuteRecrordNodeRun();
+    }
+
+    public void ExecuteRecrordNodeRun()
+    {
+        // Once the queue is drained, further timer ticks do nothing until more nodes are parsed.
+        if (mRecordNodeIdx >= mRecordNodeList.Count)
+            return;
+
+        // The index advances before the null check, so a null node is skipped rather than blocking
+        // playback.
+        MsgRecordNodeList recNode = mRecordNodeList[mRecordNodeIdx++];
+        if (recNode == null)
+            return;
+        switch (recNode.cmd_id)
+        {
+            case RECORD_CMD_PLAYER_LINE_STATE:
+                {
+                    break;
+                }
+            case RECORD_CMD_GAME_START:
+                {
+                    ParseGameStart(recNode);
+                    break;
+                }
+
+            case RECORD_CMD_USER_OUT_CARD:
+                {
+                    ParseUserOutCard(recNode);
+                    break;
+                }
+
+            case RECORD_CMD_USER_SEND_CARD:
+                {
+                    ParseUserSendCard(recNode);
+                    break;
+                }
+
+            case RECORD_CMD_USER_OPERATE_RESULT:
+                {
+                    ParseUserOperateResult(recNode);
+                    break;
+                }
+
+            default:
+                break;
+        }
+    }
+
+
+
+    void ParseGameStart(MsgRecordNodeList Node)
+    {
+        if (Node == null)
+            return;
+        var playerData = ModuleManager.Instance.GetModule<PlayerData>();
+        if (playerData == null)
+            return;
+        // The replay flag is set before the scene is created, so the new scene starts up already
+        // in replay mode.
+        playerData.GameRecord = true;
+        var mahjongModule =ModuleManager.Instance.GetModule<MahJongModule>();
+        mahjongModule.MahJongRoomData = new MsgMahJongRoom();
+        mahjongModule.MahJongRoomData.banker_id = Node.room_data.banker;
+        AudioManager.Instance.StopBackgroundAudio();
+        // The start node goes to the scene as creation data for the recorded starting state.
+        Game.Instance.CreateScene("TestGame", typeof(MahJongRecordGameScenes), Node);
+    }
+
+    void ParseUserOutCard(MsgRecordNodeList Node)
+    {
+        if (Node == null)
+            return;
+
+        if (Node.card_value.Count <= 0)
+            return;
+
+        var MahJongGameScenes = Game.Instance.CurScene as MahJongRecordGameScenes;
+        if (MahJongGameScenes == null)
+            return;
+
+        var OutCardPlayer = MahJongGameScenes.GetRolePlayer(Node.action_id);
+        if (OutCardPlayer == null)
+            return;
+
+        // Only the first card value is used. It leaves the hand before the hand list below is
+        // copied.
+        OutCardPlayer.RemoveHandCard(Node.card_value[0]);
+
+        MsgOutCard OutCard = new MsgOutCard();
+        OutCard.card = Node.card_value[0];
+        OutCard.index = (int)Node.card_index;
+        OutCard.id = Node.action_id;
+        // One less than the current hand count, e.g. 14 becomes 13 after the discard.
+        OutCard.hand_num = (uint)(OutCardPlayer.HandNum - 1);
+        var HandCard = OutCardPlayer.HandCard;
+        for (int i = 0; i < HandCard.Count; ++i)
+        {
+            OutCard.hand_card.Add(HandCard[i].card);
+        }
+
+
+        Notification notify = new Notification(USER_OUT_CARD_NOTIFY, this, OutCard);
+        notify.Send();
+
+    }
+
+    void ParseUserSendCard(MsgRecordNodeList Node)
+    {
+
+
+
+    }
+
+    void ParseOperateChoice(MsgRecordNodeList Node)
+    {
+
+    }
+
+    void ParseUserOperateResult(MsgRecordNodeList Node)
+    {
+        if (Node == null)
+            return;
+
+        if (Node.card_value.Count <= 0)
+            return;
+
+        var MahJongGameScenes = Game.Instance.CurScene as MahJongGameScenes;
+        if (MahJongGameScenes == null)
+            return;
+
+        var OutCardPlayer = MahJongGameScenes.GetRolePlayer(Node.action_id);
+        if (OutCardPlayer == null)
+            return;
+
+    }
+
+
+
+}

@@ -1,0 +1,12 @@
+using SoyEngine;
+
+public class MissionStartTime : XmlNodeData
+{
+    /// <summary>
+    /// No override of Init, so XmlNodeData handles parsing.
+    /// </summary>
+    public MissionStartTime()
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Net
+{
+    /// <summary>
+    /// Called with each incoming network message.
+    /// </summary>
+    public delegate void MsgHandler(Message msg);
+}

@@ -1,0 +1,43 @@
+/// <summary>
+/// Registration panel; the background sprite and Cancel both close it.
+/// </summary>
+public class RegisterGUI : BaseUI
+{
+    public UIButton mButtonOK;
+    public UIButton mButtonCancel;
+    public UISprite mSpriteBackGround;
+    public UILabel mLabelInputUser;
+    public UILabel mLabelInputPassword;
+    public UILabel mLabelInputPhone;
+
+	public override EnumUIType GetUIType()
+	{
+		return EnumUIType.RegisterGUI;
+	}
+
+    protected override void OnLoad()
+    {
+        // Tapping the background closes the panel like Cancel does.
+        UIManager.SetButtonEventHandler(mSpriteBackGround.gameObject,EnumButtonEvent.OnClick,CloseUI,0,0);
+        UIManager.SetButtonEventHandler(mButtonCancel.gameObject, EnumButtonEvent.OnClick, CloseUI, 0, 0);
+        UIManager.SetButtonEventHandler(mButtonOK.gameObject, EnumButtonEvent.OnClick, EventButtonOK, 0, 0);
+        base.OnLoad();
+    }
+
+
+    protected override void OnRelease()
+    {
+        base.OnRelease();
+    }
+
+    private void CloseUI(ButtonScript obj,object args,int param1,int param2)
+    {
+        UIManager.GetInstance().CloseUI(EnumUIType.RegisterGUI);
+    }
+    /// <summary>
+    /// OK has no effect; the input labels are never read.
+    /// </summary>
+    private void EventButtonOK(ButtonScript obj, object args, int param1, int param2)
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// 商店
+/// 原型 
+/// </summary>
+public class StoreItemPrototype : BaseDataPrototype
+{
+    
+}

@@ -1,0 +1,182 @@
+using UnityEngine;
+using System.Collections;
+using SolnoVia;
+using System.Collections.Generic;
+using System.IO;
+
+public class _JsonDataConvert : MonoBehaviour {
+    /// <summary>
+    /// Each file contributes one MsgRecordNodeList per group of "info", appended in the order the
+    /// files are loaded.
+    /// </summary>
+    public List<MsgRecordNodeList> curList = new List<MsgRecordNodeList>();
+	// Use this for initialization
+	void Start () {
+        // AddRange throws on null, and _GetMsgRecordNodeList returns null for a missing or empty
+        // file, so each named file must exist under Assets/Resources.
+        curList.AddRange(_GetMsgRecordNodeList("111.json"));
+        curList.AddRange(_GetMsgRecordNodeList("222.json"));
+        curList.AddRange(_GetMsgRecordNodeList("333.json"));
+        curList.AddRange(_GetMsgRecordNodeList("444.json"));
+        curList.AddRange(_GetMsgRecordNodeList("Test.json"));
+	}
+
+
+    public List<MsgRecordNodeList> _GetMsgRecordNodeList(string name)
+    {
+        List<MsgRecordNodeList> save = new List<MsgRecordNodeList>();
+        // A single list object is shared by every group, so save holds the same instance once per
+        // group, and every node from every group collects in its next_node.
+        MsgRecordNodeList list = new MsgRecordNodeList();
+
+        // The result goes into a static field that excludes reads, so this call must come before
+        // the loop and is overwritten by each file.
+        data = LoadJsonFromFile(name);
+        if (data == null)
+            return null;
+        
+
+        for (int i = 0; i < excludes.Count; i++)
+        {
+            ArrayList ex = (ArrayList)excludes[i];
+            List<System.Collections.Hashtable> Exclude = new List<System.Collections.Hashtable>();
+            for (int j = 0; j < ex.Count; j++)
+            {
+                Hashtable h = (Hashtable)ex[j];
+                Exclude.Add(h);
+            }
+            for (int j = 0; j < Exclude.Count; j++)
+            {
+                MsgRecordNodeList node_list = new MsgRecordNodeList();
+                MsgRecordShowDown down = new MsgRecordShowDown();
+                MsgRecordRoomInfo room_info = new MsgRecordRoomInfo();
+
+
+                if (Exclude[j].ContainsKey("cmd"))    //客户端发过来的数据
+                {
+                    node_list.cmd_id = uint.Parse(Exclude[j]["cmd"].ToString());
+                }
+                if (Exclude[j].ContainsKey("action"))
+                {
+                    // Parsed as uint before widening, so values above uint range or negative
+                    // values throw even though action_id is ulong.
+                    node_list.action_id = (ulong)(uint.Parse(Exclude[j]["action"].ToString()));
+                }
+                if (Exclude[j].ContainsKey("inde"))
+                {
+                    // Presence is tested on "inde" but the value is read from "action"; with
+                    // "inde" set and "action" absent the indexer gives null and ToString throws.
+                    node_list.action_wik = uint.Parse(Exclude[j]["action"].ToString());
+                }
+
+                if (Exclude[j].ContainsKey("card"))
+                {
+                    node_list.card_index = uint.Parse(Exclude[j]["card"].ToString());
+                }
+                if (Exclude[j].ContainsKey("banker"))
+                {
+                    // Tested on "banker" but also reads "kind", so both keys must exist together.
+                    room_info.special_kind = uint.Parse(Exclude[j]["kind"].ToString());
+                    room_info.banker = (ulong)(uint.Parse(Exclude[j]["banker"].ToString()));
+                }
+                if (Exclude[j].ContainsKey("down"))
+                {
+                    List<MsgRecordEvent> events = new List<MsgRecordEvent>();
+                    MsgRecordEvent e = new MsgRecordEvent();
+                    Hashtable hs = new System.Collections.Hashtable();
+                    ArrayList arrayList = (ArrayList)Exclude[j]["down"];
+                    // Only the first entry of "down" is read; an empty array throws.
+                    hs = (Hashtable)arrayList[0];
+                    ArrayList alist = (ArrayList)hs["event"];
+
+                    // The same event object is overwritten on every pass and never added to
+                    // events, so only the last entry's values remain in it.
+                    for (int m = 0; m < alist.Count; m++)
+                    {
+                        Hashtable h = (Hashtable)alist[m];
+                        e.event_id = uint.Parse(h["event_id"].ToString());
+                        e.count = uint.Parse(h["count"].ToString());
+                    }
+                    down.id = ulong.Parse(hs["role"].ToString());
+                    down.hucard = uint.Parse(hs["hu"].ToString());
+                    // Scores go through uint before widening to long, so negative values in the
+                    // JSON throw.
+                    down.score = (long)(uint.Parse(hs["score"].ToString()));
+                    down.fixedscore = (long)(uint.Parse(hs["fixed"].ToString()));
+                    down.param1 = (long)(uint.Parse(hs["param1"].ToString()));
+                    down.param2 = (long)(uint.Parse(hs["param2"].ToString()));
+
+                    node_list.showdown_list.Add(down);
+                }
+                if (Exclude[j].ContainsKey("role_date"))
+                {
+                    ArrayList role_date = (ArrayList)Exclude[j]["role_date"];
+                    for (int k = 0; k < role_date.Count; k++)
+                    {
+                        Hashtable ht = new Hashtable();
+                        ht = (Hashtable)role_date[k];
+                        ArrayList card = (ArrayList)ht["card"];
+                        MsgRecordRoleInfo info = new MsgRecordRoleInfo();
+                        for (int m = 0; m < card.Count; m++)
+                        {
+                            info.hand_card.Add(uint.Parse(card[m].ToString()));
+                        }
+                        info.score = (long)(uint.Parse(ht["score"].ToString()));
+                        info.usename = ht["name"].ToString();
+                        info.id = (ulong)(uint.Parse(ht["role"].ToString()));
+
+                        node_list.role_data.Add(info);
+                    }
+                }
+         
+                // room_info is assigned even when "banker" is absent, so nodes then carry a
+                // default room record.
+                node_list.room_data = room_info;
+                list.next_node.Add(node_list);
+            }
+
+            save.Add(list);
+        }
+
+        return save;
+    }
+
+
+    private static Hashtable data = null;
+
+    public ArrayList excludes
+    {
+        get
+        {
+            return (ArrayList)data["info"];
+        }
+    }
+
+
+    public static Hashtable LoadJsonFromFile(string name)
+    {
+        // Reads straight from the file system under Application.dataPath, not through
+        // Resources.Load.
+        if (!File.Exists(Application.dataPath + "/" + "Resources" + "/" + name))
+        {
+            return null;
+        }
+        StreamReader file = new StreamReader(Application.dataPath + "/" + "Resources" + "/" + name);
+        if (file == null)
+        {
+            return null;
+        }
+        string json = file.ReadToEnd();
+        if (json.Length <= 0)
+        {
+
+            return null;
+        }
+        else
+        {
+            // The cast throws when the top-level JSON is not an object. A null result from
+            // malformed text flows back to the caller's null check.
+            return (Hashtable)MiniJSON.jsonDecode(json);
+        }
+    }
+}
