@@ -24,6 +24,22 @@ namespace SolnoVia {
         STATE_GUANDAN_APPLY_DISS = 64,
          [ProtoEnum(Name = "STATE_GUANDAN_ROOM_MASTER", Value = 128)]
          STATE_GUANDAN_ROOM_MASTER = 128,
+         [ProtoEnum(Name = "_RS_KNOWGAMESTART", Value = 1)]
+         _RS_KNOWGAMESTART = 1,
+         [ProtoEnum(Name = "_RS_COMPAREPOKER", Value = 2)]
+         _RS_COMPAREPOKER = 2,
+         [ProtoEnum(Name = "_RS_WAITCOMPARE", Value = 4)]
+         _RS_WAITCOMPARE = 4,
+         [ProtoEnum(Name = "_RS_RESULT", Value = 8)]
+         _RS_RESULT = 8,
+         [ProtoEnum(Name = "_RS_WAITALLSENDCARDS_END", Value = 16)]
+         _RS_WAITALLSENDCARDS_END = 16,
+         [ProtoEnum(Name = "_RS_WAITNEXTCOMPAREROUND", Value = 32)]
+         _RS_WAITNEXTCOMPAREROUND = 32,
+         [ProtoEnum(Name = "_RS_GETSCORE", Value = 64)]
+         _RS_GETSCORE = 64,
+         [ProtoEnum(Name = "_RS_BIGPLAYERTELL", Value = 128)]
+         _RS_BIGPLAYERTELL = 128,
     }
 
     /// <summary>
@@ -63,5 +79,53 @@ namespace SolnoVia {
         TGuanDanStateShowDown = 10,
          [ProtoEnum(Name = "TGuanDanStateEnd", Value = 11)]
          TGuanDanStateEnd = 11,
+         [ProtoEnum(Name = "_GS_LOGINING", Value = 0)]
+         _GS_LOGINING = 0,
+         [ProtoEnum(Name = "TGameState_Ready", Value = 0)]
+         TGameState_Ready = 0,
+         [ProtoEnum(Name = "_GS_STARTING", Value = 1)]
+         _GS_STARTING = 1,
+         [ProtoEnum(Name = "TGameState_Assort", Value = 1)]
+         TGameState_Assort = 1,
+         [ProtoEnum(Name = "_GS_COMPAREPOKER", Value = 2)]
+         _GS_COMPAREPOKER = 2,
+         [ProtoEnum(Name = "TGameState_UpsetCard", Value = 2)]
+         TGameState_UpsetCard = 2,
+         [ProtoEnum(Name = "_GS_WAITCOMPARE", Value = 3)]
+         _GS_WAITCOMPARE = 3,
+         [ProtoEnum(Name = "TGameState_ResetCard", Value = 3)]
+         TGameState_ResetCard = 3,
+         [ProtoEnum(Name = "_GS_RESULT", Value = 4)]
+         _GS_RESULT = 4,
+         [ProtoEnum(Name = "TGameState_Waiting", Value = 4)]
+         TGameState_Waiting = 4,
+         [ProtoEnum(Name = "_GS_WAITALLSENDCARDS_END", Value = 5)]
+         _GS_WAITALLSENDCARDS_END = 5,
+         [ProtoEnum(Name = "TGameState_UserGive", Value = 5)]
+         TGameState_UserGive = 5,
+         [ProtoEnum(Name = "_GS_WAITNEXTCOMPAREROUND", Value = 6)]
+         _GS_WAITNEXTCOMPAREROUND = 6,
+         [ProtoEnum(Name = "TGameState_UserOutCard", Value = 6)]
+         TGameState_UserOutCard = 6,
+         [ProtoEnum(Name = "_GS_GETSCORE", Value = 7)]
+         _GS_GETSCORE = 7,
+         [ProtoEnum(Name = "TGameState_ShowCard", Value = 7)]
+         TGameState_ShowCard = 7,
+         [ProtoEnum(Name = "_GS_BIGPLAYERTELL", Value = 8)]
+         _GS_BIGPLAYERTELL = 8,
+         [ProtoEnum(Name = "TGameState_GameOver", Value = 8)]
+         TGameState_GameOver = 8,
+         [ProtoEnum(Name = "_GS_ENDING", Value = 9)]
+         _GS_ENDING = 9,
+         [ProtoEnum(Name = "TGameState_WaitForArrange", Value = 9)]
+         TGameState_WaitForArrange = 9,
+         [ProtoEnum(Name = "_GS_INGAMESTART", Value = 10)]
+         _GS_INGAMESTART = 10,
+         [ProtoEnum(Name = "TGameState_CalculateScore", Value = 10)]
+         TGameState_CalculateScore = 10,
+         [ProtoEnum(Name = "_GS_FINAL", Value = 11)]
+         _GS_FINAL = 11,
+         [ProtoEnum(Name = "TGameState_ExamineCard", Value = 11)]
+         TGameState_ExamineCard = 11,
     }
 }

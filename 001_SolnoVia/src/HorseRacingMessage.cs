@@ -13,6 +13,14 @@ namespace SolnoVia {
         HorseStateStartPour = 1,
         [ProtoEnum(Name = "HorseStateFinish", Value = 2)]
         HorseStateFinish = 2,
+        [ProtoEnum(Name = "HS_BETTING", Value = 1)]
+        HS_BETTING = 1,
+        [ProtoEnum(Name = "_HS_STARTING", Value = 1)]
+        _HS_STARTING = 1,
+        [ProtoEnum(Name = "HS_RACING", Value = 2)]
+        HS_RACING = 2,
+        [ProtoEnum(Name = "_HS_END", Value = 2)]
+        _HS_END = 2,
     }
 
     /// <summary>
@@ -27,6 +35,12 @@ namespace SolnoVia {
         ResultLose = 2,
         [ProtoEnum(Name = "ResultWait", Value = 3)]
         ResultWait = 3,
+        [ProtoEnum(Name = "_RESULT_TYPE_SINGLE", Value = 1)]
+        _RESULT_TYPE_SINGLE = 1,
+        [ProtoEnum(Name = "_RESULT_TYPE_DOUBLE", Value = 2)]
+        _RESULT_TYPE_DOUBLE = 2,
+        [ProtoEnum(Name = "_RESULT_TYPE_TREBLE", Value = 3)]
+        _RESULT_TYPE_TREBLE = 3,
 
     }
     /// <summary>
@@ -41,5 +55,11 @@ namespace SolnoVia {
         PlaceBet = 2,
         [ProtoEnum(Name = "ShowBet", Value = 3)]
         ShowBet = 3,
+        [ProtoEnum(Name = "_ROUND_BET_TYPE_FIRST", Value = 1)]
+        _ROUND_BET_TYPE_FIRST = 1,
+        [ProtoEnum(Name = "_ROUND_BET_TYPE_SECOND", Value = 2)]
+        _ROUND_BET_TYPE_SECOND = 2,
+        [ProtoEnum(Name = "_ROUND_BET_TYPE_THIRD", Value = 3)]
+        _ROUND_BET_TYPE_THIRD = 3,
     }
 }

@@ -20,7 +20,15 @@ namespace SolnoVia
         [ProtoEnum(Name = "TLPW_NOOUTCARD", Value = 4)]
         TLPW_NOOUTCARD = 4, //过
         [ProtoEnum(Name = "TLPW_OUTCARD", Value = 8)]
-        TLPW_OUTCARD = 8,   //出牌	
+        TLPW_OUTCARD = 8,   //出牌
+        [ProtoEnum(Name = "LPW_NORMAL", Value = 1)]
+        LPW_NORMAL = 1,
+        [ProtoEnum(Name = "LPW_NO_CARD_P", Value = 2)]
+        LPW_NO_CARD_P = 2,
+        [ProtoEnum(Name = "LPW_PAIRS", Value = 4)]
+        LPW_PAIRS = 4,
+        [ProtoEnum(Name = "LPW_THREE", Value = 8)]
+        LPW_THREE = 8,	
     }
 
 
@@ -84,6 +92,50 @@ namespace SolnoVia
         STATE_TLPS_REBEL = 1048576,	//造反
         [ProtoEnum(Name = "STATE_TLPS_TRUST", Value = 2097152)]
         STATE_TLPS_TRUST = 2097152,	//托管
+        [ProtoEnum(Name = "LPS_OBSERVER", Value = 1)]
+        LPS_OBSERVER = 1,
+        [ProtoEnum(Name = "LPS_READY", Value = 2)]
+        LPS_READY = 2,
+        [ProtoEnum(Name = "LPS_PLAING", Value = 4)]
+        LPS_PLAING = 4,
+        [ProtoEnum(Name = "LPS_GRAP_ONE", Value = 8)]
+        LPS_GRAP_ONE = 8,
+        [ProtoEnum(Name = "LPS_GRAP_TWO", Value = 16)]
+        LPS_GRAP_TWO = 16,
+        [ProtoEnum(Name = "LPS_GRAP_THREE", Value = 32)]
+        LPS_GRAP_THREE = 32,
+        [ProtoEnum(Name = "LPS_SHOW", Value = 64)]
+        LPS_SHOW = 64,
+        [ProtoEnum(Name = "LPS_DOUBLE", Value = 128)]
+        LPS_DOUBLE = 128,
+        [ProtoEnum(Name = "LPS_CALL", Value = 256)]
+        LPS_CALL = 256,
+        [ProtoEnum(Name = "LPS_NOT_DOUBLE", Value = 512)]
+        LPS_NOT_DOUBLE = 512,
+        [ProtoEnum(Name = "LPS_INTRUST", Value = 1024)]
+        LPS_INTRUST = 1024,
+        [ProtoEnum(Name = "LPS_UNINTRUST", Value = 2048)]
+        LPS_UNINTRUST = 2048,
+        [ProtoEnum(Name = "LPS_PLAY", Value = 4096)]
+        LPS_PLAY = 4096,
+        [ProtoEnum(Name = "LPS_NOT_PLAY", Value = 8192)]
+        LPS_NOT_PLAY = 8192,
+        [ProtoEnum(Name = "LPS_GRAP_LAND_SCORE", Value = 16384)]
+        LPS_GRAP_LAND_SCORE = 16384,
+        [ProtoEnum(Name = "LPS_LIGHT_SCORE", Value = 32768)]
+        LPS_LIGHT_SCORE = 32768,
+        [ProtoEnum(Name = "LPS_HIDE", Value = 65536)]
+        LPS_HIDE = 65536,
+        [ProtoEnum(Name = "LPS_SHOW_LEFT_COUNT", Value = 131072)]
+        LPS_SHOW_LEFT_COUNT = 131072,
+        [ProtoEnum(Name = "LPS_LAND_ESCAPE", Value = 262144)]
+        LPS_LAND_ESCAPE = 262144,
+        [ProtoEnum(Name = "LPS_AUTO_PLAIY_ONCE", Value = 524288)]
+        LPS_AUTO_PLAIY_ONCE = 524288,
+        [ProtoEnum(Name = "LPS_ALLIANCE", Value = 1048576)]
+        LPS_ALLIANCE = 1048576,
+        [ProtoEnum(Name = "LPS_COUNTRYSIDE", Value = 2097152)]
+        LPS_COUNTRYSIDE = 2097152,
     }
 
     /// <summary>
@@ -105,6 +157,16 @@ namespace SolnoVia
         TLRST_HUANGFAN = 8,	//黄番
         [ProtoEnum(Name = "TLRST_OPENKING", Value = 16)]
         TLRST_OPENKING = 16,	//打明
+        [ProtoEnum(Name = "TLRST_DOUBLE_SCORE", Value = 1)]
+        TLRST_DOUBLE_SCORE = 1,
+        [ProtoEnum(Name = "TLRST_LIGHT", Value = 2)]
+        TLRST_LIGHT = 2,
+        [ProtoEnum(Name = "TLRST_NO_DOUBLE", Value = 4)]
+        TLRST_NO_DOUBLE = 4,
+        [ProtoEnum(Name = "TLRST_JIAO_PAI", Value = 8)]
+        TLRST_JIAO_PAI = 8,
+        [ProtoEnum(Name = "TLRST_SHUFFLE", Value = 16)]
+        TLRST_SHUFFLE = 16,
     }
 
     /// <summary>
@@ -148,5 +210,95 @@ namespace SolnoVia
         TLRS_BUYLANLORD = 13,		//买两轮地主状态
         [ProtoEnum(Name = "TLRS_REBEL", Value = 14)]
         TLRS_REBEL = 14,			//造反状态
+        [ProtoEnum(Name = "LRS_DEFALT", Value = 0)]
+        LRS_DEFALT = 0,
+        [ProtoEnum(Name = "ROOM_NOT_INIT", Value = 0)]
+        ROOM_NOT_INIT = 0,
+        [ProtoEnum(Name = "ROOM_STATE_NONE", Value = 0)]
+        ROOM_STATE_NONE = 0,
+        [ProtoEnum(Name = "LRS_READY", Value = 1)]
+        LRS_READY = 1,
+        [ProtoEnum(Name = "ROOM_WAIT_BANKER_INPUT", Value = 1)]
+        ROOM_WAIT_BANKER_INPUT = 1,
+        [ProtoEnum(Name = "ROOM_STATE_GRABWAIT", Value = 1)]
+        ROOM_STATE_GRABWAIT = 1,
+        [ProtoEnum(Name = "LRS_DEAL_CARD", Value = 2)]
+        LRS_DEAL_CARD = 2,
+        [ProtoEnum(Name = "ROOM_BANKER_ASK", Value = 2)]
+        ROOM_BANKER_ASK = 2,
+        [ProtoEnum(Name = "ROOM_STATE_GRAB", Value = 2)]
+        ROOM_STATE_GRAB = 2,
+        [ProtoEnum(Name = "LRS_GRAP_LAND", Value = 3)]
+        LRS_GRAP_LAND = 3,
+        [ProtoEnum(Name = "ROOM_BANKER_ANSWER", Value = 3)]
+        ROOM_BANKER_ANSWER = 3,
+        [ProtoEnum(Name = "ROOM_STATE_DEALWAIT", Value = 3)]
+        ROOM_STATE_DEALWAIT = 3,
+        [ProtoEnum(Name = "LRS_GRAP_ONE", Value = 4)]
+        LRS_GRAP_ONE = 4,
+        [ProtoEnum(Name = "ROOM_CONFIRM_BOTTOM_CARD", Value = 4)]
+        ROOM_CONFIRM_BOTTOM_CARD = 4,
+        [ProtoEnum(Name = "ROOM_STATE_DEAL", Value = 4)]
+        ROOM_STATE_DEAL = 4,
+        [ProtoEnum(Name = "LRS_GRAP_TWO", Value = 5)]
+        LRS_GRAP_TWO = 5,
+        [ProtoEnum(Name = "ROOM_CONFIRM_SPECIAL_TYPE", Value = 5)]
+        ROOM_CONFIRM_SPECIAL_TYPE = 5,
+        [ProtoEnum(Name = "ROOM_STATE_HALFWAY", Value = 5)]
+        ROOM_STATE_HALFWAY = 5,
+        [ProtoEnum(Name = "LRS_GRAP_THREE", Value = 6)]
+        LRS_GRAP_THREE = 6,
+        [ProtoEnum(Name = "ROOM_OUT_CARD", Value = 6)]
+        ROOM_OUT_CARD = 6,
+        [ProtoEnum(Name = "ROOM_STATE_COLWAIT", Value = 6)]
+        ROOM_STATE_COLWAIT = 6,
+        [ProtoEnum(Name = "LRS_DOUBLE", Value = 7)]
+        LRS_DOUBLE = 7,
+        [ProtoEnum(Name = "ROOM_CHOOSE_COLOR", Value = 7)]
+        ROOM_CHOOSE_COLOR = 7,
+        [ProtoEnum(Name = "ROOM_STATE_COL", Value = 7)]
+        ROOM_STATE_COL = 7,
+        [ProtoEnum(Name = "LRS_PLAY", Value = 8)]
+        LRS_PLAY = 8,
+        [ProtoEnum(Name = "ROOM_WAIT_GAME_RESTART", Value = 8)]
+        ROOM_WAIT_GAME_RESTART = 8,
+        [ProtoEnum(Name = "ROOM_STATE_SUCOLWAIT", Value = 8)]
+        ROOM_STATE_SUCOLWAIT = 8,
+        [ProtoEnum(Name = "LRS_GAME_OVER", Value = 9)]
+        LRS_GAME_OVER = 9,
+        [ProtoEnum(Name = "ROOM_GAME_OVER", Value = 9)]
+        ROOM_GAME_OVER = 9,
+        [ProtoEnum(Name = "ROOM_STATE_SUCOL", Value = 9)]
+        ROOM_STATE_SUCOL = 9,
+        [ProtoEnum(Name = "LRS_CALL", Value = 10)]
+        LRS_CALL = 10,
+        [ProtoEnum(Name = "ROOM_CHECK_ACTION", Value = 10)]
+        ROOM_CHECK_ACTION = 10,
+        [ProtoEnum(Name = "ROOM_STATE_SHOWDOWNWAIT", Value = 10)]
+        ROOM_STATE_SHOWDOWNWAIT = 10,
+        [ProtoEnum(Name = "LRS_SHOW", Value = 11)]
+        LRS_SHOW = 11,
+        [ProtoEnum(Name = "ROOM_WAIT_CONTINUE", Value = 11)]
+        ROOM_WAIT_CONTINUE = 11,
+        [ProtoEnum(Name = "ROOM_STATE_SHOWDOWN", Value = 11)]
+        ROOM_STATE_SHOWDOWN = 11,
+        [ProtoEnum(Name = "LRS_LIGHT", Value = 12)]
+        LRS_LIGHT = 12,
+        [ProtoEnum(Name = "ROOM_LIMIT_FINISH", Value = 12)]
+        ROOM_LIMIT_FINISH = 12,
+        [ProtoEnum(Name = "ROOM_STATE_SETTLEMENT", Value = 12)]
+        ROOM_STATE_SETTLEMENT = 12,
+        [ProtoEnum(Name = "LRS_ALLIANCE", Value = 13)]
+        LRS_ALLIANCE = 13,
+        [ProtoEnum(Name = "ROOM_END", Value = 13)]
+        ROOM_END = 13,
+        [ProtoEnum(Name = "ROOM_STATE_READY", Value = 13)]
+        ROOM_STATE_READY = 13,
+        [ProtoEnum(Name = "LRS_WAIT_PLAY", Value = 14)]
+        LRS_WAIT_PLAY = 14,
+        [ProtoEnum(Name = "ROOM_GRAB_BANKER", Value = 14)]
+        ROOM_GRAB_BANKER = 14,
+        [ProtoEnum(Name = "ROOM_STATE_FINISH", Value = 14)]
+        ROOM_STATE_FINISH = 14,
     }
 }

@@ -81,6 +81,68 @@ namespace SolnoVia {
         /// </summary>
         [ProtoEnum(Name = "CHR_MAX", Value = 536870912)]
         CHR_MAX = 536870912,
+        [ProtoEnum(Name = "MJ_CHR_NULL", Value = 0)]
+        MJ_CHR_NULL = 0,
+        [ProtoEnum(Name = "MJ_CHR_ZI_MO", Value = 1)]
+        MJ_CHR_ZI_MO = 1,
+        [ProtoEnum(Name = "MJ_CHR_JIE_PAO", Value = 2)]
+        MJ_CHR_JIE_PAO = 2,
+        [ProtoEnum(Name = "MJ_CHR_GANG_KAI", Value = 4)]
+        MJ_CHR_GANG_KAI = 4,
+        [ProtoEnum(Name = "MJ_CHR_GANG_PAO", Value = 8)]
+        MJ_CHR_GANG_PAO = 8,
+        [ProtoEnum(Name = "MJ_CHR_PENG_PENG", Value = 16)]
+        MJ_CHR_PENG_PENG = 16,
+        [ProtoEnum(Name = "MJ_CHR_QING_YI_SE", Value = 32)]
+        MJ_CHR_QING_YI_SE = 32,
+        [ProtoEnum(Name = "MJ_CHR_NORMAL", Value = 64)]
+        MJ_CHR_NORMAL = 64,
+        [ProtoEnum(Name = "MJ_CHR_SPEED", Value = 128)]
+        MJ_CHR_SPEED = 128,
+        [ProtoEnum(Name = "MJ_CHR_HUAN", Value = 256)]
+        MJ_CHR_HUAN = 256,
+        [ProtoEnum(Name = "MJ_CHR_PAO", Value = 512)]
+        MJ_CHR_PAO = 512,
+        [ProtoEnum(Name = "MJ_CHR_QD", Value = 1024)]
+        MJ_CHR_QD = 1024,
+        [ProtoEnum(Name = "MJ_CHR_QH", Value = 2048)]
+        MJ_CHR_QH = 2048,
+        [ProtoEnum(Name = "MJ_CHR_QT", Value = 4096)]
+        MJ_CHR_QT = 4096,
+        [ProtoEnum(Name = "MJ_CHR_PH", Value = 8192)]
+        MJ_CHR_PH = 8192,
+        [ProtoEnum(Name = "MJ_CHR_PT", Value = 16384)]
+        MJ_CHR_PT = 16384,
+        [ProtoEnum(Name = "MJ_CHR_DH", Value = 32768)]
+        MJ_CHR_DH = 32768,
+        [ProtoEnum(Name = "MJ_CHR_TH", Value = 65536)]
+        MJ_CHR_TH = 65536,
+        [ProtoEnum(Name = "MJ_CHR_7D", Value = 131072)]
+        MJ_CHR_7D = 131072,
+        [ProtoEnum(Name = "MJ_CHR_7H", Value = 262144)]
+        MJ_CHR_7H = 262144,
+        [ProtoEnum(Name = "MJ_CHR_LION", Value = 524288)]
+        MJ_CHR_LION = 524288,
+        [ProtoEnum(Name = "MJ_CHR_T", Value = 1048576)]
+        MJ_CHR_T = 1048576,
+        [ProtoEnum(Name = "MJ_CHR_D", Value = 2097152)]
+        MJ_CHR_D = 2097152,
+        [ProtoEnum(Name = "MJ_CHR_H", Value = 4194304)]
+        MJ_CHR_H = 4194304,
+        [ProtoEnum(Name = "MJ_CHR_NO_NAN_ZI", Value = 8388608)]
+        MJ_CHR_NO_NAN_ZI = 8388608,
+        [ProtoEnum(Name = "MJ_CHR_DAI_YI", Value = 16777216)]
+        MJ_CHR_DAI_YI = 16777216,
+        [ProtoEnum(Name = "MJ_CHR_DAN_DIAO", Value = 33554432)]
+        MJ_CHR_DAN_DIAO = 33554432,
+        [ProtoEnum(Name = "MJ_CHR_DA_HU_SI_LUO", Value = 67108864)]
+        MJ_CHR_DA_HU_SI_LUO = 67108864,
+        [ProtoEnum(Name = "MJ_CHR_XIN_SHI_SAN_ZHANG", Value = 134217728)]
+        MJ_CHR_XIN_SHI_SAN_ZHANG = 134217728,
+        [ProtoEnum(Name = "MJ_CHR_QIANG_GANG", Value = 268435456)]
+        MJ_CHR_QIANG_GANG = 268435456,
+        [ProtoEnum(Name = "MJ_CHR_SUO_ZA", Value = 536870912)]
+        MJ_CHR_SUO_ZA = 536870912,
     }
 
     /// <summary>
@@ -125,6 +187,42 @@ namespace SolnoVia {
         COMMON_ACTION_SENDENDCARD = 16, ///发底牌
         [ProtoEnum(Name = "COMMON_ACTION_FREE", Value = 17)]
         COMMON_ACTION_FREE = 17, ///摇摆
+        [ProtoEnum(Name = "eMahJonGameCmdInit", Value = 0)]
+        eMahJonGameCmdInit = 0,
+        [ProtoEnum(Name = "eMahJongGameCmdOption", Value = 1)]
+        eMahJongGameCmdOption = 1,
+        [ProtoEnum(Name = "eMahJongGameCmdBugangIndex", Value = 2)]
+        eMahJongGameCmdBugangIndex = 2,
+        [ProtoEnum(Name = "eMahJongGameCmdShowDiCard", Value = 3)]
+        eMahJongGameCmdShowDiCard = 3,
+        [ProtoEnum(Name = "eMahJongGameCmdGang", Value = 4)]
+        eMahJongGameCmdGang = 4,
+        [ProtoEnum(Name = "eMahJongGameCmdMoCard", Value = 5)]
+        eMahJongGameCmdMoCard = 5,
+        [ProtoEnum(Name = "eMahJongGameCmdMoSpecialCard", Value = 6)]
+        eMahJongGameCmdMoSpecialCard = 6,
+        [ProtoEnum(Name = "eMahJongGameCmdChupai", Value = 7)]
+        eMahJongGameCmdChupai = 7,
+        [ProtoEnum(Name = "eMahJongGameCmdGuoHu", Value = 8)]
+        eMahJongGameCmdGuoHu = 8,
+        [ProtoEnum(Name = "eMahJongGameCmdJiaBei", Value = 9)]
+        eMahJongGameCmdJiaBei = 9,
+        [ProtoEnum(Name = "eMahJongGameCmdAddGang", Value = 10)]
+        eMahJongGameCmdAddGang = 10,
+        [ProtoEnum(Name = "eMahJongGameCmdHu", Value = 11)]
+        eMahJongGameCmdHu = 11,
+        [ProtoEnum(Name = "eMahJongGameCmdGang2", Value = 12)]
+        eMahJongGameCmdGang2 = 12,
+        [ProtoEnum(Name = "eMahJongGameCmdMopai", Value = 13)]
+        eMahJongGameCmdMopai = 13,
+        [ProtoEnum(Name = "eMahJongGameCmdChupai2", Value = 14)]
+        eMahJongGameCmdChupai2 = 14,
+        [ProtoEnum(Name = "eMahJongGameCmdMostartcard", Value = 15)]
+        eMahJongGameCmdMostartcard = 15,
+        [ProtoEnum(Name = "eMahJongGameCmdDoubleBanker", Value = 16)]
+        eMahJongGameCmdDoubleBanker = 16,
+        [ProtoEnum(Name = "eMahJongGameCmdReshuffle", Value = 17)]
+        eMahJongGameCmdReshuffle = 17,
     }
 
     /// <summary>
@@ -174,6 +272,68 @@ namespace SolnoVia {
         ASK_SELECT_CARD = 32768, /// 选择牌
         [ProtoEnum(Name = "ASK_FLY_LISTEN", Value = 65536)]
         ASK_FLY_LISTEN = 65536, ///飞听
+        [ProtoEnum(Name = "MJ_ASK_CANCEL", Value = 0)]
+        MJ_ASK_CANCEL = 0,
+        [ProtoEnum(Name = "MJ_ASK_NOTHING", Value = 1)]
+        MJ_ASK_NOTHING = 1,
+        [ProtoEnum(Name = "MJ_ASK_HU", Value = 2)]
+        MJ_ASK_HU = 2,
+        [ProtoEnum(Name = "MJ_ASK_CHONG", Value = 4)]
+        MJ_ASK_CHONG = 4,
+        [ProtoEnum(Name = "MJ_ASK_PENG", Value = 8)]
+        MJ_ASK_PENG = 8,
+        [ProtoEnum(Name = "MJ_ASK_GANG_IN", Value = 16)]
+        MJ_ASK_GANG_IN = 16,
+        [ProtoEnum(Name = "MJ_ASK_GANG_OUT", Value = 32)]
+        MJ_ASK_GANG_OUT = 32,
+        [ProtoEnum(Name = "MJ_ASK_GANG_ADD", Value = 64)]
+        MJ_ASK_GANG_ADD = 64,
+        [ProtoEnum(Name = "MJ_ASK_ZXGANG", Value = 128)]
+        MJ_ASK_ZXGANG = 128,
+        [ProtoEnum(Name = "MJ_ASK_LL", Value = 256)]
+        MJ_ASK_LL = 256,
+        [ProtoEnum(Name = "MJ_ASK_LLAK", Value = 512)]
+        MJ_ASK_LLAK = 512,
+        [ProtoEnum(Name = "MJ_ASK_BJ", Value = 1024)]
+        MJ_ASK_BJ = 1024,
+        [ProtoEnum(Name = "MJ_ASK_QJ", Value = 2048)]
+        MJ_ASK_QJ = 2048,
+        [ProtoEnum(Name = "MJ_ASK_JJ", Value = 4096)]
+        MJ_ASK_JJ = 4096,
+        [ProtoEnum(Name = "MJ_ASK_QJH", Value = 8192)]
+        MJ_ASK_QJH = 8192,
+        [ProtoEnum(Name = "MJ_ASK_JJH", Value = 16384)]
+        MJ_ASK_JJH = 16384,
+        [ProtoEnum(Name = "MJ_ASK_HHGANG", Value = 32768)]
+        MJ_ASK_HHGANG = 32768,
+        [ProtoEnum(Name = "MJ_ASK_YYGANG", Value = 65536)]
+        MJ_ASK_YYGANG = 65536,
+        [ProtoEnum(Name = "ACT_CENTER", Value = 131072)]
+        ACT_CENTER = 131072,
+        [ProtoEnum(Name = "ACT_GANG", Value = 262144)]
+        ACT_GANG = 262144,
+        [ProtoEnum(Name = "ACT_LOWER", Value = 524288)]
+        ACT_LOWER = 524288,
+        [ProtoEnum(Name = "ACT_UPPER", Value = 1048576)]
+        ACT_UPPER = 1048576,
+        [ProtoEnum(Name = "ASK_GANG1", Value = 2097152)]
+        ASK_GANG1 = 2097152,
+        [ProtoEnum(Name = "ASK_HU1", Value = 4194304)]
+        ASK_HU1 = 4194304,
+        [ProtoEnum(Name = "ASK_PENG1", Value = 8388608)]
+        ASK_PENG1 = 8388608,
+        [ProtoEnum(Name = "CHANGECARD", Value = 16777216)]
+        CHANGECARD = 16777216,
+        [ProtoEnum(Name = "EAT_C", Value = 33554432)]
+        EAT_C = 33554432,
+        [ProtoEnum(Name = "EAT_L", Value = 67108864)]
+        EAT_L = 67108864,
+        [ProtoEnum(Name = "EAT_R", Value = 134217728)]
+        EAT_R = 134217728,
+        [ProtoEnum(Name = "GANG", Value = 268435456)]
+        GANG = 268435456,
+        [ProtoEnum(Name = "SELECT_RAIN_CARD", Value = 536870912)]
+        SELECT_RAIN_CARD = 536870912,
     }
 
     /// <summary>
@@ -242,6 +402,70 @@ namespace SolnoVia {
         /// </summary>
         [ProtoEnum(Name = "STATE_FLY_LISTEN", Value = 8388608)]
         STATE_FLY_LISTEN = 8388608, ///飞听
+        [ProtoEnum(Name = "GAME_USER_STATE_READY", Value = 1)]
+        GAME_USER_STATE_READY = 1,
+        [ProtoEnum(Name = "GAME_USER_STATE_OPTION", Value = 2)]
+        GAME_USER_STATE_OPTION = 2,
+        [ProtoEnum(Name = "GAME_USER_STATE_BUGANG", Value = 4)]
+        GAME_USER_STATE_BUGANG = 4,
+        [ProtoEnum(Name = "GAME_USER_STATE_SHOWDI", Value = 8)]
+        GAME_USER_STATE_SHOWDI = 8,
+        [ProtoEnum(Name = "GAME_USER_STATE_GANG", Value = 16)]
+        GAME_USER_STATE_GANG = 16,
+        [ProtoEnum(Name = "GAME_USER_STATE_MO", Value = 32)]
+        GAME_USER_STATE_MO = 32,
+        [ProtoEnum(Name = "GAME_USER_STATE_MOSPECIAL", Value = 64)]
+        GAME_USER_STATE_MOSPECIAL = 64,
+        [ProtoEnum(Name = "GAME_USER_STATE_CHUPAI", Value = 128)]
+        GAME_USER_STATE_CHUPAI = 128,
+        [ProtoEnum(Name = "GAME_USER_STATE_GUOHU", Value = 256)]
+        GAME_USER_STATE_GUOHU = 256,
+        [ProtoEnum(Name = "GAME_USER_STATE_JIABEI", Value = 512)]
+        GAME_USER_STATE_JIABEI = 512,
+        [ProtoEnum(Name = "GAME_USER_STATE_ADDGANG", Value = 1024)]
+        GAME_USER_STATE_ADDGANG = 1024,
+        [ProtoEnum(Name = "GAME_USER_STATE_HU", Value = 2048)]
+        GAME_USER_STATE_HU = 2048,
+        [ProtoEnum(Name = "GAME_USER_STATE_GANG2", Value = 4096)]
+        GAME_USER_STATE_GANG2 = 4096,
+        [ProtoEnum(Name = "GAME_USER_STATE_MOPAI", Value = 8192)]
+        GAME_USER_STATE_MOPAI = 8192,
+        [ProtoEnum(Name = "GAME_USER_STATE_CHUPAI2", Value = 16384)]
+        GAME_USER_STATE_CHUPAI2 = 16384,
+        [ProtoEnum(Name = "GAME_USER_STATE_MOSTARTCARD", Value = 32768)]
+        GAME_USER_STATE_MOSTARTCARD = 32768,
+        [ProtoEnum(Name = "GAME_USER_STATE_FIRSTLISTENCED", Value = 65536)]
+        GAME_USER_STATE_FIRSTLISTENCED = 65536,
+        [ProtoEnum(Name = "GAME_USER_STATE_SECONDLISTENCED", Value = 131072)]
+        GAME_USER_STATE_SECONDLISTENCED = 131072,
+        [ProtoEnum(Name = "GAME_USER_STATE_SMALLHUOHU", Value = 262144)]
+        GAME_USER_STATE_SMALLHUOHU = 262144,
+        [ProtoEnum(Name = "GAME_USER_STATE_BIGHUOHU", Value = 524288)]
+        GAME_USER_STATE_BIGHUOHU = 524288,
+        [ProtoEnum(Name = "GAME_USER_STATE_SELFGANGBIGHUOHU", Value = 1048576)]
+        GAME_USER_STATE_SELFGANGBIGHUOHU = 1048576,
+        [ProtoEnum(Name = "GAME_USER_STATE_201HUNYISE", Value = 2097152)]
+        GAME_USER_STATE_201HUNYISE = 2097152,
+        [ProtoEnum(Name = "GAME_USER_STATE_201QINGYISE", Value = 4194304)]
+        GAME_USER_STATE_201QINGYISE = 4194304,
+        [ProtoEnum(Name = "GAME_USER_STATE_SELFGANGQINGYISE", Value = 8388608)]
+        GAME_USER_STATE_SELFGANGQINGYISE = 8388608,
+        [ProtoEnum(Name = "LIMIT_START_GAME", Value = 16777216)]
+        LIMIT_START_GAME = 16777216,
+        [ProtoEnum(Name = "MAHJONGROLESTATE_NEW", Value = 33554432)]
+        MAHJONGROLESTATE_NEW = 33554432,
+        [ProtoEnum(Name = "ROLE_Hu", Value = 67108864)]
+        ROLE_Hu = 67108864,
+        [ProtoEnum(Name = "RoleStatus_Relieve", Value = 134217728)]
+        RoleStatus_Relieve = 134217728,
+        [ProtoEnum(Name = "RoleStatus_Trust", Value = 268435456)]
+        RoleStatus_Trust = 268435456,
+        [ProtoEnum(Name = "TMahJongRoleStateRelieveRound", Value = 536870912)]
+        TMahJongRoleStateRelieveRound = 536870912,
+        [ProtoEnum(Name = "TMahJongRoleState_LimitStart", Value = 1073741824)]
+        TMahJongRoleState_LimitStart = 1073741824,
+        [ProtoEnum(Name = "eMahJongRoleState_RelieveRoom_Choice", Value = 1073741825)]
+        eMahJongRoleState_RelieveRoom_Choice = 1073741825,
     }
   
 }

@@ -26,7 +26,19 @@ namespace SolnoVia
 		SYSTEM_XBOX = 3,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"SYSTEM_PC", Value=4)]
-		SYSTEM_PC = 4
+		SYSTEM_PC = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"GUEST", Value=0)]
+		GUEST = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"COMMON", Value=1)]
+		COMMON = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"GM", Value=2)]
+		GM = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ROBOT", Value=3)]
+		ROBOT = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"MARKET", Value=4)]
+		MARKET = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"SHOP_INFO", Value=5)]
+		SHOP_INFO = 5,
 	}
 	
 	/// <summary>
@@ -42,7 +54,11 @@ namespace SolnoVia
 		PROTO_CMD = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"PROTO_NEED_ACK", Value=128)]
-		PROTO_NEED_ACK = 128
+		PROTO_NEED_ACK = 128,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_CONTROL_FLAG_DISABLE_TIMEOUT", Value=0)]
+		ID_CONTROL_FLAG_DISABLE_TIMEOUT = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_CONTROL_FLAG_CHANGE_SECURE_MODE", Value=1)]
+		ID_CONTROL_FLAG_CHANGE_SECURE_MODE = 1,
 	}
 	
 	[global::ProtoBuf.ProtoContract(Name=@"TUdpControlCmd")]
@@ -53,7 +69,11 @@ namespace SolnoVia
 		PROTO_CMD_ACK = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"PROTO_CMD_HEARTBEAT", Value=2)]
-		PROTO_CMD_HEARTBEAT = 2
+		PROTO_CMD_HEARTBEAT = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_SEND_CONNECTION_ZW", Value=0)]
+		ID_SEND_CONNECTION_ZW = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_CLOSE_CONNECTION_ZW", Value=1)]
+		ID_CLOSE_CONNECTION_ZW = 1,
 	}
 	
 	[global::ProtoBuf.ProtoContract(Name=@"TSex")]
@@ -78,7 +98,19 @@ namespace SolnoVia
 		SHOP_LABEL_Promotion = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"SHOP_LABEL_Hot", Value=2)]
-		SHOP_LABEL_Hot = 2
+		SHOP_LABEL_Hot = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOPLABEL0", Value=0)]
+		TSHOPLABEL0 = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOP_LT_NONE", Value=0)]
+		TSHOP_LT_NONE = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOPLABEL1", Value=1)]
+		TSHOPLABEL1 = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOP_LT_RECOMMEND", Value=1)]
+		TSHOP_LT_RECOMMEND = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOPLABEL2", Value=2)]
+		TSHOPLABEL2 = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TSHOP_LT_POPULAR", Value=2)]
+		TSHOP_LT_POPULAR = 2,
 	}
 	
 	/// <summary>
@@ -93,7 +125,11 @@ namespace SolnoVia
 		VIEW_NONE = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"VIEW_HAVE", Value=2)]
-		VIEW_HAVE = 2
+		VIEW_HAVE = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_VIEW_STATE_STAY_HERE", Value=1)]
+		ID_VIEW_STATE_STAY_HERE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_VIEW_STATE_STAY_AWAY", Value=2)]
+		ID_VIEW_STATE_STAY_AWAY = 2,
 	}
 	
 	/// <summary>
@@ -156,7 +192,43 @@ namespace SolnoVia
 		SYNC_ARENA_RANKING = 16,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"SYNC_BUILD_LEVEL", Value=17)]
-		SYNC_BUILD_LEVEL = 17
+		SYNC_BUILD_LEVEL = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"DatetimeType", Value=0)]
+		DatetimeType = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"StringType", Value=1)]
+		StringType = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"CharType", Value=2)]
+		CharType = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ByteType", Value=3)]
+		ByteType = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"IntType", Value=4)]
+		IntType = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"LongType", Value=5)]
+		LongType = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"ShortType", Value=6)]
+		ShortType = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"FloatType", Value=7)]
+		FloatType = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"DoubleType", Value=8)]
+		DoubleType = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"BooleanType", Value=9)]
+		BooleanType = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"UintType", Value=10)]
+		UintType = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"UshortType", Value=11)]
+		UshortType = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"UlongType", Value=12)]
+		UlongType = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"SbyteType", Value=13)]
+		SbyteType = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"DecimalType", Value=14)]
+		DecimalType = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"TimeSpanType", Value=15)]
+		TimeSpanType = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"Int128Type", Value=16)]
+		Int128Type = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"UInt128Type", Value=17)]
+		UInt128Type = 17,
 	}
 	
 	/// <summary>
@@ -215,7 +287,39 @@ namespace SolnoVia
 		TTW_PS_C_TEMPOWNER = 16384,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TTW_PS_SPECIAL", Value=32768)]
-		TTW_PS_SPECIAL = 32768
+		TTW_PS_SPECIAL = 32768,
+		[global::ProtoBuf.ProtoEnum(Name=@"Nil", Value=1)]
+		Nil = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Shopping", Value=2)]
+		Shopping = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ShowDown", Value=4)]
+		ShowDown = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitReady", Value=8)]
+		WaitReady = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"ReadyStart", Value=16)]
+		ReadyStart = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"CalBanker", Value=32)]
+		CalBanker = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"Banker", Value=64)]
+		Banker = 64,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitBottonBet", Value=128)]
+		WaitBottonBet = 128,
+		[global::ProtoBuf.ProtoEnum(Name=@"BottomBet", Value=256)]
+		BottomBet = 256,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitDeal", Value=512)]
+		WaitDeal = 512,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitTurn", Value=1024)]
+		WaitTurn = 1024,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitSettle", Value=2048)]
+		WaitSettle = 2048,
+		[global::ProtoBuf.ProtoEnum(Name=@"Auto", Value=4096)]
+		Auto = 4096,
+		[global::ProtoBuf.ProtoEnum(Name=@"Robber", Value=8192)]
+		Robber = 8192,
+		[global::ProtoBuf.ProtoEnum(Name=@"TurnCard", Value=16384)]
+		TurnCard = 16384,
+		[global::ProtoBuf.ProtoEnum(Name=@"TurnCardOk", Value=32768)]
+		TurnCardOk = 32768,
 	}
 	
 	/// <summary>
@@ -259,7 +363,73 @@ namespace SolnoVia
 		TTW_CT_ShunQing = 9,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TTW_CT_FiveSame", Value=10)]
-		TTW_CT_FiveSame = 10
+		TTW_CT_FiveSame = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIUNONE", Value=0)]
+		NIUNIUNONE = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_REPTILE", Value=0)]
+		TWCARDTYPE_REPTILE = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"emNT_BOMB_TYPE", Value=0)]
+		emNT_BOMB_TYPE = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU1", Value=1)]
+		NIUNIU1 = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_SHUSHI", Value=1)]
+		TWCARDTYPE_SHUSHI = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"emUT_BOMB_TYPE", Value=1)]
+		emUT_BOMB_TYPE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU2", Value=2)]
+		NIUNIU2 = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_ALONG", Value=2)]
+		TWCARDTYPE_ALONG = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"emNT_FOUREBACK_TYPE", Value=2)]
+		emNT_FOUREBACK_TYPE = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU3", Value=3)]
+		NIUNIU3 = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_TWINS", Value=3)]
+		TWCARDTYPE_TWINS = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"emUT_FOUREBACK_TYPE", Value=3)]
+		emUT_FOUREBACK_TYPE = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU4", Value=4)]
+		NIUNIU4 = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_PAIR", Value=4)]
+		TWCARDTYPE_PAIR = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"emBLADE_TYPE", Value=4)]
+		emBLADE_TYPE = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU5", Value=5)]
+		NIUNIU5 = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_SINGLE", Value=5)]
+		TWCARDTYPE_SINGLE = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"emSPIKE_TYPE", Value=5)]
+		emSPIKE_TYPE = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU6", Value=6)]
+		NIUNIU6 = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_FIVE", Value=6)]
+		TWCARDTYPE_FIVE = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"emEIGHT_CARD_TYPE", Value=6)]
+		emEIGHT_CARD_TYPE = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU7", Value=7)]
+		NIUNIU7 = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_FOUR", Value=7)]
+		TWCARDTYPE_FOUR = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"emTHREE_CARD_TYPE", Value=7)]
+		emTHREE_CARD_TYPE = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU8", Value=8)]
+		NIUNIU8 = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_THREE", Value=8)]
+		TWCARDTYPE_THREE = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"emKING_BOMB_TYPE", Value=8)]
+		emKING_BOMB_TYPE = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU9", Value=9)]
+		NIUNIU9 = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_TWO", Value=9)]
+		TWCARDTYPE_TWO = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"emSINGLE_TYPE", Value=9)]
+		emSINGLE_TYPE = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"NIUNIU10", Value=10)]
+		NIUNIU10 = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWCARDTYPE_ONE", Value=10)]
+		TWCARDTYPE_ONE = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"emDOUBLE_TYPE", Value=10)]
+		emDOUBLE_TYPE = 10,
 	}
 	
 	/// <summary>
@@ -311,7 +481,35 @@ namespace SolnoVia
 		TTW_HT_OneDragon = 13,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TTW_ST_ExtremeDragon", Value=14)]
-		TTW_ST_ExtremeDragon = 14
+		TTW_ST_ExtremeDragon = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_UNKNOWN", Value=0)]
+		ID_ERR_UNKNOWN = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_TYPE_UNKNOWN", Value=1)]
+		ID_ERR_MSG_TYPE_UNKNOWN = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_TIMEOUT", Value=2)]
+		ID_ERR_MSG_TIMEOUT = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_DENIED", Value=3)]
+		ID_ERR_MSG_DENIED = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_CRC_CHECK_FAILED", Value=4)]
+		ID_ERR_MSG_CRC_CHECK_FAILED = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_AUTH_FAILED", Value=5)]
+		ID_ERR_MSG_AUTH_FAILED = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MSG_USING_UNMAPPED_OR_UNALLOCATED_RESOURCE", Value=6)]
+		ID_ERR_MSG_USING_UNMAPPED_OR_UNALLOCATED_RESOURCE = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_DIRECTORY_NOT_EXIST", Value=7)]
+		ID_ERR_MAP_DIRECTORY_NOT_EXIST = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_CREATE_DUPLICATE_MAP", Value=8)]
+		ID_ERR_MAP_CREATE_DUPLICATE_MAP = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_SERVER_INIT_FAILED", Value=9)]
+		ID_ERR_MAP_SERVER_INIT_FAILED = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_ACTOR_EXTRA_DATA_FULL", Value=10)]
+		ID_ERR_MAP_ACTOR_EXTRA_DATA_FULL = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_ACTOR_UPDATE_DATA_FULL", Value=11)]
+		ID_ERR_MAP_ACTOR_UPDATE_DATA_FULL = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_MAX_SUB_QUEUE", Value=12)]
+		ID_ERR_MAP_MAX_SUB_QUEUE = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"ID_ERR_MAP_FINAL_LEAVE", Value=13)]
+		ID_ERR_MAP_FINAL_LEAVE = 13,
 	}
 	
 	/// <summary>
@@ -348,7 +546,61 @@ namespace SolnoVia
 		TTW_RS_RelieveRoom = 7,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TTW_RS_BigShowDown", Value=8)]
-		TTW_RS_BigShowDown = 8
+		TTW_RS_BigShowDown = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"ROOM_UNINITIALIZED", Value=0)]
+		ROOM_UNINITIALIZED = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"RoomNull", Value=0)]
+		RoomNull = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_NORMAL", Value=0)]
+		TWROOM_STATE_NORMAL = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"ROOM_CANCLE", Value=1)]
+		ROOM_CANCLE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_READY", Value=1)]
+		TWROOM_STATE_READY = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Waite", Value=1)]
+		Waite = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"PerpareStart", Value=2)]
+		PerpareStart = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ROOM_TICK", Value=2)]
+		ROOM_TICK = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_START", Value=2)]
+		TWROOM_STATE_START = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"CalBanker", Value=3)]
+		CalBanker = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"ROOM_START", Value=3)]
+		ROOM_START = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_COMPARE", Value=3)]
+		TWROOM_STATE_COMPARE = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet", Value=4)]
+		Bet = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"SEAT_CARD", Value=4)]
+		SEAT_CARD = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_SHOWDOWN", Value=4)]
+		TWROOM_STATE_SHOWDOWN = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"COMPARE_CARD", Value=5)]
+		COMPARE_CARD = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"Dealing", Value=5)]
+		Dealing = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWROOM_STATE_END", Value=5)]
+		TWROOM_STATE_END = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"Playing", Value=6)]
+		Playing = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TIMES", Value=6)]
+		TIMES = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWRROM_STATE_ENTER", Value=6)]
+		TWRROM_STATE_ENTER = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"SHOW_DOWN", Value=7)]
+		SHOW_DOWN = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"Settle", Value=7)]
+		Settle = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWRROM_STATE_CAN_QUIT", Value=7)]
+		TWRROM_STATE_CAN_QUIT = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"Discard", Value=8)]
+		Discard = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_OVER", Value=8)]
+		GAME_OVER = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"TWRROM_STATE_QUIT", Value=8)]
+		TWRROM_STATE_QUIT = 8,
 	}
 
 	/// <summary>
@@ -384,7 +636,25 @@ namespace SolnoVia
 		ROBOT_EVENT_HORSERACE = 7,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"ROBOT_EVENT_FISH", Value=8)]
-		ROBOT_EVENT_FISH = 8
+		ROBOT_EVENT_FISH = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"ScriptRun", Value=0)]
+		ScriptRun = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"UpdateGameMsg", Value=1)]
+		UpdateGameMsg = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TableSit", Value=2)]
+		TableSit = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TableOut", Value=3)]
+		TableOut = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"RoleInChange", Value=4)]
+		RoleInChange = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"RoleMoneyChange", Value=5)]
+		RoleMoneyChange = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"RolePositionhange", Value=6)]
+		RolePositionhange = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TableStateChange", Value=7)]
+		TableStateChange = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TableTrusteeshipChange", Value=8)]
+		TableTrusteeshipChange = 8,
 	}
 	
 	/// <summary>
@@ -436,7 +706,35 @@ namespace SolnoVia
 		CT_RF_FOUR_KING = 12,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"CT_RF_TONG_HUA_SHU", Value=13)]
-		CT_RF_TONG_HUA_SHU = 13
+		CT_RF_TONG_HUA_SHU = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"HLS", Value=0)]
+		HLS = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"SHL", Value=1)]
+		SHL = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"LSH", Value=2)]
+		LSH = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"DZ", Value=3)]
+		DZ = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"SZ", Value=4)]
+		SZ = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"HZ", Value=5)]
+		HZ = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"ZD", Value=6)]
+		ZD = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"SD", Value=7)]
+		SD = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"HD", Value=8)]
+		HD = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"San", Value=9)]
+		San = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"Si", Value=10)]
+		Si = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"T", Value=11)]
+		T = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"Boom", Value=12)]
+		Boom = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"NT", Value=13)]
+		NT = 13,
 	}
 	
 	/// <summary>
@@ -483,7 +781,61 @@ namespace SolnoVia
 		STATE_RF_OFFLINE = 1024,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"STATE_RF_TRUST", Value=2048)]
-		STATE_RF_TRUST = 2048
+		STATE_RF_TRUST = 2048,
+		[global::ProtoBuf.ProtoEnum(Name=@"Nil", Value=1)]
+		Nil = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Wait", Value=1)]
+		Wait = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Ready", Value=2)]
+		Ready = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"Shopping", Value=2)]
+		Shopping = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"ShowDown", Value=4)]
+		ShowDown = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TakeCard", Value=4)]
+		TakeCard = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"OutCard", Value=8)]
+		OutCard = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitReady", Value=8)]
+		WaitReady = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"CmpCard", Value=16)]
+		CmpCard = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"Shuffle", Value=16)]
+		Shuffle = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"Give", Value=32)]
+		Give = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitSet", Value=32)]
+		WaitSet = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"Fold", Value=64)]
+		Fold = 64,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitDeal", Value=64)]
+		WaitDeal = 64,
+		[global::ProtoBuf.ProtoEnum(Name=@"Pass", Value=128)]
+		Pass = 128,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitTurn", Value=128)]
+		WaitTurn = 128,
+		[global::ProtoBuf.ProtoEnum(Name=@"Resolve", Value=256)]
+		Resolve = 256,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitSettle", Value=256)]
+		WaitSettle = 256,
+		[global::ProtoBuf.ProtoEnum(Name=@"Changing", Value=512)]
+		Changing = 512,
+		[global::ProtoBuf.ProtoEnum(Name=@"WaitLaunch", Value=512)]
+		WaitLaunch = 512,
+		[global::ProtoBuf.ProtoEnum(Name=@"Changed", Value=1024)]
+		Changed = 1024,
+		[global::ProtoBuf.ProtoEnum(Name=@"Discard", Value=1024)]
+		Discard = 1024,
+		[global::ProtoBuf.ProtoEnum(Name=@"Abandon", Value=2048)]
+		Abandon = 2048,
+		[global::ProtoBuf.ProtoEnum(Name=@"Auto", Value=2048)]
+		Auto = 2048,
+		[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_LIMIT_START", Value=4096)]
+		PLAYER_LIMIT_START = 4096,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_ps_NewPlayer", Value=8192)]
+		RF_ps_NewPlayer = 8192,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=16384)]
+		STATE_WAIT_RELIEVE_ROOM = 16384,
 	}
 	
 	/// <summary>
@@ -505,7 +857,15 @@ namespace SolnoVia
 		ASK_BUCHU = 4,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"ASK_CHUPAI", Value=8)]
-		ASK_CHUPAI = 8
+		ASK_CHUPAI = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"PlayerWikGame", Value=1)]
+		PlayerWikGame = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"PlayerWikAuto", Value=2)]
+		PlayerWikAuto = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"PlayerWikTime", Value=4)]
+		PlayerWikTime = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"PlayerWikDismiss", Value=8)]
+		PlayerWikDismiss = 8,
 	}
 	
 	/// <summary>
@@ -538,7 +898,55 @@ namespace SolnoVia
 		TRunFastStateShowDown = 6,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TRunFastStateRelieveRoom", Value=7)]
-		TRunFastStateRelieveRoom = 7
+		TRunFastStateRelieveRoom = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"RoomNull", Value=0)]
+		RoomNull = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"Waite", Value=1)]
+		Waite = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Start", Value=2)]
+		Start = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"Shuffle", Value=3)]
+		Shuffle = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"Dealing", Value=4)]
+		Dealing = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"Playing", Value=5)]
+		Playing = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"Settle", Value=6)]
+		Settle = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"Discard", Value=7)]
+		Discard = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"FreeListening", Value=8)]
+		FreeListening = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"GetCard", Value=9)]
+		GetCard = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"Open", Value=10)]
+		Open = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"PutCard", Value=11)]
+		PutCard = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_PLAY", Value=12)]
+		RF_STATE_PLAY = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_SEND", Value=13)]
+		RF_STATE_SEND = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=14)]
+		STATE_WAIT_RELIEVE_ROOM = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"SelectCard", Value=15)]
+		SelectCard = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"Send", Value=16)]
+		Send = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"Summarize", Value=17)]
+		Summarize = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"eAction", Value=18)]
+		eAction = 18,
+		[global::ProtoBuf.ProtoEnum(Name=@"eOut", Value=19)]
+		eOut = 19,
+		[global::ProtoBuf.ProtoEnum(Name=@"eRelieve", Value=20)]
+		eRelieve = 20,
+		[global::ProtoBuf.ProtoEnum(Name=@"eShow", Value=21)]
+		eShow = 21,
+		[global::ProtoBuf.ProtoEnum(Name=@"eStart", Value=22)]
+		eStart = 22,
+		[global::ProtoBuf.ProtoEnum(Name=@"eWait", Value=23)]
+		eWait = 23,
 	}
 
 	/// <summary>
@@ -555,7 +963,13 @@ namespace SolnoVia
 		TShowDown_DanXia = 2,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TShowDown_DuiMenXia", Value=3)]
-		TShowDown_DuiMenXia = 3
+		TShowDown_DuiMenXia = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"PEVE", Value=1)]
+		PEVE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"PVP", Value=2)]
+		PVP = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"Shopping", Value=3)]
+		Shopping = 3,
 	}
 	
 	/// <summary>
@@ -619,7 +1033,151 @@ namespace SolnoVia
 		TexasPokerStateCloseRoom = 16,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"TexasPokerStateOver", Value=17)]
-		TexasPokerStateOver = 17
+		TexasPokerStateOver = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"RoomNull", Value=0)]
+		RoomNull = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_FREE", Value=0)]
+		TTEXASPOKERSTATE_FREE = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_None", Value=0)]
+		eTexasPokerState_None = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"washCard", Value=0)]
+		washCard = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_PREPARE", Value=1)]
+		TTEXASPOKERSTATE_PREPARE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"Waite", Value=1)]
+		Waite = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"cutCard", Value=1)]
+		cutCard = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_Ready", Value=1)]
+		eTexasPokerState_Ready = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"PerpareStart", Value=2)]
+		PerpareStart = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_SHUFFLING_CARD", Value=2)]
+		TTEXASPOKERSTATE_SHUFFLING_CARD = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PrepareFirst", Value=2)]
+		eTexasPokerState_PrepareFirst = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"start", Value=2)]
+		start = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"Start", Value=3)]
+		Start = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_SMALL_BLIND", Value=3)]
+		TTEXASPOKERSTATE_SMALL_BLIND = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PayFirst", Value=3)]
+		eTexasPokerState_PayFirst = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"settlement", Value=3)]
+		settlement = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"Dealing", Value=4)]
+		Dealing = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_BIG_BLIND", Value=4)]
+		TTEXASPOKERSTATE_BIG_BLIND = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_FirstTurn", Value=4)]
+		eTexasPokerState_FirstTurn = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"prepareNewRound", Value=4)]
+		prepareNewRound = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"Playing", Value=5)]
+		Playing = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_BET", Value=5)]
+		TTEXASPOKERSTATE_BET = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PrepareSecond", Value=5)]
+		eTexasPokerState_PrepareSecond = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"preflop", Value=5)]
+		preflop = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet1", Value=6)]
+		Bet1 = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_SEND_CARD", Value=6)]
+		TTEXASPOKERSTATE_SEND_CARD = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PaySecond", Value=6)]
+		eTexasPokerState_PaySecond = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"flop", Value=6)]
+		flop = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet2", Value=7)]
+		Bet2 = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_PREFLOP", Value=7)]
+		TTEXASPOKERSTATE_PREFLOP = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_SecondTurn", Value=7)]
+		eTexasPokerState_SecondTurn = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"turn", Value=7)]
+		turn = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet3", Value=8)]
+		Bet3 = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_FLOP", Value=8)]
+		TTEXASPOKERSTATE_FLOP = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PrepareThird", Value=8)]
+		eTexasPokerState_PrepareThird = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"river", Value=8)]
+		river = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet4", Value=9)]
+		Bet4 = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_TURN", Value=9)]
+		TTEXASPOKERSTATE_TURN = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PayThird", Value=9)]
+		eTexasPokerState_PayThird = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"playerRaiseDecision", Value=9)]
+		playerRaiseDecision = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bet5", Value=10)]
+		Bet5 = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_RIVER", Value=10)]
+		TTEXASPOKERSTATE_RIVER = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"addRoleHandCard", Value=10)]
+		addRoleHandCard = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_ThirdTurn", Value=10)]
+		eTexasPokerState_ThirdTurn = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bankrupt1", Value=11)]
+		Bankrupt1 = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_COMPARECARD", Value=11)]
+		TTEXASPOKERSTATE_COMPARECARD = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PreparerFourth", Value=11)]
+		eTexasPokerState_PreparerFourth = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"prepareFirstCutCard", Value=11)]
+		prepareFirstCutCard = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bankrupt2", Value=12)]
+		Bankrupt2 = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_RUNNING", Value=12)]
+		TTEXASPOKERSTATE_RUNNING = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PayFourth", Value=12)]
+		eTexasPokerState_PayFourth = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"prepareFirstRaise", Value=12)]
+		prepareFirstRaise = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bankrupt3", Value=13)]
+		Bankrupt3 = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_TALLY", Value=13)]
+		TTEXASPOKERSTATE_TALLY = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_FourthTurn", Value=13)]
+		eTexasPokerState_FourthTurn = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"prepareFirstWashCard", Value=13)]
+		prepareFirstWashCard = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"Bankrupt4", Value=14)]
+		Bankrupt4 = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_LOGIN", Value=14)]
+		TTEXASPOKERSTATE_LOGIN = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"allShowState", Value=14)]
+		allShowState = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PrepareOver", Value=14)]
+		eTexasPokerState_PrepareOver = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"Settle", Value=15)]
+		Settle = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_LOGOUT", Value=15)]
+		TTEXASPOKERSTATE_LOGOUT = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PayOver", Value=15)]
+		eTexasPokerState_PayOver = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"waitOtherAddChips", Value=15)]
+		waitOtherAddChips = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"Return", Value=16)]
+		Return = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_DEAD", Value=16)]
+		TTEXASPOKERSTATE_DEAD = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_OverTurn", Value=16)]
+		eTexasPokerState_OverTurn = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"waitLittleBlind", Value=16)]
+		waitLittleBlind = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"Discard", Value=17)]
+		Discard = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"TTEXASPOKERSTATE_END", Value=17)]
+		TTEXASPOKERSTATE_END = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"eTexasPokerState_PrepareNext", Value=17)]
+		eTexasPokerState_PrepareNext = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"smallBlind", Value=17)]
+		smallBlind = 17,
 	}
 
 	/// <summary>
@@ -643,7 +1201,29 @@ namespace SolnoVia
 		en_QualifyingType_Finals = 3,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"en_QualifyingType_Win", Value=4)]
-		en_QualifyingType_Win = 4
+		en_QualifyingType_Win = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQ_type_null", Value=0)]
+		eQ_type_null = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"qualifyingType_grand_prix", Value=0)]
+		qualifyingType_grand_prix = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQ_type_single", Value=1)]
+		eQ_type_single = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"qualifyingType_major", Value=1)]
+		qualifyingType_major = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQ_type_night", Value=2)]
+		eQ_type_night = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"qualifyingType_intermediate", Value=2)]
+		qualifyingType_intermediate = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQ_type_week", Value=3)]
+		eQ_type_week = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"qualifyingType_cultivating", Value=3)]
+		qualifyingType_cultivating = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQ_type_season", Value=4)]
+		eQ_type_season = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"qualifyingType_primary", Value=4)]
+		qualifyingType_primary = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQualifyingType_None", Value=0)]
+		eQualifyingType_None = 0,
 	}
 	
 	[global::ProtoBuf.ProtoContract(Name=@"enRfQualifyingState")]
@@ -680,7 +1260,25 @@ namespace SolnoVia
 		/// member after the highest number, 8, instead of reusing 1.
 		/// </summary>
 		[global::ProtoBuf.ProtoEnum(Name=@"State_QualifyingWaitReview", Value=1)]
-		State_QualifyingWaitReview = 1
+		State_QualifyingWaitReview = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_none", Value=0)]
+		rf_qualifying_none = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_rank_practice", Value=1)]
+		rf_qualifying_rank_practice = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_mock_qualifying", Value=2)]
+		rf_qualifying_mock_qualifying = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_grand_prix", Value=3)]
+		rf_qualifying_grand_prix = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_wait_mock_qualifying", Value=4)]
+		rf_qualifying_wait_mock_qualifying = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_wait_confirmation", Value=5)]
+		rf_qualifying_wait_confirmation = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_wait_grand_prix", Value=6)]
+		rf_qualifying_wait_grand_prix = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_end", Value=7)]
+		rf_qualifying_end = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifying_over", Value=8)]
+		rf_qualifying_over = 8,
 	}
 	
 	/// <summary>
@@ -698,7 +1296,13 @@ namespace SolnoVia
 		en_QualifyingCostGold = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"en_QualifyingCostItem", Value=2)]
-		en_QualifyingCostItem = 2
+		en_QualifyingCostItem = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"QualifyingCostType_0", Value=0)]
+		QualifyingCostType_0 = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"QualifyingCostType_1", Value=1)]
+		QualifyingCostType_1 = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"QualifyingCostType_2", Value=2)]
+		QualifyingCostType_2 = 2,
 	}
 	
 	/// <summary>
@@ -719,7 +1323,15 @@ namespace SolnoVia
 		en_QualifyingJoin_Ok = 2,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"en_QualifyingJoin_Cancel", Value=3)]
-		en_QualifyingJoin_Cancel = 3
+		en_QualifyingJoin_Cancel = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"enRfActionOrder_update", Value=0)]
+		enRfActionOrder_update = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"enRfActionOrder_buff_effect", Value=1)]
+		enRfActionOrder_buff_effect = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"enRfActionOrder_rank_effect", Value=2)]
+		enRfActionOrder_rank_effect = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"enRfActionOrder_qualifying_result", Value=3)]
+		enRfActionOrder_qualifying_result = 3,
 	}
 	
 	/// <summary>
@@ -733,6 +1345,16 @@ namespace SolnoVia
 		Result_Lost = 1,
 		
 		[global::ProtoBuf.ProtoEnum(Name=@"Result_Win", Value=2)]
-		Result_Win = 2
+		Result_Win = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"NO_INIT", Value=1)]
+		NO_INIT = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifyingResult_qualifying", Value=1)]
+		rf_qualifyingResult_qualifying = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"END", Value=2)]
+		END = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"rf_qualifyingResult_unqualified", Value=2)]
+		rf_qualifyingResult_unqualified = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"eQualifyingResult_None", Value=0)]
+		eQualifyingResult_None = 0,
 	}
 }

@@ -57,7 +57,49 @@ namespace SolnoVia
             [global::ProtoBuf.ProtoEnum(Name = @"EventAddBind", Value = 19)]
         EventAddBind = 19,
             [global::ProtoBuf.ProtoEnum(Name = @"EventAddRMB", Value = 20)]
-        EventAddRMB = 20
+        EventAddRMB = 20,
+            [global::ProtoBuf.ProtoEnum(Name = @"None", Value = 0)]
+        None = 0,
+            [global::ProtoBuf.ProtoEnum(Name = @"NetworkConnect", Value = 1)]
+        NetworkConnect = 1,
+            [global::ProtoBuf.ProtoEnum(Name = @"NetworkConnectFailed", Value = 2)]
+        NetworkConnectFailed = 2,
+            [global::ProtoBuf.ProtoEnum(Name = @"ReadSceneLoading", Value = 3)]
+        ReadSceneLoading = 3,
+            [global::ProtoBuf.ProtoEnum(Name = @"ReadSceneLoaded", Value = 4)]
+        ReadSceneLoaded = 4,
+            [global::ProtoBuf.ProtoEnum(Name = @"LoginSuccess", Value = 5)]
+        LoginSuccess = 5,
+            [global::ProtoBuf.ProtoEnum(Name = @"SocketConnected", Value = 6)]
+        SocketConnected = 6,
+            [global::ProtoBuf.ProtoEnum(Name = @"SocketDisconnected", Value = 7)]
+        SocketDisconnected = 7,
+            [global::ProtoBuf.ProtoEnum(Name = @"GetCenterRankInfoSuccess", Value = 8)]
+        GetCenterRankInfoSuccess = 8,
+            [global::ProtoBuf.ProtoEnum(Name = @"GetCenterRankInfoFailed", Value = 9)]
+        GetCenterRankInfoFailed = 9,
+            [global::ProtoBuf.ProtoEnum(Name = @"GetCenterRankRewardSuccess", Value = 10)]
+        GetCenterRankRewardSuccess = 10,
+            [global::ProtoBuf.ProtoEnum(Name = @"GetCenterRankRewardFailed", Value = 11)]
+        GetCenterRankRewardFailed = 11,
+            [global::ProtoBuf.ProtoEnum(Name = @"TablePositionChange", Value = 12)]
+        TablePositionChange = 12,
+            [global::ProtoBuf.ProtoEnum(Name = @"ClubLobbyReady", Value = 13)]
+        ClubLobbyReady = 13,
+            [global::ProtoBuf.ProtoEnum(Name = @"ClubSync", Value = 14)]
+        ClubSync = 14,
+            [global::ProtoBuf.ProtoEnum(Name = @"ClubRoomRemoveOnList", Value = 15)]
+        ClubRoomRemoveOnList = 15,
+            [global::ProtoBuf.ProtoEnum(Name = @"CloseProgressHUD", Value = 16)]
+        CloseProgressHUD = 16,
+            [global::ProtoBuf.ProtoEnum(Name = @"ClubRoomAddOnList", Value = 17)]
+        ClubRoomAddOnList = 17,
+            [global::ProtoBuf.ProtoEnum(Name = @"ClubRoomUpdateOnList", Value = 18)]
+        ClubRoomUpdateOnList = 18,
+            [global::ProtoBuf.ProtoEnum(Name = @"ShowProgressHUD", Value = 19)]
+        ShowProgressHUD = 19,
+            [global::ProtoBuf.ProtoEnum(Name = @"ApplicationPause", Value = 20)]
+        ApplicationPause = 20,
   }
 }
 

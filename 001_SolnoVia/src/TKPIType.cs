@@ -15,5 +15,17 @@ namespace SolnoVia
         KPI_MAHJONG_TEMP_ROOM = 2,  /// 临时房间
         [ProtoEnum(Name = "KPI_MAHJONG_CLUB_ROOM", Value = 3)]
         KPI_MAHJONG_CLUB_ROOM = 3,  /// 私人房间
+        [ProtoEnum(Name = "TKPIType_NONE", Value = 1)]
+        TKPIType_NONE = 1,
+        [ProtoEnum(Name = "_KPI_TYPE_REGISTER", Value = 1)]
+        _KPI_TYPE_REGISTER = 1,
+        [ProtoEnum(Name = "TKPIType_KPI_Main", Value = 2)]
+        TKPIType_KPI_Main = 2,
+        [ProtoEnum(Name = "_KPI_TYPE_BACK", Value = 2)]
+        _KPI_TYPE_BACK = 2,
+        [ProtoEnum(Name = "TKPIType_KPI_Back", Value = 3)]
+        TKPIType_KPI_Back = 3,
+        [ProtoEnum(Name = "_KPI_TYPE_TIMEOUT", Value = 3)]
+        _KPI_TYPE_TIMEOUT = 3,
     }
 }

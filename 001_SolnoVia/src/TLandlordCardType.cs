@@ -43,5 +43,65 @@ namespace SolnoVia {
         /// </summary>
         [ProtoEnum(Name = "TLCT_FOUR_KING", Value = 14)]
         TLCT_FOUR_KING = 14, /// 王炸
+        [ProtoEnum(Name = "LC_3", Value = 0)]
+        LC_3 = 0,
+        [ProtoEnum(Name = "_CT_1", Value = 0)]
+        _CT_1 = 0,
+        [ProtoEnum(Name = "LC_4", Value = 1)]
+        LC_4 = 1,
+        [ProtoEnum(Name = "_CT_2", Value = 1)]
+        _CT_2 = 1,
+        [ProtoEnum(Name = "LC_5", Value = 2)]
+        LC_5 = 2,
+        [ProtoEnum(Name = "_CT_3", Value = 2)]
+        _CT_3 = 2,
+        [ProtoEnum(Name = "LC_6", Value = 3)]
+        LC_6 = 3,
+        [ProtoEnum(Name = "_CT_4", Value = 3)]
+        _CT_4 = 3,
+        [ProtoEnum(Name = "LC_7", Value = 4)]
+        LC_7 = 4,
+        [ProtoEnum(Name = "_CT_5", Value = 4)]
+        _CT_5 = 4,
+        [ProtoEnum(Name = "LC_8", Value = 5)]
+        LC_8 = 5,
+        [ProtoEnum(Name = "_CT_6", Value = 5)]
+        _CT_6 = 5,
+        [ProtoEnum(Name = "LC_9", Value = 6)]
+        LC_9 = 6,
+        [ProtoEnum(Name = "_CT_7", Value = 6)]
+        _CT_7 = 6,
+        [ProtoEnum(Name = "LC_10", Value = 7)]
+        LC_10 = 7,
+        [ProtoEnum(Name = "_CT_8", Value = 7)]
+        _CT_8 = 7,
+        [ProtoEnum(Name = "LC_J", Value = 8)]
+        LC_J = 8,
+        [ProtoEnum(Name = "_CT_9", Value = 8)]
+        _CT_9 = 8,
+        [ProtoEnum(Name = "LC_Q", Value = 9)]
+        LC_Q = 9,
+        [ProtoEnum(Name = "_CT_10", Value = 9)]
+        _CT_10 = 9,
+        [ProtoEnum(Name = "LC_K", Value = 10)]
+        LC_K = 10,
+        [ProtoEnum(Name = "_CT_11", Value = 10)]
+        _CT_11 = 10,
+        [ProtoEnum(Name = "LC_A", Value = 11)]
+        LC_A = 11,
+        [ProtoEnum(Name = "_CT_12", Value = 11)]
+        _CT_12 = 11,
+        [ProtoEnum(Name = "LC_2", Value = 12)]
+        LC_2 = 12,
+        [ProtoEnum(Name = "_CT_13", Value = 12)]
+        _CT_13 = 12,
+        [ProtoEnum(Name = "LC_BKING", Value = 13)]
+        LC_BKING = 13,
+        [ProtoEnum(Name = "_CT_14", Value = 13)]
+        _CT_14 = 13,
+        [ProtoEnum(Name = "LC_SKING", Value = 14)]
+        LC_SKING = 14,
+        [ProtoEnum(Name = "_CT_15", Value = 14)]
+        _CT_15 = 14,
     }
 }

@@ -3,6 +3,7 @@ namespace SolnoVia {
   using pb = global::ProtoBuf;
   using pbc = global::ProtoBuf.Compiler;
   using pbs = global::ProtoBuf.Serializers;    
+  using SavedMsgData = global::SolnoVia;
   
   
   public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -82,7 +83,7 @@ namespace SolnoVia {
       // "LampUInt32 room_id = 1"
       if (instance.room_idSpecified) {
         global::System.UInt32 value__ = instance.room_id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // This is a base-128 varint. A room_id of 300 takes two bytes, 0xAC 0x02, and values below
         // 128 take one byte.
         pb::ProtoWriter.WriteUInt32(value__, dest);
@@ -90,13 +91,13 @@ namespace SolnoVia {
       // "LampUInt32 init_time = 2"
       if (instance.init_timeSpecified) {
         global::System.UInt32 value__ = instance.init_time;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt64 owenr_id = 3"
       if (instance.owenr_idSpecified) {
         global::System.UInt64 value__ = instance.owenr_id;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampMsgCreatePrivateRoom room_info = 4"
@@ -196,25 +197,25 @@ namespace SolnoVia {
       // "LampUInt32 room_id = 1"
       if (instance.room_idSpecified) {
         global::System.UInt32 value__ = instance.room_id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 game_count = 2"
       if (instance.game_countSpecified) {
         global::System.UInt32 value__ = instance.game_count;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 game_quan = 3"
       if (instance.game_quanSpecified) {
         global::System.UInt32 value__ = instance.game_quan;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 game_time = 4"
       if (instance.game_timeSpecified) {
         global::System.UInt32 value__ = instance.game_time;
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampMsgTempRoleInfo player_info = 5"
@@ -389,13 +390,13 @@ namespace SolnoVia {
       // "LampUInt32 room_id = 1"
       if (instance.room_idSpecified) {
         global::System.UInt32 value__ = instance.room_id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt64 owenr_id = 2"
       if (instance.owenr_idSpecified) {
         global::System.UInt64 value__ = instance.owenr_id;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampMsgCreatePrivateRoom room_info = 3"
@@ -409,14 +410,14 @@ namespace SolnoVia {
       // "LampUInt32 player_size = 4"
       if (instance.player_sizeSpecified) {
         global::System.UInt32 value__ = instance.player_size;
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampTGameRoomType room_type = 5"
       if (instance.room_typeSpecified) {
         SavedMsgData.TGameRoomType enum__ = instance.room_type;
         // For field 5 as a varint, the header byte is (5 << 3) | 0 = 40.
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         // The wire numbers are fixed here, not taken from the enum's own values, so reordering or
         // renumbering TGameRoomType members does not change stored data. PUBLIC=0, VIP=1,
         // TRY_PLAY=2, TDK=3.
@@ -444,13 +445,13 @@ namespace SolnoVia {
       // "LampUInt32 game_count = 6"
       if (instance.game_countSpecified) {
         global::System.UInt32 value__ = instance.game_count;
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 game_quan = 7"
       if (instance.game_quanSpecified) {
         global::System.UInt32 value__ = instance.game_quan;
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -579,13 +580,13 @@ namespace SolnoVia {
       // "LampUInt64 pid = 1"
       if (instance.pidSpecified) {
         global::System.UInt64 value__ = instance.pid;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampUInt64 collect_win = 2"
       if (instance.collect_winSpecified) {
         global::System.UInt64 value__ = instance.collect_win;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -638,19 +639,19 @@ namespace SolnoVia {
       // "LampUInt32 symbol_id = 1"
       if (instance.symbol_idSpecified) {
         global::System.UInt32 value__ = instance.symbol_id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 need_num = 2"
       if (instance.need_numSpecified) {
         global::System.UInt32 value__ = instance.need_num;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 curr_num = 3"
       if (instance.curr_numSpecified) {
         global::System.UInt32 value__ = instance.curr_num;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -713,19 +714,19 @@ namespace SolnoVia {
       // "LampUInt64 mailid = 1"
       if (instance.mailidSpecified) {
         global::System.UInt64 value__ = instance.mailid;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampUInt64 sendid = 2"
       if (instance.sendidSpecified) {
         global::System.UInt64 value__ = instance.sendid;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampUInt64 recvid = 3"
       if (instance.recvidSpecified) {
         global::System.UInt64 value__ = instance.recvid;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampString name = 4"
@@ -757,13 +758,13 @@ namespace SolnoVia {
       // "LampUInt32 sendtime = 7"
       if (instance.sendtimeSpecified) {
         global::System.UInt32 value__ = instance.sendtime;
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt64 reward = 8"
       if (instance.rewardSpecified) {
         global::System.UInt64 value__ = instance.reward;
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampString sendusername = 9"
@@ -777,19 +778,19 @@ namespace SolnoVia {
       // "LampUInt32 sendchannelid = 10"
       if (instance.sendchannelidSpecified) {
         global::System.UInt32 value__ = instance.sendchannelid;
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 sendheadid = 11"
       if (instance.sendheadidSpecified) {
         global::System.UInt32 value__ = instance.sendheadid;
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampTMailType type = 12"
       if (instance.typeSpecified) {
         SavedMsgData.TMailType enum__ = instance.type;
-        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, dest);
         // Mail types are mapped to fixed wire numbers 0 to 4. Any other value throws after the
         // field-12 header has been written.
         switch (enum__) {
@@ -816,19 +817,19 @@ namespace SolnoVia {
       // "LampUInt64 item_id = 13"
       if (instance.item_idSpecified) {
         global::System.UInt64 value__ = instance.item_id;
-        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
       // "LampUInt32 template_id = 14"
       if (instance.template_idSpecified) {
         global::System.UInt32 value__ = instance.template_id;
-        pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt32 item_count = 15"
       if (instance.item_countSpecified) {
         global::System.UInt32 value__ = instance.item_count;
-        pb::ProtoWriter.WriteFieldHeader(15, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(15, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(value__, dest);
       }
       // "LampUInt64 reward_rmb = 16"
@@ -836,7 +837,7 @@ namespace SolnoVia {
         global::System.UInt64 value__ = instance.reward_rmb;
         // Field numbers above 15 need a two-byte header. Field 16 as a varint gives (16 << 3) | 0
         // = 128, written as 0x80 0x01.
-        pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt64(value__, dest);
       }
 

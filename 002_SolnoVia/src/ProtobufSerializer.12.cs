@@ -16,12 +16,12 @@ switch (source.FieldNumber)
 {
 case 1:
 // NoteObject registers the new object with the reader before it is filled in.
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 instance.consume_id = (uint)source.ReadUInt32();
 instance.consume_idSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 var roomType = source.ReadString();
 // A null string leaves the previous room_type in place, but the field is still flagged as
 // specified.
@@ -29,7 +29,7 @@ if (roomType != null) instance.room_type = roomType;
 instance.room_typeSpecified = true;
 continue;
 case 3:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 var gameKind = source.ReadInt32();
 // An int that is not a defined TGameRoomKind value raises an enum exception instead of being
 // stored, so an unknown room kind aborts the whole read.
@@ -38,22 +38,22 @@ instance.game_kind = (TGameRoomKind)gameKind;
 instance.game_kindSpecified = true;
 continue;
 case 4:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 instance.special_kind = (uint)source.ReadUInt32();
 instance.special_kindSpecified = true;
 continue;
 case 5:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 instance.score = (uint)source.ReadUInt32();
 instance.scoreSpecified = true;
 continue;
 case 6:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 instance.game_versione = (uint)source.ReadUInt32();
 instance.game_versioneSpecified = true;
 continue;
 case 7:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 // Items are added to the existing other_info_kind list when one is present, so repeated reads
 // accumulate entries.
 var oldList = instance.other_info_kind == null ? new global::System.Collections.Generic.List<global::SolnoVia.MsgOtherInfo>() : instance.other_info_kind;
@@ -74,7 +74,7 @@ while (source.TryReadFieldHeader(field));
 }
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 // Unknown field numbers are kept as extension data, so a newer peer's fields survive a read and
 // write round trip.
 source.AppendExtensionData(instance);
@@ -82,7 +82,7 @@ continue;
 }
 }
 // Reached when the message held no fields; the result is never null.
-if(instance == null) {instance = (global::SolnoVia.MsgCreatePrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgCreatePrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgCreatePrivateRoom(), source);}
 
 return instance;
 }
@@ -97,22 +97,22 @@ return instance;
 if (instance.GetType() != typeof(global::SolnoVia.MsgDataHead)) ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgDataHead), instance.GetType());
 if (instance.control_flagSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.control_flag, dest);
 }
 if (instance.control_cmdSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.control_cmd, dest);
 }
 if (instance.ack_idxSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.ack_idx, dest);
 }
 if (instance.msg_idxSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.msg_idx, dest);
 }
 // Extension data kept from an earlier read is appended after the known fields, so fields this
@@ -130,32 +130,32 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 instance.control_flag = (uint)source.ReadUInt32();
 instance.control_flagSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 instance.control_cmd = (uint)source.ReadUInt32();
 instance.control_cmdSpecified = true;
 continue;
 case 3:
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 instance.ack_idx = (uint)source.ReadUInt32();
 instance.ack_idxSpecified = true;
 continue;
 case 4:
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 instance.msg_idx = (uint)source.ReadUInt32();
 instance.msg_idxSpecified = true;
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgDataHead)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDataHead(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDataHead(), source);}
 
 return instance;
 }
@@ -167,7 +167,7 @@ return instance;
 if (instance.GetType() != typeof(global::SolnoVia.MsgDeleteMail)) ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgDeleteMail), instance.GetType());
 if (instance.idxSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.idx, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -179,17 +179,17 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgDeleteMail)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeleteMail(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeleteMail(), source);}
 instance.idx = (ulong)source.ReadUInt64();
 instance.idxSpecified = true;
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgDeleteMail)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeleteMail(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeleteMail(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgDeleteMail)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeleteMail(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeleteMail(), source);}
 
 return instance;
 }
@@ -198,7 +198,7 @@ return instance;
 if (instance.GetType() != typeof(global::SolnoVia.MsgDeskGroup)) ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgDeskGroup), instance.GetType());
 if (instance.desk_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.desk_id, dest);
 }
 // Both checks must pass. A name that is flagged as specified but null is skipped, because writing
@@ -229,22 +229,22 @@ global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 }
 if (instance.cards_typeSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.cards_type, dest);
 }
 if (instance.bIsWinSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteBoolean(instance.bIsWin, dest);
 }
 if (instance.bIsBankerSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteBoolean(instance.bIsBanker, dest);
 }
 if (instance.put_betsSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.put_bets, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -256,18 +256,18 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 instance.desk_id = (uint)source.ReadUInt32();
 instance.desk_idSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 var nameValue = source.ReadString();
 if (nameValue != null) instance.name = nameValue;
 instance.nameSpecified = true;
 continue;
 case 3:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 // Cards read into an existing instance are appended after the cards it already holds.
 var oldList = instance.cards == null ? new global::System.Collections.Generic.List<global::SolnoVia.MsgNiuNiuCard>() : instance.cards;
 {
@@ -285,34 +285,34 @@ while (source.TryReadFieldHeader(field));
 }
 continue;
 case 4:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 instance.cards_type = (uint)source.ReadUInt32();
 instance.cards_typeSpecified = true;
 continue;
 case 5:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 // Booleans are varints on the wire; bIsWin and bIsBanker each carry their own Specified flag, so
 // false and absent remain distinct.
 instance.bIsWin = source.ReadBoolean();
 instance.bIsWinSpecified = true;
 continue;
 case 6:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 instance.bIsBanker = source.ReadBoolean();
 instance.bIsBankerSpecified = true;
 continue;
 case 7:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 instance.put_bets = (ulong)source.ReadUInt64();
 instance.put_betsSpecified = true;
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgDeskGroup)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDeskGroup(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDeskGroup(), source);}
 
 return instance;
 }
@@ -321,7 +321,7 @@ return instance;
 if (instance.GetType() != typeof(global::SolnoVia.MsgDissRoomInfo)) ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgDissRoomInfo), instance.GetType());
 if (instance.apply_role_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.apply_role_id, dest);
 }
 // Each agreeing role id is written as its own varint under field 2, and never in packed form. For
@@ -331,7 +331,7 @@ if (instance.agree_role_list != null)
 var list = instance.agree_role_list;
 foreach (var item in list)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
 }
 }
@@ -344,12 +344,12 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgDissRoomInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDissRoomInfo(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDissRoomInfo(), source);}
 instance.apply_role_id = (ulong)source.ReadUInt64();
 instance.apply_role_idSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgDissRoomInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDissRoomInfo(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDissRoomInfo(), source);}
 // Values are appended to any existing list rather than replacing it, so reading into an instance
 // that already holds ids merges both sets, and duplicates are kept.
 var oldList = instance.agree_role_list == null ? new global::System.Collections.Generic.List<ulong>() : instance.agree_role_list;
@@ -361,7 +361,7 @@ if(source.WireType == global::ProtoBuf.WireType.String)
 var tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 // Values are read until the sub-item's length is used up, so an empty packed block adds nothing
 // and leaves the list as it was.
-while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 {
 oldList.Add(source.ReadUInt64());
 }
@@ -380,12 +380,12 @@ while (source.TryReadFieldHeader(field));
 }
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgDissRoomInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDissRoomInfo(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDissRoomInfo(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgDissRoomInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgDissRoomInfo(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgDissRoomInfo(), source);}
 
 return instance;
 }
@@ -407,7 +407,7 @@ global::ProtoBuf.ProtoWriter.WriteString(s, dest);
 }
 if (instance.param_0Specified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.param_0, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -419,7 +419,7 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterGame)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterGame(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterGame(), source);}
 // A null string leaves the previous room_type in place, while the field is still marked as
 // specified.
 var roomType = source.ReadString();
@@ -427,17 +427,17 @@ if (roomType != null) instance.room_type = roomType;
 instance.room_typeSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterGame)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterGame(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterGame(), source);}
 instance.param_0 = (uint)source.ReadUInt32();
 instance.param_0Specified = true;
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterGame)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterGame(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterGame(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgEnterGame)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterGame(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterGame(), source);}
 
 return instance;
 }
@@ -450,7 +450,7 @@ return instance;
 if (instance.GetType() != typeof(global::SolnoVia.MsgEnterPrivateRoom)) ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgEnterPrivateRoom), instance.GetType());
 if (instance.room_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.room_id, dest);
 }
 if (instance.app_nameSpecified)
@@ -464,7 +464,7 @@ global::ProtoBuf.ProtoWriter.WriteString(s, dest);
 }
 if (instance.game_versioneSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.game_versione, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -476,12 +476,12 @@ while (source.ReadFieldHeader() > 0)
 switch (source.FieldNumber)
 {
 case 1:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterPrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterPrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterPrivateRoom(), source);}
 instance.room_id = (ulong)source.ReadUInt64();
 instance.room_idSpecified = true;
 continue;
 case 2:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterPrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterPrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterPrivateRoom(), source);}
 // A null app_name does not overwrite an existing value, but the field is still flagged as
 // specified.
 var appName = source.ReadString();
@@ -489,17 +489,17 @@ if (appName != null) instance.app_name = appName;
 instance.app_nameSpecified = true;
 continue;
 case 3:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterPrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterPrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterPrivateRoom(), source);}
 instance.game_versione = (uint)source.ReadUInt32();
 instance.game_versioneSpecified = true;
 continue;
 default:
-if(instance == null) {instance = (global::SolnoVia.MsgEnterPrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterPrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterPrivateRoom(), source);}
 source.AppendExtensionData(instance);
 continue;
 }
 }
-if(instance == null) {instance = (global::SolnoVia.MsgEnterPrivateRoom)global::ProtoBuf.ProtoReader.NoteObject(new global::SolnoVia.MsgEnterPrivateRoom(), source);}
+if(instance == null) {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SolnoVia.MsgEnterPrivateRoom(), source);}
 
 return instance;
 }
@@ -521,12 +521,12 @@ global::ProtoBuf.ProtoWriter.WriteString(s, dest);
 }
 if (instance.room_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.room_id, dest);
 }
 if (instance.timeSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.time, dest);
 }
 // The local s is redeclared in each separate block, so every string field is checked on its own.
@@ -541,22 +541,22 @@ global::ProtoBuf.ProtoWriter.WriteString(s, dest);
 }
 if (instance.consume_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.consume_id, dest);
 }
 if (instance.record_idSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.record_id, dest);
 }
 if (instance.game_countSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.game_count, dest);
 }
 if (instance.consume_typeSpecified)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.consume_type, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

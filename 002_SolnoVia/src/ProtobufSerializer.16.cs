@@ -191,7 +191,7 @@ namespace SolnoVia
                                 global::ProtoBuf.SubItemToken token_card_list = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each card is read into a fresh object, so repeated entries are
                                 // appended one by one rather than merged into an existing element.
-                                MsgGDYPoskerCardInfo newKey_card_list = Read(null, reader);
+                                MsgGDYPoskerCardInfo newKey_card_list = Read((MsgGDYPoskerCardInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token_card_list, reader);
                                 card_list.Add(newKey_card_list);
                             }
@@ -474,7 +474,7 @@ namespace SolnoVia
                             do
                             {
                                 global::ProtoBuf.SubItemToken token_player_list = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                MsgGDYPoskerPlayer newKey_player_list = Read(null, reader);
+                                MsgGDYPoskerPlayer newKey_player_list = Read((MsgGDYPoskerPlayer)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token_player_list, reader);
                                 player_list.Add(newKey_player_list);
                             }

@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 // This is written unpacked, one header per id. For example, two ids produce two
                 // separate field-1 entries.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteUInt64(sendId, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteUInt64(sendId, writer);
             }		
         }		
 		
@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {			
             foreach (var recvId in recvIds)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteUInt64(recvId, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteUInt64(recvId, writer);
             }		
         }		
         // Unknown fields kept from an earlier read are written after all the known fields. A
@@ -76,7 +76,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // HasSubValue returns false once the packed block's length is used up. An
                         // empty packed block therefore adds no ids.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {						
                             sendIds.Add(reader.ReadUInt64());
                         }						
@@ -118,7 +118,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     if (reader.WireType == WireType.String)
                     {					
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {						
                             recvIds.Add(reader.ReadUInt64());
                         }						
@@ -264,25 +264,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.stateSpecified)
         {
             uint state = obj.state;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(state, writer);
         }		
         if (obj.hand_countSpecified)
         {
             uint handCount = obj.hand_count;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(handCount, writer);
         }		
         if (obj.seatsSpecified)
         {
             uint seats = obj.seats;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(seats, writer);
         }		
         if (obj.seriesSpecified)
         {
             uint series = obj.series;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(series, writer);
         }		
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.room_stateSpecified)
         {			
             var roomState = obj.room_state;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only the listed states can be encoded. The value is sent as its Int32 number, and
             // any other number raises an enum error rather than being passed through.
             switch (roomState)
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.state_timeSpecified)
         {
             uint stateTime = obj.state_time;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(stateTime, writer);
         }		
 		
@@ -531,7 +531,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.action_idSpecified)
         {
             ulong actionId = obj.action_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(actionId, writer);
         }		
 		
@@ -549,13 +549,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.seriesSpecified)
         {
             uint series = obj.series;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(series, writer);
         }		
         if (obj.room_idSpecified)
         {
             ulong roomId = obj.room_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(roomId, writer);
         }		
         // Sub-messages are written only when non-null. An absent object and an empty one then
@@ -571,7 +571,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.jiefeng_idSpecified)
         {
             ulong jiefengId = obj.jiefeng_id;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(jiefengId, writer);
         }		
         var lastOutCard = obj.last_out_card_info;
@@ -585,19 +585,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.wikSpecified)
         {
             uint wik = obj.wik;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(wik, writer);
         }		
         if (obj.game_countSpecified)
         {
             uint gameCount = obj.game_count;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(gameCount, writer);
         }		
         if (obj.cost_idSpecified)
         {
             uint costId = obj.cost_id;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(costId, writer);
         }		
         var giftRoleInfo = obj.gift_role_info;
@@ -619,7 +619,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.series_role_idSpecified)
         {
             ulong seriesRoleId = obj.series_role_id;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(seriesRoleId, writer);
         }		
         // Unknown fields kept from reading a room are written last, after field 16.
@@ -1061,7 +1061,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.seriesSpecified)
         {
             uint series = obj.series;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(series, writer);
         }		
 		
@@ -1093,13 +1093,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj.game_countSpecified)
         {
             uint gameCount = obj.game_count;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(gameCount, writer);
         }		
         if (obj.series_role_idSpecified)
         {
             ulong seriesRoleId = obj.series_role_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(seriesRoleId, writer);
         }		
         // As with the other messages, kept unknown fields are written after the known ones.

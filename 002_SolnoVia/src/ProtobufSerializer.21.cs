@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using MessageDefine;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 namespace SolnoVia

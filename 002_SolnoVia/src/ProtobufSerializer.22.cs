@@ -155,7 +155,7 @@ private static global::SolnoVia.MsgLandlordRoom Read(global::SolnoVia.MsgLandlor
 			if(source.WireType == ProtoBuf.WireType.String)
 			{
 				var tmp11_bottom_cards = ProtoBuf.ProtoReader.StartSubItem(source);
-				while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+				while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 				{
 					list.Add(source.ReadUInt32());
 				}
@@ -304,7 +304,7 @@ private static void Write(global::SolnoVia.MsgLandlordRoomShowDown instance, Pro
 	{
 		// The header for field 1 with varint wire type is the single byte 0x08, that is (1 << 3) |
 		// 0.
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (instance.room_state)
 		{
 			// Each known member is written as its int value. A value cast from outside the
@@ -329,7 +329,7 @@ private static void Write(global::SolnoVia.MsgLandlordRoomShowDown instance, Pro
 	}
 	if(instance.state_timeSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.state_time, dest);
 	}
 	// Field numbers in this message differ from MsgLandlordRoom: room_id is field 3 here but field
@@ -337,19 +337,19 @@ private static void Write(global::SolnoVia.MsgLandlordRoomShowDown instance, Pro
 	// copied from the other one.
 	if(instance.room_idSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		// Varints carry 7 bits per byte. A room_id of 300 takes two bytes, 0xAC 0x02, and a value
 		// using all 64 bits takes ten.
 		ProtoBuf.ProtoWriter.WriteUInt64(instance.room_id, dest);
 	}
 	if(instance.game_countSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.game_count, dest);
 	}
 	if(instance.timeSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.time, dest);
 	}
 	if(instance.player_list != null)
@@ -366,7 +366,7 @@ private static void Write(global::SolnoVia.MsgLandlordRoomShowDown instance, Pro
 	}
 	if(instance.public_rateSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.public_rate, dest);
 	}
 	ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -485,24 +485,24 @@ private static void Write(global::SolnoVia.MsgLandlordUserOutCard instance, Prot
 	if(instance.GetType() != typeof(global::SolnoVia.MsgLandlordUserOutCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgLandlordUserOutCard), instance.GetType());
 	if(instance.actionidSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt64(instance.actionid, dest);
 	}
 	if(instance.is_passSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// Written as a varint 0 or 1. When is_passSpecified is set, false is still sent
 		// explicitly.
 		ProtoBuf.ProtoWriter.WriteBoolean(instance.is_pass, dest);
 	}
 	if(instance.hand_countSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.hand_count, dest);
 	}
 	if(instance.out_typeSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.out_type, dest);
 	}
 	if(instance.out_card != null)
@@ -596,12 +596,12 @@ private static void Write(global::SolnoVia.MsgLimitUse instance, ProtoBuf.ProtoW
 	if(instance.GetType() != typeof(global::SolnoVia.MsgLimitUse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgLimitUse), instance.GetType());
 	if(instance.template_idSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.template_id, dest);
 	}
 	if(instance.use_timeSpecified)
 	{
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(instance.use_time, dest);
 	}
 	ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -69,25 +69,25 @@ namespace SolnoVia
 
             if (obj.role_idSpecified)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // role_id is written as an unsigned varint. Large ids take up to 10 bytes.
                 ProtoWriter.WriteUInt64(obj.role_id, writer);
             }
             if (obj.change_scoreSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // change_score is signed and written as a plain Int32 varint rather than zigzag. A
                 // negative score such as -5 therefore always costs 10 bytes on the wire.
                 ProtoWriter.WriteInt32(obj.change_score, writer);
             }
             if (obj.win_countSpecified)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.win_count, writer);
             }
             if (obj.lose_countSpecified)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.lose_count, writer);
             }
             // A null list writes nothing, and so does an empty list. A reader cannot tell the two
@@ -177,19 +177,19 @@ namespace SolnoVia
 
             if (obj.action_idSpecified)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(obj.action_id, writer);
             }
             if (obj.typeSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // The boolean travels as a varint of 0 or 1. Because typeSpecified gates it, an
                 // explicit false is still sent.
                 ProtoWriter.WriteBoolean(obj.type, writer);
             }
             if (obj.rateSpecified)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.rate, writer);
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -291,12 +291,12 @@ namespace SolnoVia
 
             if (obj.action_idSpecified)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(obj.action_id, writer);
             }
             if (obj.card_typeSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.card_type, writer);
             }
             List<MsgNNRCCardInfo> card_info = obj.card_info;
@@ -363,12 +363,12 @@ namespace SolnoVia
 
             if (obj.card_typeSpecified)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.card_type, writer);
             }
             if (obj.card_numSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.card_num, writer);
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -463,12 +463,12 @@ namespace SolnoVia
 
             if (obj.action_idSpecified)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(obj.action_id, writer);
             }
             if (obj.outpourSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.outpour, writer);
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -521,44 +521,44 @@ namespace SolnoVia
             }
             if (obj.stateSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.state, writer);
             }
             if (obj.seatsSpecified)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.seats, writer);
             }
             if (obj.scoreSpecified)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // score and show_down_score are signed 64-bit values sent as plain varints. Any
                 // negative value takes 10 bytes.
                 ProtoWriter.WriteInt64(obj.score, writer);
             }
             if (obj.show_down_scoreSpecified)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(obj.show_down_score, writer);
             }
             if (obj.bankerSpecified)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.banker, writer);
             }
             if (obj.winSpecified)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.win, writer);
             }
             if (obj.rankingSpecified)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.ranking, writer);
             }
             if (obj.cardtypeSpecified)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.cardtype, writer);
             }
             // card_info (field 10) and card_index (field 12) have the same element type but
@@ -580,7 +580,7 @@ namespace SolnoVia
             // Reordering these blocks would still decode, since readers dispatch by number.
             if (obj.outpourSpecified)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.outpour, writer);
             }
             List<MsgNNRCCardInfo> card_index = obj.card_index;
@@ -599,22 +599,22 @@ namespace SolnoVia
             // flag is set.
             if (obj.isgrabSpecified)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.isgrab, writer);
             }
             if (obj.grabrateSpecified)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(obj.grabrate, writer);
             }
             if (obj.showcardSpecified)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.showcard, writer);
             }
             if (obj.midwaySpecified)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.midway, writer);
             }
             // Unknown fields captured on read are written after field 16.

@@ -1,5 +1,4 @@
 using System;
-using Core;
 using ProtoBuf.Meta;
 using ProtoBuf;
 namespace SolnoVia

@@ -17,12 +17,12 @@ namespace SolnoVia {
                 ulong pour = obj.pour;
                 // The tag byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, and
                 // field 2 gives 0x10. A pour of 300 then takes two bytes, 0xAC 0x02.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(pour, writer);
             }
             if (obj.numSpecified) {
                 uint num = obj.num;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(num, writer);
             }
             // Unknown fields collected during a read are written back after the known ones, so
@@ -95,7 +95,7 @@ namespace SolnoVia {
             }
             if (obj.prize_poolSpecified) {
                 ulong prizePool = obj.prize_pool;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(prizePool, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -148,7 +148,7 @@ namespace SolnoVia {
             if (obj.GetType() != typeof(MsgQualifyingData)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgQualifyingData), obj.GetType());
             if (obj.config_idSpecified) {
                 uint configId = obj.config_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(configId, writer);
             }
             if (obj.titleSpecified) {
@@ -181,37 +181,37 @@ namespace SolnoVia {
             }
             if (obj.cost_idSpecified) {
                 uint costId = obj.cost_id;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(costId, writer);
             }
             if (obj.cost_numSpecified) {
                 uint costNum = obj.cost_num;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(costNum, writer);
             }
             if (obj.time_typeSpecified) {
                 uint timeType = obj.time_type;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(timeType, writer);
             }
             if (obj.start_timeSpecified) {
                 uint startTime = obj.start_time;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(startTime, writer);
             }
             if (obj.end_timeSpecified) {
                 uint endTime = obj.end_time;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(endTime, writer);
             }
             if (obj.max_countSpecified) {
                 uint maxCount = obj.max_count;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(maxCount, writer);
             }
             if (obj.cur_countSpecified) {
                 uint curCount = obj.cur_count;
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(curCount, writer);
             }
             // Each award entry becomes its own field 13 record in list order, not a packed block.
@@ -470,12 +470,12 @@ namespace SolnoVia {
             // stand, with no check between them.
             if (obj.max_rankSpecified) {
                 uint maxRank = obj.max_rank;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(maxRank, writer);
             }
             if (obj.stateSpecified) {
                 enQualifyingType state = obj.state;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Each enum member is mapped to a fixed wire number from 0 to 4 instead of being
                 // cast. Renumbering the C# enum therefore leaves the wire unchanged. A value
                 // outside these five members throws before anything follows the header.
@@ -606,34 +606,34 @@ namespace SolnoVia {
             }
             if (obj.scoreSpecified) {
                 ulong score = obj.score;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // score is an unsigned varint, not zigzag. Small scores cost one byte, and values
                 // near the ulong limit take ten.
                 ProtoWriter.WriteUInt64(score, writer);
             }
             if (obj.timeSpecified) {
                 uint time = obj.time;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(time, writer);
             }
             if (obj.rankSpecified) {
                 uint rank = obj.rank;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(rank, writer);
             }
             if (obj.awardSpecified) {
                 uint award = obj.award;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(award, writer);
             }
             if (obj.award_itemSpecified) {
                 uint awardItem = obj.award_item;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(awardItem, writer);
             }
             if (obj.award_numSpecified) {
                 uint awardNum = obj.award_num;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(awardNum, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -791,12 +791,12 @@ namespace SolnoVia {
             if (obj.GetType() != typeof(MsgQuickUnlockIconInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgQuickUnlockIconInfo), obj.GetType());
             if (obj.rmbSpecified) {
                 ulong rmb = obj.rmb;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(rmb, writer);
             }
             if (obj.idSpecified) {
                 uint id = obj.id;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(id, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);

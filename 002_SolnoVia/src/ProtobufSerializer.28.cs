@@ -87,19 +87,19 @@ namespace SolnoVia
 				ulong roleid = obj.roleid;
 				// Varint header is (1 << 3) | 0 = 0x08. A value such as 300 then takes two bytes,
 				// 0xAC 0x02, with 7 bits per byte and the low group first.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(roleid, writer);
 			}
 			if (obj.pourSpecified)
 			{
 				ulong pour = obj.pour;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(pour, writer);
 			}
 			if (obj.coinsSpecified)
 			{
 				ulong coins = obj.coins;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(coins, writer);
 			}
 			// Fields captured as unknown during Read are written back after the known ones. A
@@ -200,13 +200,13 @@ namespace SolnoVia
 			if (obj.scoreSpecified)
 			{
 				ulong score = obj.score;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(score, writer);
 			}
 			if (obj.rewardSpecified)
 			{
 				ulong reward = obj.reward;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(reward, writer);
 			}
 			if (obj.usernameSpecified)
@@ -221,43 +221,43 @@ namespace SolnoVia
 			if (obj.channel_idSpecified)
 			{
 				uint channel_id = obj.channel_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(channel_id, writer);
 			}
 			if (obj.roleidSpecified)
 			{
 				ulong roleid = obj.roleid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(roleid, writer);
 			}
 			if (obj.head_portraitSpecified)
 			{
 				uint head_portrait = obj.head_portrait;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(head_portrait, writer);
 			}
 			if (obj.rankingSpecified)
 			{
 				uint ranking = obj.ranking;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(ranking, writer);
 			}
 			if (obj.levelSpecified)
 			{
 				uint level = obj.level;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
 			}
 			if (obj.vip_expSpecified)
 			{
 				uint vip_exp = obj.vip_exp;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(vip_exp, writer);
 			}
 			if (obj.last_ipSpecified)
 			{
 				uint last_ip = obj.last_ip;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(last_ip, writer);
 			}
 			if (obj.vip_levelSpecified)
@@ -265,7 +265,7 @@ namespace SolnoVia
 				uint vip_level = obj.vip_level;
 				// Field 12 header is (12 << 3) | 0 = 0x60, which still fits one byte. Field
 				// numbers up to 15 do.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(vip_level, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -492,19 +492,19 @@ namespace SolnoVia
 			if (obj.my_rankSpecified)
 			{
 				uint my_rank = obj.my_rank;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(my_rank, writer);
 			}
 			if (obj.my_rewardSpecified)
 			{
 				ulong my_reward = obj.my_reward;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(my_reward, writer);
 			}
 			if (obj.prize_poolSpecified)
 			{
 				ulong prize_pool = obj.prize_pool;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(prize_pool, writer);
 			}
 			// Written after fields 2 to 4 because output follows field number order. Entries use
@@ -687,13 +687,13 @@ namespace SolnoVia
 			if (obj.idSpecified)
 			{
 				ulong id = obj.id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(id, writer);
 			}
 			if (obj.rankSpecified)
 			{
 				uint rank = obj.rank;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(rank, writer);
 			}
 			if (obj.nameSpecified)
@@ -710,7 +710,7 @@ namespace SolnoVia
 				// The header is written before the value is checked, so an unmapped value fails in
 				// the middle of the message.
 				enQualifyingResult result = obj.result;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				// The wire number comes from this switch, not from the enum's underlying value.
 				// Renumbering enQualifyingResult leaves the wire format unchanged, but a new
 				// member must be added both here and in Read. Any value other than NO_INIT or END
@@ -731,7 +731,7 @@ namespace SolnoVia
 			if (obj.scoreSpecified)
 			{
 				uint score = obj.score;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(score, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -859,19 +859,19 @@ namespace SolnoVia
 			if (obj.tarIDSpecified)
 			{
 				ulong tarID = obj.tarID;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(tarID, writer);
 			}
 			if (obj.head_portraitSpecified)
 			{
 				uint head_portrait = obj.head_portrait;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(head_portrait, writer);
 			}
 			if (obj.channel_idSpecified)
 			{
 				uint channel_id = obj.channel_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(channel_id, writer);
 			}
 			if (obj.usernameSpecified)
@@ -1082,13 +1082,13 @@ namespace SolnoVia
 			if (obj.event_idSpecified)
 			{
 				uint event_id = obj.event_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(event_id, writer);
 			}
 			if (obj.countSpecified)
 			{
 				uint count = obj.count;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(count, writer);
 			}
 			// Unknown fields stored on the object are written last, after fields 1 and 2.

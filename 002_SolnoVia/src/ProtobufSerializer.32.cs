@@ -15,19 +15,19 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgReward)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgReward), obj.GetType());
 			if(obj.moneySpecified) {
 				ulong typedValue = (ulong) obj.money;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// A varint takes 7 bits per byte. For example, a money value of 300 takes 2 bytes
 				// and values below 128 take 1 byte. A uint64 can need up to 10 bytes.
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.timeSpecified) {
 				uint typedValue = (uint) obj.time;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 			if(obj.curr_moneySpecified) {
 				ulong typedValue = (ulong) obj.curr_money;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.rateSpecified) {
@@ -39,7 +39,7 @@ namespace SolnoVia
 			}
 			if(obj.couponSpecified) {
 				ulong typedValue = (ulong) obj.coupon;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 
@@ -158,27 +158,27 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRewardData)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRewardData), obj.GetType());
 			if(obj.roleidSpecified) {
 				ulong typedValue = (ulong) obj.roleid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.rewardSpecified) {
 				ulong typedValue = (ulong) obj.reward;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.coinsSpecified) {
 				ulong typedValue = (ulong) obj.coins;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.moneySpecified) {
 				ulong typedValue = (ulong) obj.money;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.rankinSpecified) {
 				uint typedValue = (uint) obj.rankin;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 			// A null list and an empty list both write nothing, and a reader cannot tell the two
@@ -189,7 +189,7 @@ namespace SolnoVia
 				// three cards cost three headers plus three varints.
 				foreach (uint item in list)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -294,7 +294,7 @@ namespace SolnoVia
 							// Values are read until the packed block's length is used up.
 							// EndSubItem then checks that the reader stopped exactly at the end of
 							// the block.
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								uint listValue = (uint) source.ReadUInt32();
 								list.Add(listValue);
@@ -357,7 +357,7 @@ namespace SolnoVia
 			// set still appears on the wire.
 			if(obj.isShowSpecified) {
 				bool typedValue = (bool) obj.isShow;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(typedValue, dest);
 			}
 
@@ -460,12 +460,12 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleAction)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleAction), obj.GetType());
 			if(obj.roleIDSpecified) {
 				ulong typedValue = (ulong) obj.roleID;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.stateSpecified) {
 				SolnoVia.TTexasPokerState enumValue = (SolnoVia.TTexasPokerState) obj.state;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch(enumValue) {
 					case SolnoVia.TTexasPokerState.washCard: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
 					case SolnoVia.TTexasPokerState.cutCard: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
@@ -582,12 +582,12 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleCathecticCount)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleCathecticCount), obj.GetType());
 			if(obj.role_idSpecified) {
 				ulong typedValue = (ulong) obj.role_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.cathectic_countSpecified) {
 				uint typedValue = (uint) obj.cathectic_count;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 
@@ -658,12 +658,12 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleHost)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleHost), obj.GetType());
 			if(obj.role_idSpecified) {
 				ulong typedValue = (ulong) obj.role_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.host_idSpecified) {
 				uint typedValue = (uint) obj.host_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 
@@ -730,7 +730,7 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleHostCount)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleHostCount), obj.GetType());
 			if(obj.role_stateSpecified) {
 				uint typedValue = (uint) obj.role_state;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 			if(obj.host_list != null) {
@@ -822,12 +822,12 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleScore)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleScore), obj.GetType());
 			if(obj.idSpecified) {
 				ulong typedValue = (ulong) obj.id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.scoreSpecified) {
 				long typedValue = (long) obj.score;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(typedValue, dest);
 			}
 
@@ -896,12 +896,12 @@ namespace SolnoVia
 			if(obj.GetType() != typeof(SolnoVia.MsgRoleState)) ThrowUnexpectedSubtype(typeof(SolnoVia.MsgRoleState), obj.GetType());
 			if(obj.role_idSpecified) {
 				ulong typedValue = (ulong) obj.role_id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(typedValue, dest);
 			}
 			if(obj.stateSpecified) {
 				uint typedValue = (uint) obj.state;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(typedValue, dest);
 			}
 

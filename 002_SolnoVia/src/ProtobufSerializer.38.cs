@@ -9,7 +9,7 @@ namespace SolnoVia
         /// Reads one MsgShowMaxFlower from the current message or sub-item. The object is created
         /// lazily, but a non-null result is always returned, even when the input holds no fields.
         /// </summary>
-        private static global::MsgShowMaxFlower Read(global::MsgShowMaxFlower instance, global::ProtoBuf.ProtoReader source)
+        private static global::SolnoVia.MsgShowMaxFlower Read(global::SolnoVia.MsgShowMaxFlower instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             global::ProtoBuf.SubItemToken token;
@@ -26,17 +26,17 @@ namespace SolnoVia
                     // caller pass an existing instance to be merged into.
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower = new global::SolnoVia.MsgShowMaxFlower();
                         // NoteObject registers the new object with the reader before any nested
                         // data is read. Reference-tracked items inside can then resolve back to
                         // it.
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower, source);
                         instance = msgShowMaxFlower;
                     }
-                    List<global::MsgCardData> weave_list = instance.weave_list;
+                    List<global::SolnoVia.MsgCardData> weave_list = instance.weave_list;
                     if (weave_list == null)
                     {
-                        weave_list = new List<global::MsgCardData>();
+                        weave_list = new List<global::SolnoVia.MsgCardData>();
                     }
                     num = source.FieldNumber;
                     // Consecutive entries of field 1 are drained here without going back through
@@ -44,12 +44,12 @@ namespace SolnoVia
                     // and are appended to the same list.
                     do
                     {
-                        List<global::MsgCardData> items = weave_list;
+                        List<global::SolnoVia.MsgCardData> items = weave_list;
                         // StartSubItem reads the length prefix. EndSubItem must be paired with the
                         // same token, otherwise the reader's position gets out of step with the
                         // length-delimited block.
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::MsgCardData item2 = ProtobufSerializer.Read(default(global::MsgCardData), source);
+                        global::SolnoVia.MsgCardData item2 = ProtobufSerializer.Read(default(global::SolnoVia.MsgCardData), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         items.Add(item2);
                     }
@@ -58,7 +58,7 @@ namespace SolnoVia
                 case 2:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower2 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower2 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower2, source);
                         instance = msgShowMaxFlower2;
                     }
@@ -68,7 +68,7 @@ namespace SolnoVia
                 case 3:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower3 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower3 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower3, source);
                         instance = msgShowMaxFlower3;
                     }
@@ -107,7 +107,7 @@ namespace SolnoVia
                 case 4:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower4 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower4 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower4, source);
                         instance = msgShowMaxFlower4;
                     }
@@ -139,7 +139,7 @@ namespace SolnoVia
                 case 5:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower5 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower5 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower5, source);
                         instance = msgShowMaxFlower5;
                     }
@@ -151,7 +151,7 @@ namespace SolnoVia
                 case 6:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower6 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower6 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower6, source);
                         instance = msgShowMaxFlower6;
                     }
@@ -161,7 +161,7 @@ namespace SolnoVia
                 case 7:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower7 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower7 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower7, source);
                         instance = msgShowMaxFlower7;
                     }
@@ -171,7 +171,7 @@ namespace SolnoVia
                 case 8:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower8 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower8 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower8, source);
                         instance = msgShowMaxFlower8;
                     }
@@ -181,7 +181,7 @@ namespace SolnoVia
                 case 9:
                     if (instance == null)
                     {
-                        global::MsgShowMaxFlower msgShowMaxFlower9 = new global::MsgShowMaxFlower();
+                        global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower9 = new global::SolnoVia.MsgShowMaxFlower();
                         global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower9, source);
                         instance = msgShowMaxFlower9;
                     }
@@ -193,7 +193,7 @@ namespace SolnoVia
                 // messages with newer fields round-trip unchanged when written again.
                 if (instance == null)
                 {
-                    global::MsgShowMaxFlower msgShowMaxFlower10 = new global::MsgShowMaxFlower();
+                    global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower10 = new global::SolnoVia.MsgShowMaxFlower();
                     global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower10, source);
                     instance = msgShowMaxFlower10;
                 }
@@ -203,7 +203,7 @@ namespace SolnoVia
             // returned instead of null.
             if (instance == null)
             {
-                global::MsgShowMaxFlower msgShowMaxFlower11 = new global::MsgShowMaxFlower();
+                global::SolnoVia.MsgShowMaxFlower msgShowMaxFlower11 = new global::SolnoVia.MsgShowMaxFlower();
                 global::ProtoBuf.ProtoReader.NoteObject(msgShowMaxFlower11, source);
                 instance = msgShowMaxFlower11;
             }
@@ -213,24 +213,24 @@ namespace SolnoVia
         /// <summary>
         /// Writes a MsgSlotsCollect in ascending field order, then any kept unknown fields.
         /// </summary>
-        private static void Write(global::MsgSlotsCollect instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::SolnoVia.MsgSlotsCollect instance, global::ProtoBuf.ProtoWriter dest)
         {
             // The writer knows only this exact type's fields. A subclass would silently lose its
             // extra members, so it is rejected.
-            if (instance.GetType() != typeof(global::MsgSlotsCollect))
+            if (instance.GetType() != typeof(global::SolnoVia.MsgSlotsCollect))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgSlotsCollect), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgSlotsCollect), instance.GetType());
             }
-            List<global::MsgCollectReward> collect_win = instance.collect_win;
+            List<global::SolnoVia.MsgCollectReward> collect_win = instance.collect_win;
             // A null list and an empty list both write nothing. A reader therefore cannot tell
             // them apart.
             if (collect_win != null)
             {
-                using (List<global::MsgCollectReward>.Enumerator enumerator = collect_win.GetEnumerator())
+                using (List<global::SolnoVia.MsgCollectReward>.Enumerator enumerator = collect_win.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        global::MsgCollectReward current = enumerator.Current;
+                        global::SolnoVia.MsgCollectReward current = enumerator.Current;
                         // Each element is written as its own length-delimited entry under field 1.
                         // Repeated messages are never packed.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -243,14 +243,14 @@ namespace SolnoVia
                     }
                 }
             }
-            List<global::MsgCollectSymbol> collect_symbols = instance.collect_symbols;
+            List<global::SolnoVia.MsgCollectSymbol> collect_symbols = instance.collect_symbols;
             if (collect_symbols != null)
             {
-                using (List<global::MsgCollectSymbol>.Enumerator enumerator2 = collect_symbols.GetEnumerator())
+                using (List<global::SolnoVia.MsgCollectSymbol>.Enumerator enumerator2 = collect_symbols.GetEnumerator())
                 {
                     while (enumerator2.MoveNext())
                     {
-                        global::MsgCollectSymbol current2 = enumerator2.Current;
+                        global::SolnoVia.MsgCollectSymbol current2 = enumerator2.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current2, dest);
                         ProtobufSerializer.Write(current2, dest);
@@ -283,7 +283,7 @@ namespace SolnoVia
         /// Reads a MsgSlotsCollect. Each repeated message field is appended entry by entry, and
         /// unknown fields are kept.
         /// </summary>
-        private static global::MsgSlotsCollect Read(global::MsgSlotsCollect instance, global::ProtoBuf.ProtoReader source)
+        private static global::SolnoVia.MsgSlotsCollect Read(global::SolnoVia.MsgSlotsCollect instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             global::ProtoBuf.SubItemToken token;
@@ -295,23 +295,23 @@ namespace SolnoVia
                 case 1:
                     if (instance == null)
                     {
-                        global::MsgSlotsCollect msgSlotsCollect = new global::MsgSlotsCollect();
+                        global::SolnoVia.MsgSlotsCollect msgSlotsCollect = new global::SolnoVia.MsgSlotsCollect();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect, source);
                         instance = msgSlotsCollect;
                     }
-                    List<global::MsgCollectReward> collect_win = instance.collect_win;
+                    List<global::SolnoVia.MsgCollectReward> collect_win = instance.collect_win;
                     if (collect_win == null)
                     {
-                        collect_win = new List<global::MsgCollectReward>();
+                        collect_win = new List<global::SolnoVia.MsgCollectReward>();
                     }
                     // Same field-number loop as in MsgShowMaxFlower. Runs of consecutive entries
                     // are read without returning to the switch.
                     num = source.FieldNumber;
                     do
                     {
-                        List<global::MsgCollectReward> rewards = collect_win;
+                        List<global::SolnoVia.MsgCollectReward> rewards = collect_win;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::MsgCollectReward item2 = ProtobufSerializer.Read(default(global::MsgCollectReward), source);
+                        global::SolnoVia.MsgCollectReward item2 = ProtobufSerializer.Read(default(global::SolnoVia.MsgCollectReward), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         rewards.Add(item2);
                     }
@@ -320,21 +320,21 @@ namespace SolnoVia
                 case 2:
                     if (instance == null)
                     {
-                        global::MsgSlotsCollect msgSlotsCollect2 = new global::MsgSlotsCollect();
+                        global::SolnoVia.MsgSlotsCollect msgSlotsCollect2 = new global::SolnoVia.MsgSlotsCollect();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect2, source);
                         instance = msgSlotsCollect2;
                     }
-                    List<global::MsgCollectSymbol> collect_symbols = instance.collect_symbols;
+                    List<global::SolnoVia.MsgCollectSymbol> collect_symbols = instance.collect_symbols;
                     if (collect_symbols == null)
                     {
-                        collect_symbols = new List<global::MsgCollectSymbol>();
+                        collect_symbols = new List<global::SolnoVia.MsgCollectSymbol>();
                     }
                     num = source.FieldNumber;
                     do
                     {
-                        List<global::MsgCollectSymbol> symbols = collect_symbols;
+                        List<global::SolnoVia.MsgCollectSymbol> symbols = collect_symbols;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::MsgCollectSymbol item3 = ProtobufSerializer.Read(default(global::MsgCollectSymbol), source);
+                        global::SolnoVia.MsgCollectSymbol item3 = ProtobufSerializer.Read(default(global::SolnoVia.MsgCollectSymbol), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         symbols.Add(item3);
                     }
@@ -343,7 +343,7 @@ namespace SolnoVia
                 case 3:
                     if (instance == null)
                     {
-                        global::MsgSlotsCollect msgSlotsCollect3 = new global::MsgSlotsCollect();
+                        global::SolnoVia.MsgSlotsCollect msgSlotsCollect3 = new global::SolnoVia.MsgSlotsCollect();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect3, source);
                         instance = msgSlotsCollect3;
                     }
@@ -354,7 +354,7 @@ namespace SolnoVia
                 case 4:
                     if (instance == null)
                     {
-                        global::MsgSlotsCollect msgSlotsCollect4 = new global::MsgSlotsCollect();
+                        global::SolnoVia.MsgSlotsCollect msgSlotsCollect4 = new global::SolnoVia.MsgSlotsCollect();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect4, source);
                         instance = msgSlotsCollect4;
                     }
@@ -364,7 +364,7 @@ namespace SolnoVia
                 }
                 if (instance == null)
                 {
-                    global::MsgSlotsCollect msgSlotsCollect5 = new global::MsgSlotsCollect();
+                    global::SolnoVia.MsgSlotsCollect msgSlotsCollect5 = new global::SolnoVia.MsgSlotsCollect();
                     global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect5, source);
                     instance = msgSlotsCollect5;
                 }
@@ -373,7 +373,7 @@ namespace SolnoVia
             }
             if (instance == null)
             {
-                global::MsgSlotsCollect msgSlotsCollect6 = new global::MsgSlotsCollect();
+                global::SolnoVia.MsgSlotsCollect msgSlotsCollect6 = new global::SolnoVia.MsgSlotsCollect();
                 global::ProtoBuf.ProtoReader.NoteObject(msgSlotsCollect6, source);
                 instance = msgSlotsCollect6;
             }
@@ -383,11 +383,11 @@ namespace SolnoVia
         /// <summary>
         /// Writes a MsgSlotsMachine. Only fields flagged as specified are emitted.
         /// </summary>
-        private static void Write(global::MsgSlotsMachine instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::SolnoVia.MsgSlotsMachine instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::MsgSlotsMachine))
+            if (instance.GetType() != typeof(global::SolnoVia.MsgSlotsMachine))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgSlotsMachine), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgSlotsMachine), instance.GetType());
             }
             if (instance.machine_idSpecified)
             {
@@ -419,7 +419,7 @@ namespace SolnoVia
         /// Reads a MsgSlotsMachine. Fields may arrive in any order, and a later duplicate
         /// overwrites an earlier one.
         /// </summary>
-        private static global::MsgSlotsMachine Read(global::MsgSlotsMachine instance, global::ProtoBuf.ProtoReader source)
+        private static global::SolnoVia.MsgSlotsMachine Read(global::SolnoVia.MsgSlotsMachine instance, global::ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -429,7 +429,7 @@ namespace SolnoVia
                 case 1:
                     if (instance == null)
                     {
-                        global::MsgSlotsMachine msgSlotsMachine = new global::MsgSlotsMachine();
+                        global::SolnoVia.MsgSlotsMachine msgSlotsMachine = new global::SolnoVia.MsgSlotsMachine();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsMachine, source);
                         instance = msgSlotsMachine;
                     }
@@ -439,7 +439,7 @@ namespace SolnoVia
                 case 2:
                     if (instance == null)
                     {
-                        global::MsgSlotsMachine msgSlotsMachine2 = new global::MsgSlotsMachine();
+                        global::SolnoVia.MsgSlotsMachine msgSlotsMachine2 = new global::SolnoVia.MsgSlotsMachine();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsMachine2, source);
                         instance = msgSlotsMachine2;
                     }
@@ -455,7 +455,7 @@ namespace SolnoVia
                 case 3:
                     if (instance == null)
                     {
-                        global::MsgSlotsMachine msgSlotsMachine3 = new global::MsgSlotsMachine();
+                        global::SolnoVia.MsgSlotsMachine msgSlotsMachine3 = new global::SolnoVia.MsgSlotsMachine();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsMachine3, source);
                         instance = msgSlotsMachine3;
                     }
@@ -465,7 +465,7 @@ namespace SolnoVia
                 }
                 if (instance == null)
                 {
-                    global::MsgSlotsMachine msgSlotsMachine4 = new global::MsgSlotsMachine();
+                    global::SolnoVia.MsgSlotsMachine msgSlotsMachine4 = new global::SolnoVia.MsgSlotsMachine();
                     global::ProtoBuf.ProtoReader.NoteObject(msgSlotsMachine4, source);
                     instance = msgSlotsMachine4;
                 }
@@ -473,7 +473,7 @@ namespace SolnoVia
             }
             if (instance == null)
             {
-                global::MsgSlotsMachine msgSlotsMachine5 = new global::MsgSlotsMachine();
+                global::SolnoVia.MsgSlotsMachine msgSlotsMachine5 = new global::SolnoVia.MsgSlotsMachine();
                 global::ProtoBuf.ProtoReader.NoteObject(msgSlotsMachine5, source);
                 instance = msgSlotsMachine5;
             }
@@ -483,13 +483,13 @@ namespace SolnoVia
         /// <summary>
         /// Writes a MsgSlotsPlayerInfo, whose only known field is the nested player_base.
         /// </summary>
-        private static void Write(global::MsgSlotsPlayerInfo instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::SolnoVia.MsgSlotsPlayerInfo instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::MsgSlotsPlayerInfo))
+            if (instance.GetType() != typeof(global::SolnoVia.MsgSlotsPlayerInfo))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgSlotsPlayerInfo), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgSlotsPlayerInfo), instance.GetType());
             }
-            global::MsgPlayerInfo player_base = instance.player_base;
+            global::SolnoVia.MsgPlayerInfo player_base = instance.player_base;
             // A null player_base writes no field 1 at all. It is not written as an empty
             // sub-message.
             if (player_base != null)
@@ -505,7 +505,7 @@ namespace SolnoVia
         /// <summary>
         /// Reads a MsgSlotsPlayerInfo. Any field other than 1 is kept as extension data.
         /// </summary>
-        private static global::MsgSlotsPlayerInfo Read(global::MsgSlotsPlayerInfo instance, global::ProtoBuf.ProtoReader source)
+        private static global::SolnoVia.MsgSlotsPlayerInfo Read(global::SolnoVia.MsgSlotsPlayerInfo instance, global::ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -514,7 +514,7 @@ namespace SolnoVia
                 {
                     if (instance == null)
                     {
-                        global::MsgSlotsPlayerInfo msgSlotsPlayerInfo = new global::MsgSlotsPlayerInfo();
+                        global::SolnoVia.MsgSlotsPlayerInfo msgSlotsPlayerInfo = new global::SolnoVia.MsgSlotsPlayerInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPlayerInfo, source);
                         instance = msgSlotsPlayerInfo;
                     }
@@ -524,15 +524,15 @@ namespace SolnoVia
                 {
                     if (instance == null)
                     {
-                        global::MsgSlotsPlayerInfo msgSlotsPlayerInfo2 = new global::MsgSlotsPlayerInfo();
+                        global::SolnoVia.MsgSlotsPlayerInfo msgSlotsPlayerInfo2 = new global::SolnoVia.MsgSlotsPlayerInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPlayerInfo2, source);
                         instance = msgSlotsPlayerInfo2;
                     }
                     // The existing player_base is passed in so that the nested read merges into
                     // it. A repeated field 1 then combines its contents instead of replacing them.
-                    global::MsgPlayerInfo player_base = instance.player_base;
+                    global::SolnoVia.MsgPlayerInfo player_base = instance.player_base;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::MsgPlayerInfo msgPlayerInfo = ProtobufSerializer.Read(player_base, source);
+                    global::SolnoVia.MsgPlayerInfo msgPlayerInfo = ProtobufSerializer.Read(player_base, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The old player_base is kept if the nested read gives back nothing.
                     if (msgPlayerInfo != null)
@@ -543,7 +543,7 @@ namespace SolnoVia
             }
             if (instance == null)
             {
-                global::MsgSlotsPlayerInfo msgSlotsPlayerInfo3 = new global::MsgSlotsPlayerInfo();
+                global::SolnoVia.MsgSlotsPlayerInfo msgSlotsPlayerInfo3 = new global::SolnoVia.MsgSlotsPlayerInfo();
                 global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPlayerInfo3, source);
                 instance = msgSlotsPlayerInfo3;
             }
@@ -553,11 +553,11 @@ namespace SolnoVia
         /// <summary>
         /// Writes a MsgSlotsPull, the spin request with bet and line count.
         /// </summary>
-        private static void Write(global::MsgSlotsPull instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::SolnoVia.MsgSlotsPull instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::MsgSlotsPull))
+            if (instance.GetType() != typeof(global::SolnoVia.MsgSlotsPull))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgSlotsPull), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgSlotsPull), instance.GetType());
             }
             if (instance.betSpecified)
             {
@@ -577,7 +577,7 @@ namespace SolnoVia
         /// <summary>
         /// Reads a MsgSlotsPull. Later duplicates of bet or lines overwrite earlier values.
         /// </summary>
-        private static global::MsgSlotsPull Read(global::MsgSlotsPull instance, global::ProtoBuf.ProtoReader source)
+        private static global::SolnoVia.MsgSlotsPull Read(global::SolnoVia.MsgSlotsPull instance, global::ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -587,7 +587,7 @@ namespace SolnoVia
                 case 1:
                     if (instance == null)
                     {
-                        global::MsgSlotsPull msgSlotsPull = new global::MsgSlotsPull();
+                        global::SolnoVia.MsgSlotsPull msgSlotsPull = new global::SolnoVia.MsgSlotsPull();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPull, source);
                         instance = msgSlotsPull;
                     }
@@ -597,7 +597,7 @@ namespace SolnoVia
                 case 2:
                     if (instance == null)
                     {
-                        global::MsgSlotsPull msgSlotsPull2 = new global::MsgSlotsPull();
+                        global::SolnoVia.MsgSlotsPull msgSlotsPull2 = new global::SolnoVia.MsgSlotsPull();
                         global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPull2, source);
                         instance = msgSlotsPull2;
                     }
@@ -607,7 +607,7 @@ namespace SolnoVia
                 }
                 if (instance == null)
                 {
-                    global::MsgSlotsPull msgSlotsPull3 = new global::MsgSlotsPull();
+                    global::SolnoVia.MsgSlotsPull msgSlotsPull3 = new global::SolnoVia.MsgSlotsPull();
                     global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPull3, source);
                     instance = msgSlotsPull3;
                 }
@@ -615,7 +615,7 @@ namespace SolnoVia
             }
             if (instance == null)
             {
-                global::MsgSlotsPull msgSlotsPull4 = new global::MsgSlotsPull();
+                global::SolnoVia.MsgSlotsPull msgSlotsPull4 = new global::SolnoVia.MsgSlotsPull();
                 global::ProtoBuf.ProtoReader.NoteObject(msgSlotsPull4, source);
                 instance = msgSlotsPull4;
             }
@@ -624,11 +624,11 @@ namespace SolnoVia
         /// <summary>
         /// Writes a MsgSlotsResult in ascending field-number order, then any kept unknown fields.
         /// </summary>
-        private static void Write(global::MsgSlotsResult instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::SolnoVia.MsgSlotsResult instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::MsgSlotsResult))
+            if (instance.GetType() != typeof(global::SolnoVia.MsgSlotsResult))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgSlotsResult), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgSlotsResult), instance.GetType());
             }
             if (instance.pidSpecified)
             {
@@ -660,14 +660,14 @@ namespace SolnoVia
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(free_count, dest);
             }
-            List<global::MsgSlotsWheel> wheels = instance.wheels;
+            List<global::SolnoVia.MsgSlotsWheel> wheels = instance.wheels;
             if (wheels != null)
             {
-                using (List<global::MsgSlotsWheel>.Enumerator enumerator = wheels.GetEnumerator())
+                using (List<global::SolnoVia.MsgSlotsWheel>.Enumerator enumerator = wheels.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        global::MsgSlotsWheel current = enumerator.Current;
+                        global::SolnoVia.MsgSlotsWheel current = enumerator.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                         ProtobufSerializer.Write(current, dest);
@@ -718,25 +718,25 @@ namespace SolnoVia
             // after the header is already out.
             if (instance.win_typeSpecified)
             {
-                global::EnumSlotsWinType win_type = instance.win_type;
+                global::SolnoVia.EnumSlotsWinType win_type = instance.win_type;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 // Each member is mapped to a fixed wire number instead of its C# value. Reordering
                 // or renumbering the enum therefore does not change what is sent.
                 switch (win_type)
                 {
-                    case global::EnumSlotsWinType.Normal:
+                    case global::SolnoVia.EnumSlotsWinType.Normal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                    case global::EnumSlotsWinType.Free:
+                    case global::SolnoVia.EnumSlotsWinType.Free:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                    case global::EnumSlotsWinType.Bonus:
+                    case global::SolnoVia.EnumSlotsWinType.Bonus:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                    case global::EnumSlotsWinType.Jackpot:
+                    case global::SolnoVia.EnumSlotsWinType.Jackpot:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                    case global::EnumSlotsWinType.FullWild:
+                    case global::SolnoVia.EnumSlotsWinType.FullWild:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                     default:
@@ -748,10 +748,10 @@ namespace SolnoVia
             }
             // Each vector becomes its own length-delimited entry under field 12. A null list
             // writes nothing.
-            List<global::MsgVector> random_wilds = instance.random_wilds;
+            List<global::SolnoVia.MsgVector> random_wilds = instance.random_wilds;
             if (random_wilds != null)
             {
-                foreach (global::MsgVector current3 in random_wilds)
+                foreach (global::SolnoVia.MsgVector current3 in random_wilds)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current3, dest);
@@ -788,10 +788,10 @@ namespace SolnoVia
             }
             // Each attribute becomes a nested entry under field 15, with its length prefix filled
             // in by EndSubItem.
-            List<global::MsgWheelAttrib> s_change = instance.s_change;
+            List<global::SolnoVia.MsgWheelAttrib> s_change = instance.s_change;
             if (s_change != null)
             {
-                foreach (global::MsgWheelAttrib current6 in s_change)
+                foreach (global::SolnoVia.MsgWheelAttrib current6 in s_change)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current6, dest);

@@ -10,15 +10,15 @@ namespace SolnoVia {
         /// are written only when their Specified flag is set, and null sub-messages and null lists
         /// are skipped, so an unset value never reaches the wire.
         /// </summary>
-        private static void Write(global::MsgBlackjackPlayerInfo obj, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::SolnoVia.MsgBlackjackPlayerInfo obj, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass could carry members this writer has no
             // field numbers for, so it throws instead of silently dropping them.
-            if(((object)obj).GetType() != typeof(global::MsgBlackjackPlayerInfo))
+            if(((object)obj).GetType() != typeof(global::SolnoVia.MsgBlackjackPlayerInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgBlackjackPlayerInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgBlackjackPlayerInfo), ((object)obj).GetType());
             }
-            global::MsgPlayerInfo playerBase = obj.player_base;
+            global::SolnoVia.MsgPlayerInfo playerBase = obj.player_base;
             // One token variable is reused for every sub-message. Each StartSubItem is paired with
             // its EndSubItem before the next one starts, so reuse never leaves a length prefix
             // open.
@@ -67,13 +67,13 @@ namespace SolnoVia {
             if(obj.hand_cards_stopSpecified)
             {
                 bool handCardsStop = obj.hand_cards_stop;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(handCardsStop, writer);
             }
             if(obj.hand_cards_doubleSpecified)
             {
                 bool handCardsDouble = obj.hand_cards_double;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(handCardsDouble, writer);
             }
             global::System.Collections.Generic.List<MsgBlackJackCard> splitCards = obj.split_cards;
@@ -90,19 +90,19 @@ namespace SolnoVia {
             if(obj.split_cards_stopSpecified)
             {
                 bool splitCardsStop = obj.split_cards_stop;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(splitCardsStop, writer);
             }
             if(obj.split_cards_doubleSpecified)
             {
                 bool splitCardsDouble = obj.split_cards_double;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(splitCardsDouble, writer);
             }
             if(obj.is_buy_surrenderSpecified)
             {
                 bool isBuySurrender = obj.is_buy_surrender;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isBuySurrender, writer);
             }
             // challenge_coin is a signed 64-bit varint without zigzag encoding. A negative amount
@@ -110,7 +110,7 @@ namespace SolnoVia {
             if(obj.challenge_coinSpecified)
             {
                 long challengeCoin = obj.challenge_coin;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(challengeCoin, writer);
             }
             // Unknown fields that were captured while reading are written back after the known
@@ -121,7 +121,7 @@ namespace SolnoVia {
         /// Reads fields until ReadFieldHeader returns 0, which marks the end of the enclosing
         /// sub-item or of the stream. Fields may arrive in any order and may repeat.
         /// </summary>
-        private static global::MsgBlackjackPlayerInfo Read(global::MsgBlackjackPlayerInfo obj, ProtoBuf.ProtoReader reader)
+        private static global::SolnoVia.MsgBlackjackPlayerInfo Read(global::SolnoVia.MsgBlackjackPlayerInfo obj, ProtoBuf.ProtoReader reader)
         {
             int field;
             // The field-number chain below tests 1 first and falls through to the higher numbers.
@@ -153,7 +153,7 @@ namespace SolnoVia {
                                                         // that instance filled in place.
                                                         if((object)obj == null)
                                                         {
-                                                            obj = new global::MsgBlackjackPlayerInfo();
+                                                            obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                                             // NoteObject registers the new instance with the
                                                             // reader before any nested read. Reference tracking
                                                             // can then resolve back-references to it.
@@ -168,7 +168,7 @@ namespace SolnoVia {
                                                     {
                                                         if((object)obj == null)
                                                         {
-                                                            obj = new global::MsgBlackjackPlayerInfo();
+                                                            obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                         }
                                                         long coin = reader.ReadInt64();
@@ -183,7 +183,7 @@ namespace SolnoVia {
                                                 {
                                                     if((object)obj == null)
                                                     {
-                                                        obj = new global::MsgBlackjackPlayerInfo();
+                                                        obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                     }
                                                     bool value = reader.ReadBoolean();
@@ -195,7 +195,7 @@ namespace SolnoVia {
                                             {
                                                 if((object)obj == null)
                                                 {
-                                                    obj = new global::MsgBlackjackPlayerInfo();
+                                                    obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                 }
                                                 bool value = reader.ReadBoolean();
@@ -207,7 +207,7 @@ namespace SolnoVia {
                                         {
                                             if((object)obj == null)
                                             {
-                                                obj = new global::MsgBlackjackPlayerInfo();
+                                                obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                             }
                                             bool value = reader.ReadBoolean();
@@ -219,7 +219,7 @@ namespace SolnoVia {
                                     {
                                         if((object)obj == null)
                                         {
-                                            obj = new global::MsgBlackjackPlayerInfo();
+                                            obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                         }
                                         global::System.Collections.Generic.List<MsgBlackJackCard> list = obj.split_cards;
@@ -237,7 +237,7 @@ namespace SolnoVia {
                                             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                             // Each element is read into a fresh instance by
                                             // passing null. Elements never merge into one another.
-                                            global::MsgBlackJackCard card = Read(null, reader);
+                                            global::SolnoVia.MsgBlackJackCard card = Read((global::SolnoVia.MsgBlackJackCard)null, reader);
                                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                             list.Add(card);
                                         }
@@ -248,7 +248,7 @@ namespace SolnoVia {
                                 {
                                     if((object)obj == null)
                                     {
-                                        obj = new global::MsgBlackjackPlayerInfo();
+                                        obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                     }
                                     bool value = reader.ReadBoolean();
@@ -260,7 +260,7 @@ namespace SolnoVia {
                             {
                                 if((object)obj == null)
                                 {
-                                    obj = new global::MsgBlackjackPlayerInfo();
+                                    obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
                                 bool value = reader.ReadBoolean();
@@ -272,7 +272,7 @@ namespace SolnoVia {
                         {
                             if((object)obj == null)
                             {
-                                obj = new global::MsgBlackjackPlayerInfo();
+                                obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             global::System.Collections.Generic.List<MsgBlackJackCard> list = obj.hand_cards;
@@ -284,7 +284,7 @@ namespace SolnoVia {
                             do
                             {
                                 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                global::MsgBlackJackCard card = Read(null, reader);
+                                global::SolnoVia.MsgBlackJackCard card = Read((global::SolnoVia.MsgBlackJackCard)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(card);
                             }
@@ -295,7 +295,7 @@ namespace SolnoVia {
                     {
                         if((object)obj == null)
                         {
-                            obj = new global::MsgBlackjackPlayerInfo();
+                            obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         global::System.Collections.Generic.List<MsgPour> list = obj.pour;
@@ -307,7 +307,7 @@ namespace SolnoVia {
                         do
                         {
                             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::MsgPour pour = Read(null, reader);
+                            global::SolnoVia.MsgPour pour = Read((global::SolnoVia.MsgPour)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(pour);
                         }
@@ -319,16 +319,16 @@ namespace SolnoVia {
                 }
                 if((object)obj == null)
                 {
-                    obj = new global::MsgBlackjackPlayerInfo();
+                    obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // The existing player_base is passed in, so a repeated field 1 merges into the
                 // same instance, as protobuf merge semantics require.
-                global::MsgPlayerInfo playerBase = obj.player_base;
+                global::SolnoVia.MsgPlayerInfo playerBase = obj.player_base;
                 var baseToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                 playerBase = Read(playerBase, reader);
                 ProtoBuf.ProtoReader.EndSubItem(baseToken, reader);
-                global::MsgPlayerInfo result = playerBase;
+                global::SolnoVia.MsgPlayerInfo result = playerBase;
                 // The field is assigned only when the read produced an object. A null result
                 // leaves the previous value in place.
                 if(result != null)
@@ -340,7 +340,7 @@ namespace SolnoVia {
             // object instead of null.
             if((object)obj == null)
             {
-                obj = new global::MsgBlackjackPlayerInfo();
+                obj = new global::SolnoVia.MsgBlackjackPlayerInfo();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -349,11 +349,11 @@ namespace SolnoVia {
         /// <summary>
         /// Writes MsgBlackJackPourList as a repeated message at field 1, one header per entry.
         /// </summary>
-        private static void Write(global::MsgBlackJackPourList obj, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::SolnoVia.MsgBlackJackPourList obj, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::MsgBlackJackPourList))
+            if(((object)obj).GetType() != typeof(global::SolnoVia.MsgBlackJackPourList))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgBlackJackPourList), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgBlackJackPourList), ((object)obj).GetType());
             }
             {
                 global::System.Collections.Generic.List<MsgPour> list = obj.pour_list;
@@ -374,7 +374,7 @@ namespace SolnoVia {
         /// Reads MsgBlackJackPourList, where only field 1 is known and every other field goes to
         /// extension data.
         /// </summary>
-        private static global::MsgBlackJackPourList Read(global::MsgBlackJackPourList obj, ProtoBuf.ProtoReader reader)
+        private static global::SolnoVia.MsgBlackJackPourList Read(global::SolnoVia.MsgBlackJackPourList obj, ProtoBuf.ProtoReader reader)
         {
             int field;
             while((field = reader.ReadFieldHeader()) > 0)
@@ -383,7 +383,7 @@ namespace SolnoVia {
                 {
                     if((object)obj == null)
                     {
-                        obj = new global::MsgBlackJackPourList();
+                        obj = new global::SolnoVia.MsgBlackJackPourList();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
@@ -392,7 +392,7 @@ namespace SolnoVia {
                 {
                     if((object)obj == null)
                     {
-                        obj = new global::MsgBlackJackPourList();
+                        obj = new global::SolnoVia.MsgBlackJackPourList();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     global::System.Collections.Generic.List<MsgPour> list = obj.pour_list;
@@ -404,7 +404,7 @@ namespace SolnoVia {
                     do
                     {
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::MsgPour pour = Read(null, reader);
+                        global::SolnoVia.MsgPour pour = Read((global::SolnoVia.MsgPour)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(pour);
                     }
@@ -413,7 +413,7 @@ namespace SolnoVia {
             }
             if((object)obj == null)
             {
-                obj = new global::MsgBlackJackPourList();
+                obj = new global::SolnoVia.MsgBlackJackPourList();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -423,11 +423,11 @@ namespace SolnoVia {
         /// Writes MsgBlackjackRoomInfo as fields 1 to 8 in ascending order, each gated on its
         /// Specified flag or on a null check.
         /// </summary>
-        private static void Write(global::MsgBlackjackRoomInfo obj, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::SolnoVia.MsgBlackjackRoomInfo obj, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::MsgBlackjackRoomInfo))
+            if(((object)obj).GetType() != typeof(global::SolnoVia.MsgBlackjackRoomInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgBlackjackRoomInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgBlackjackRoomInfo), ((object)obj).GetType());
             }
             if(obj.room_stateSpecified)
             {
@@ -435,57 +435,57 @@ namespace SolnoVia {
                 // example, TBjStatePlayerOp is written as 4. Both this mapping and the one in Read
                 // must stay in step when states are added.
                 TBlackJackState roomState = obj.room_state;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 TBlackJackState state = roomState;
-                if(state == global::TBlackJackState.TBjStateUnstart)
+                if(state == global::SolnoVia.TBlackJackState.TBjStateUnstart)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if(state == global::TBlackJackState.TBjStateRoundInit)
+                    if(state == global::SolnoVia.TBlackJackState.TBjStateRoundInit)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if(state == global::TBlackJackState.TBjStatePourWait)
+                        if(state == global::SolnoVia.TBlackJackState.TBjStatePourWait)
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if(state == global::TBlackJackState.TBjStateHandCard)
+                            if(state == global::SolnoVia.TBlackJackState.TBjStateHandCard)
                             {
                                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if(state == global::TBlackJackState.TBjStatePlayerOp)
+                                if(state == global::SolnoVia.TBlackJackState.TBjStatePlayerOp)
                                 {
                                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if(state == global::TBlackJackState.TBjStateMakeOp)
+                                    if(state == global::SolnoVia.TBlackJackState.TBjStateMakeOp)
                                     {
                                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                                     }
                                     else
                                     {
-                                        if(state == global::TBlackJackState.TBjStateRoundClear)
+                                        if(state == global::SolnoVia.TBlackJackState.TBjStateRoundClear)
                                         {
                                             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                                         }
                                         else
                                         {
-                                            if(state == global::TBlackJackState.TBjStateSettle)
+                                            if(state == global::SolnoVia.TBlackJackState.TBjStateSettle)
                                             {
                                                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                                             }
                                             else
                                             {
-                                                if(state == global::TBlackJackState.TBjStateWait)
+                                                if(state == global::SolnoVia.TBlackJackState.TBjStateWait)
                                                 {
                                                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                                                 }
@@ -507,10 +507,10 @@ namespace SolnoVia {
             if(obj.sur_timeSpecified)
             {
                 long surTime = obj.sur_time;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(surTime, writer);
             }
-            global::MsgBlackjackPlayerInfo makers = obj.makers;
+            global::SolnoVia.MsgBlackjackPlayerInfo makers = obj.makers;
             if(makers != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -541,7 +541,7 @@ namespace SolnoVia {
                 {
                     foreach (var seat in list)
                     {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                         ulong value = seat;
                         ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
                     }
@@ -550,16 +550,16 @@ namespace SolnoVia {
             if(obj.roundSpecified)
             {
                 uint round = obj.round;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(round, writer);
             }
             if(obj.room_idSpecified)
             {
                 ulong roomId = obj.room_id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(roomId, writer);
             }
-            global::MsgBaseRoomInfo roomInfo = obj.room_info;
+            global::SolnoVia.MsgBaseRoomInfo roomInfo = obj.room_info;
             if(roomInfo != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
@@ -573,7 +573,7 @@ namespace SolnoVia {
         /// Reads MsgBlackjackRoomInfo. Fields may arrive in any order, and the last room_state seen
         /// wins.
         /// </summary>
-        private static global::MsgBlackjackRoomInfo Read(global::MsgBlackjackRoomInfo obj, ProtoBuf.ProtoReader reader)
+        private static global::SolnoVia.MsgBlackjackRoomInfo Read(global::SolnoVia.MsgBlackjackRoomInfo obj, ProtoBuf.ProtoReader reader)
         {
             // The enum holder is declared outside the loop and starts at the enum's default. Each
             // field-1 read overwrites it before it is assigned.
@@ -599,7 +599,7 @@ namespace SolnoVia {
                                             {
                                                 if((object)obj == null)
                                                 {
-                                                    obj = new global::MsgBlackjackRoomInfo();
+                                                    obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                 }
                                                 reader.AppendExtensionData(obj);
@@ -608,14 +608,14 @@ namespace SolnoVia {
                                             {
                                                 if((object)obj == null)
                                                 {
-                                                    obj = new global::MsgBlackjackRoomInfo();
+                                                    obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                 }
-                                                global::MsgBaseRoomInfo roomInfo = obj.room_info;
+                                                global::SolnoVia.MsgBaseRoomInfo roomInfo = obj.room_info;
                                                 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                                 roomInfo = Read(roomInfo, reader);
                                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                                global::MsgBaseRoomInfo readRoomInfo = roomInfo;
+                                                global::SolnoVia.MsgBaseRoomInfo readRoomInfo = roomInfo;
                                                 if(readRoomInfo != null)
                                                 {
                                                     obj.room_info = readRoomInfo;
@@ -626,7 +626,7 @@ namespace SolnoVia {
                                         {
                                             if((object)obj == null)
                                             {
-                                                obj = new global::MsgBlackjackRoomInfo();
+                                                obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                             }
                                             ulong roomId = reader.ReadUInt64();
@@ -638,7 +638,7 @@ namespace SolnoVia {
                                     {
                                         if((object)obj == null)
                                         {
-                                            obj = new global::MsgBlackjackRoomInfo();
+                                            obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                         }
                                         uint round = reader.ReadUInt32();
@@ -650,7 +650,7 @@ namespace SolnoVia {
                                 {
                                     if((object)obj == null)
                                     {
-                                        obj = new global::MsgBlackjackRoomInfo();
+                                        obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                     }
                                     global::System.Collections.Generic.List<ulong> list = obj.seats;
@@ -677,7 +677,7 @@ namespace SolnoVia {
                                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                         // HasSubValue keeps reading varints until the packed
                                         // block's length is used up. An empty block adds no seats.
-                                        while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                        while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                         {
                                             ulong seat = reader.ReadUInt64();
                                             list.Add(seat);
@@ -690,7 +690,7 @@ namespace SolnoVia {
                             {
                                 if((object)obj == null)
                                 {
-                                    obj = new global::MsgBlackjackRoomInfo();
+                                    obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
                                 global::System.Collections.Generic.List<MsgBlackjackPlayerInfo> list = obj.player_list;
@@ -702,7 +702,7 @@ namespace SolnoVia {
                                 do
                                 {
                                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::MsgBlackjackPlayerInfo player = Read(null, reader);
+                                    global::SolnoVia.MsgBlackjackPlayerInfo player = Read((global::SolnoVia.MsgBlackjackPlayerInfo)null, reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     list.Add(player);
                                 }
@@ -713,16 +713,16 @@ namespace SolnoVia {
                         {
                             if((object)obj == null)
                             {
-                                obj = new global::MsgBlackjackRoomInfo();
+                                obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             // The existing makers instance is passed in so that a repeated field 3
                             // merges into it rather than replacing it.
-                            global::MsgBlackjackPlayerInfo makers = obj.makers;
+                            global::SolnoVia.MsgBlackjackPlayerInfo makers = obj.makers;
                             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             makers = Read(makers, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            global::MsgBlackjackPlayerInfo readMakers = makers;
+                            global::SolnoVia.MsgBlackjackPlayerInfo readMakers = makers;
                             if(readMakers != null)
                             {
                                 obj.makers = readMakers;
@@ -733,7 +733,7 @@ namespace SolnoVia {
                     {
                         if((object)obj == null)
                         {
-                            obj = new global::MsgBlackjackRoomInfo();
+                            obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         long surTime = reader.ReadInt64();
@@ -745,7 +745,7 @@ namespace SolnoVia {
                 {
                     if((object)obj == null)
                     {
-                        obj = new global::MsgBlackjackRoomInfo();
+                        obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
@@ -754,55 +754,55 @@ namespace SolnoVia {
                         int stateValue = reader.ReadInt32();
                         if(stateValue == 0)
                         {
-                            state = global::TBlackJackState.TBjStateUnstart;
+                            state = global::SolnoVia.TBlackJackState.TBjStateUnstart;
                         }
                         else
                         {
                             if(stateValue == 1)
                             {
-                                state = global::TBlackJackState.TBjStateRoundInit;
+                                state = global::SolnoVia.TBlackJackState.TBjStateRoundInit;
                             }
                             else
                             {
                                 if(stateValue == 2)
                                 {
-                                    state = global::TBlackJackState.TBjStatePourWait;
+                                    state = global::SolnoVia.TBlackJackState.TBjStatePourWait;
                                 }
                                 else
                                 {
                                     if(stateValue == 3)
                                     {
-                                        state = global::TBlackJackState.TBjStateHandCard;
+                                        state = global::SolnoVia.TBlackJackState.TBjStateHandCard;
                                     }
                                     else
                                     {
                                         if(stateValue == 4)
                                         {
-                                            state = global::TBlackJackState.TBjStatePlayerOp;
+                                            state = global::SolnoVia.TBlackJackState.TBjStatePlayerOp;
                                         }
                                         else
                                         {
                                             if(stateValue == 5)
                                             {
-                                                state = global::TBlackJackState.TBjStateMakeOp;
+                                                state = global::SolnoVia.TBlackJackState.TBjStateMakeOp;
                                             }
                                             else
                                             {
                                                 if(stateValue == 6)
                                                 {
-                                                    state = global::TBlackJackState.TBjStateRoundClear;
+                                                    state = global::SolnoVia.TBlackJackState.TBjStateRoundClear;
                                                 }
                                                 else
                                                 {
                                                     if(stateValue == 7)
                                                     {
-                                                        state = global::TBlackJackState.TBjStateSettle;
+                                                        state = global::SolnoVia.TBlackJackState.TBjStateSettle;
                                                     }
                                                     else
                                                     {
                                                         if(stateValue == 8)
                                                         {
-                                                            state = global::TBlackJackState.TBjStateWait;
+                                                            state = global::SolnoVia.TBlackJackState.TBjStateWait;
                                                         }
                                                         else
                                                         {
@@ -824,7 +824,7 @@ namespace SolnoVia {
             }
             if((object)obj == null)
             {
-                obj = new global::MsgBlackjackRoomInfo();
+                obj = new global::SolnoVia.MsgBlackjackRoomInfo();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -834,16 +834,16 @@ namespace SolnoVia {
         /// Writes one MsgBlackList entry. All five fields are optional and are gated on their
         /// Specified flags.
         /// </summary>
-        private static void Write(global::MsgBlackList obj, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::SolnoVia.MsgBlackList obj, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::MsgBlackList))
+            if(((object)obj).GetType() != typeof(global::SolnoVia.MsgBlackList))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgBlackList), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgBlackList), ((object)obj).GetType());
             }
             if(obj.pidSpecified)
             {
                 ulong pid = obj.pid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(pid, writer);
             }
             // A name is written only when the flag is set and the string is non-null. A null name
@@ -860,19 +860,19 @@ namespace SolnoVia {
             if(obj.head_portraitSpecified)
             {
                 uint headPortrait = obj.head_portrait;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(headPortrait, writer);
             }
             if(obj.sexSpecified)
             {
                 uint sex = obj.sex;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(sex, writer);
             }
             if(obj.stateSpecified)
             {
                 uint state = obj.state;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(state, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -880,7 +880,7 @@ namespace SolnoVia {
         /// <summary>
         /// Reads one MsgBlackList entry. Unknown fields are kept as extension data.
         /// </summary>
-        private static global::MsgBlackList Read(global::MsgBlackList obj, ProtoBuf.ProtoReader reader)
+        private static global::SolnoVia.MsgBlackList Read(global::SolnoVia.MsgBlackList obj, ProtoBuf.ProtoReader reader)
         {
             int field;
             while((field = reader.ReadFieldHeader()) > 0)
@@ -897,7 +897,7 @@ namespace SolnoVia {
                                 {
                                     if((object)obj == null)
                                     {
-                                        obj = new global::MsgBlackList();
+                                        obj = new global::SolnoVia.MsgBlackList();
                                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                     }
                                     reader.AppendExtensionData(obj);
@@ -906,7 +906,7 @@ namespace SolnoVia {
                                 {
                                     if((object)obj == null)
                                     {
-                                        obj = new global::MsgBlackList();
+                                        obj = new global::SolnoVia.MsgBlackList();
                                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                     }
                                     uint state = reader.ReadUInt32();
@@ -918,7 +918,7 @@ namespace SolnoVia {
                             {
                                 if((object)obj == null)
                                 {
-                                    obj = new global::MsgBlackList();
+                                    obj = new global::SolnoVia.MsgBlackList();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
                                 uint sex = reader.ReadUInt32();
@@ -930,7 +930,7 @@ namespace SolnoVia {
                         {
                             if((object)obj == null)
                             {
-                                obj = new global::MsgBlackList();
+                                obj = new global::SolnoVia.MsgBlackList();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             uint headPortrait = reader.ReadUInt32();
@@ -942,7 +942,7 @@ namespace SolnoVia {
                     {
                         if((object)obj == null)
                         {
-                            obj = new global::MsgBlackList();
+                            obj = new global::SolnoVia.MsgBlackList();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string name = reader.ReadString();
@@ -959,7 +959,7 @@ namespace SolnoVia {
                 {
                     if((object)obj == null)
                     {
-                        obj = new global::MsgBlackList();
+                        obj = new global::SolnoVia.MsgBlackList();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     ulong pid = reader.ReadUInt64();
@@ -969,7 +969,7 @@ namespace SolnoVia {
             }
             if((object)obj == null)
             {
-                obj = new global::MsgBlackList();
+                obj = new global::SolnoVia.MsgBlackList();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -979,16 +979,16 @@ namespace SolnoVia {
         /// Writes MsgBlackListCont as an optional check at field 1, followed by the entries as
         /// repeated nested messages at field 2.
         /// </summary>
-        private static void Write(global::MsgBlackListCont obj, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::SolnoVia.MsgBlackListCont obj, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::MsgBlackListCont))
+            if(((object)obj).GetType() != typeof(global::SolnoVia.MsgBlackListCont))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgBlackListCont), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SolnoVia.MsgBlackListCont), ((object)obj).GetType());
             }
             if(obj.checkSpecified)
             {
                 uint check = obj.check;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(check, writer);
             }
             {
@@ -1009,7 +1009,7 @@ namespace SolnoVia {
         /// <summary>
         /// Reads MsgBlackListCont. Each field-2 entry is read into a fresh MsgBlackList.
         /// </summary>
-        private static global::MsgBlackListCont Read(global::MsgBlackListCont obj, ProtoBuf.ProtoReader reader)
+        private static global::SolnoVia.MsgBlackListCont Read(global::SolnoVia.MsgBlackListCont obj, ProtoBuf.ProtoReader reader)
         {
             int field;
             while((field = reader.ReadFieldHeader()) > 0)
@@ -1020,7 +1020,7 @@ namespace SolnoVia {
                     {
                         if((object)obj == null)
                         {
-                            obj = new global::MsgBlackListCont();
+                            obj = new global::SolnoVia.MsgBlackListCont();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData(obj);
@@ -1029,7 +1029,7 @@ namespace SolnoVia {
                     {
                         if((object)obj == null)
                         {
-                            obj = new global::MsgBlackListCont();
+                            obj = new global::SolnoVia.MsgBlackListCont();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         global::System.Collections.Generic.List<MsgBlackList> list = obj.black_list;
@@ -1041,7 +1041,7 @@ namespace SolnoVia {
                         do
                         {
                             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::MsgBlackList entry = Read(null, reader);
+                            global::SolnoVia.MsgBlackList entry = Read((global::SolnoVia.MsgBlackList)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(entry);
                         }
@@ -1052,7 +1052,7 @@ namespace SolnoVia {
                 {
                     if((object)obj == null)
                     {
-                        obj = new global::MsgBlackListCont();
+                        obj = new global::SolnoVia.MsgBlackListCont();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     uint check = reader.ReadUInt32();
@@ -1062,7 +1062,7 @@ namespace SolnoVia {
             }
             if((object)obj == null)
             {
-                obj = new global::MsgBlackListCont();
+                obj = new global::SolnoVia.MsgBlackListCont();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;

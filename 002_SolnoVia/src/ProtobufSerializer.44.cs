@@ -133,7 +133,7 @@ namespace SolnoVia
             if (/*hasValue:*/object_.room_stateSpecified)
             {
                 var tmp = object_.room_state;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The header is written before the value is checked. An unmapped enum value throws
                 // with the header already in dest.
                 switch (tmp)
@@ -153,7 +153,7 @@ namespace SolnoVia
             if (/*hasValue:*/object_.state_timeSpecified)
             {
                 var tmp = object_.state_time;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             // A null or empty list writes nothing. On read, the absence of field 3 is
@@ -177,19 +177,19 @@ namespace SolnoVia
             if (/*hasValue:*/object_.room_idSpecified)
             {
                 var tmp = object_.room_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, dest);
             }
             if (/*hasValue:*/object_.game_countSpecified)
             {
                 var tmp = object_.game_count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             if (/*hasValue:*/object_.timeSpecified)
             {
                 var tmp = object_.time;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             // Extension data captured during Read is appended after the known fields, so unknown
@@ -295,7 +295,7 @@ namespace SolnoVia
             if (/*hasValue:*/object_.curr_icon_idSpecified)
             {
                 var tmp = object_.curr_icon_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Unsigned varint: values below 128 take one byte, and the full uint range takes
                 // at most 5 bytes.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
@@ -303,7 +303,7 @@ namespace SolnoVia
             if (/*hasValue:*/object_.start_timeSpecified)
             {
                 var tmp = object_.start_time;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(object_, dest);
@@ -347,13 +347,13 @@ namespace SolnoVia
             if (/*hasValue:*/object_.curr_icon_idSpecified)
             {
                 var tmp = object_.curr_icon_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             if (/*hasValue:*/object_.start_timeSpecified)
             {
                 var tmp = object_.start_time;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             if (/*hasValue:*/object_.unlock_icon_setSpecified)
@@ -419,13 +419,13 @@ namespace SolnoVia
             if (/*hasValue:*/object_.idSpecified)
             {
                 var tmp = object_.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, dest);
             }
             if (/*hasValue:*/object_.valSpecified)
             {
                 var tmp = object_.val;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // Signed values use plain varint, not zigzag. A negative value such as -1 is
                 // sign-extended and takes 10 bytes, while small positive values take 1 or 2 bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
@@ -433,7 +433,7 @@ namespace SolnoVia
             if (/*hasValue:*/object_.ext32_0Specified)
             {
                 var tmp = object_.ext32_0;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // A negative int32 is also written as a 10-byte varint, so both ends must agree it
                 // is a signed int32 field.
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -441,19 +441,19 @@ namespace SolnoVia
             if (/*hasValue:*/object_.ext32_1Specified)
             {
                 var tmp = object_.ext32_1;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             if (/*hasValue:*/object_.ext64_0Specified)
             {
                 var tmp = object_.ext64_0;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
             }
             if (/*hasValue:*/object_.ext64_1Specified)
             {
                 var tmp = object_.ext64_1;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
             }
             if (/*hasValue:*/object_.extdb_0Specified)
@@ -703,13 +703,13 @@ namespace SolnoVia
                 var tmp = object_.item_count;
                 // The counts are unsigned varints. A value of 0 is still written when its
                 // Specified flag is set.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             if (/*hasValue:*/object_.use_countSpecified)
             {
                 var tmp = object_.use_count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
             // Unknown fields kept from an earlier read are re-emitted after the three known

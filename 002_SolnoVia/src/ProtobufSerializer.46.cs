@@ -61,7 +61,7 @@ namespace SolnoVia {
 							// EndSubItem then checks that the reader stopped exactly at the block
 							// boundary.
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 								tmpGangCard.Add(reader.ReadUInt32());
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -85,7 +85,7 @@ namespace SolnoVia {
 							while (reader.TryReadFieldHeader(length));
 						} else { // packed
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 								tmpAholdCard.Add(reader.ReadUInt32());
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -143,11 +143,11 @@ namespace SolnoVia {
 						if(obj.GetType() != typeof(MsgUserOutCard)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgUserOutCard), obj.GetType());
 			if(obj.old_actionidSpecified) {
 				ulong val = obj.old_actionid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
 			}			if(obj.new_actionidSpecified) {
 				ulong val = obj.new_actionid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
 			}			List<SolnoVia.MsgCardInfo> outcard = obj.out_card;
 			if(outcard != null) {
@@ -162,23 +162,23 @@ namespace SolnoVia {
 				}
 			}			if(obj.out_kindSpecified) {
 				uint val = obj.out_kind;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.hand_countSpecified) {
 				uint val = obj.hand_count;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.auto_cardSpecified) {
 				bool val = obj.auto_card;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
 			}			if(obj.wikSpecified) {
 				uint val = obj.wik;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.check_sumSpecified) {
 				uint val = obj.check_sum;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -307,19 +307,19 @@ namespace SolnoVia {
 						if(obj.GetType() != typeof(MsgUserPower)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgUserPower), obj.GetType());
 			if(obj.idSpecified) {
 				ulong val = obj.id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
 			}			if(obj.wikSpecified) {
 				uint val = obj.wik;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.handle_cardSpecified) {
 				uint val = obj.handle_card;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.new_cardSpecified) {
 				uint val = obj.new_card;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -396,7 +396,7 @@ namespace SolnoVia {
 						if(obj.GetType() != typeof(MsgUseSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgUseSkill), obj.GetType());
 			if(obj.skill_tidSpecified) {
 				uint val = obj.skill_tid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			List<SolnoVia.MsgItem> iteminfo = obj.item_info;
 			if(iteminfo != null) {
@@ -468,11 +468,11 @@ namespace SolnoVia {
 						if(obj.GetType() != typeof(MsgVector)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgVector), obj.GetType());
 			if(obj.xSpecified) {
 				uint val = obj.x;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.ySpecified) {
 				uint val = obj.y;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -583,11 +583,11 @@ namespace SolnoVia {
 						if(obj.GetType() != typeof(MsgViewPlayersList)) TypeModel.ThrowUnexpectedSubtype(typeof(MsgViewPlayersList), obj.GetType());
 			if(obj.pidSpecified) {
 				ulong val = obj.pid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
 			}			if(obj.head_portraitSpecified) {
 				uint val = obj.head_portrait;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -664,7 +664,7 @@ namespace SolnoVia {
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}			if(obj.auth_typeSpecified) {
 				TChannel val = obj.auth_type;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				// Values not defined in TChannel throw before being sent. For example, casting 99
 				// to TChannel is rejected if no member has that value.
 				if (!Enum.IsDefined(typeof(TChannel), val)) global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);

@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.hand_numSpecified)
         {
             uint handNum = message.hand_num;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(handNum, writer);
         }
         List<uint> handCards = message.hand_card;
@@ -52,7 +52,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // accepts the packed form.
             foreach (uint handCard in handCards)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(handCard, writer);
             }
         }
@@ -166,7 +166,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         SubItemToken packedToken = ProtoReader.StartSubItem(reader);
                         // Varints are read until the packed block's length is used up; EndSubItem
                         // then checks that the block ended on a value boundary.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             handCards.Add(reader.ReadUInt32());
                         ProtoReader.EndSubItem(packedToken, reader);
                     }
@@ -252,19 +252,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.idxSpecified)
         {
             uint idx = message.idx;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(idx, writer);
         }
         if (message.s_srcSpecified)
         {
             uint source = message.s_src;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(source, writer);
         }
         if (message.s_decSpecified)
         {
             uint decrease = message.s_dec;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(decrease, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -346,7 +346,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TAchievementConditionType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             // -1 is accepted as a value beside the named members and round-trips as -1; as an
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case -1:
-                achievementConditionType = unchecked ((TAchievementConditionType)-1);
+                achievementConditionType = unchecked ((TAchievementConditionType)(-1));
                 break;
             case 0:
                 achievementConditionType = TAchievementConditionType.AC_NONE;
@@ -418,7 +418,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TAchievementState value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TAchievementState.TAS_ACTIVATING:
@@ -473,7 +473,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TAmerceState value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TAmerceState.TAMS_NORMAL:
@@ -546,7 +546,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TBarState value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TBarState.TBS_READY:
@@ -625,7 +625,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TBlackJackState value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TBlackJackState.TBKS_READY:
@@ -710,7 +710,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TCardsType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TCardsType.TCTYPE_NONE:
@@ -770,7 +770,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TCCCardType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TCCCardType.TCC_CT_NONE:
@@ -843,7 +843,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TCCHappyType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TCCHappyType.TCC_HTYPE_HONGZHONG:
@@ -953,7 +953,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(TCCPlayerState value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case TCCPlayerState.TCC_WAIT_START:

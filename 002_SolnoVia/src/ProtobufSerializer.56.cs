@@ -153,7 +153,7 @@ namespace SolnoVia
 			// The header goes out before the value is checked. If the value is unknown, the writer
 			// is left holding a header with no value when the exception is thrown. For field 1 as
 			// a varint, the header byte is (1 << 3) | 0 = 8.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 				// Every listed number is below 128, so each one fits in a single varint byte. For
@@ -279,7 +279,7 @@ namespace SolnoVia
 		{
 			// The header is written before the check, so an unknown kind leaves a header with no
 			// value in the writer when the exception is thrown.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 				case (TMailType)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); return;
@@ -317,7 +317,7 @@ namespace SolnoVia
 		{
 			// The header is written before the check, so an unknown state leaves a header with no
 			// value in the writer when the exception is thrown.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 				case (TMissionState)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); return;

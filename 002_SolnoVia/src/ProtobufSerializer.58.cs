@@ -43,7 +43,7 @@ namespace SolnoVia
 		{
 			// The field header (field 1, varint) is written before the switch, so when an unlisted
 			// value throws, the output already holds a header with no number after it.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TRunFastPlayerWik.PlayerWikGame: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -81,7 +81,7 @@ namespace SolnoVia
 		/// </summary>
 		static void Write(TRunFastState value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TRunFastState.RoomNull: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -117,7 +117,7 @@ namespace SolnoVia
 		/// </summary>
 		static void Write(TSex value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TSex.MALE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -144,7 +144,7 @@ namespace SolnoVia
 		/// </summary>
 		static void Write(TShopLabelType value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TShopLabelType.TSHOPLABEL0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -167,7 +167,7 @@ namespace SolnoVia
 		}
 		static void Write(TShowDownState value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TShowDownState.PEVE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -195,7 +195,7 @@ namespace SolnoVia
 		{
 			// The numbers 0 to 17 follow member order. Reordering members here without the same
 			// change in the Read below would swap data types on a round trip.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TSyncDataType.DatetimeType: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -252,7 +252,7 @@ namespace SolnoVia
 		}
 		static void Write(TSystemType value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TSystemType.GUEST: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -286,7 +286,7 @@ namespace SolnoVia
 		/// </summary>
 		static void Write(TTexasPokerState value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TTexasPokerState.RoomNull: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -343,7 +343,7 @@ namespace SolnoVia
 		}
 		static void Write(TTWCardType value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				// NIUNIUNONE is 0, and each NIUNIUn is written as n, so NIUNIU7 goes out as 7. New
@@ -390,7 +390,7 @@ namespace SolnoVia
 		{
 			// The numbers here must mirror the Read below, case for case. Changing one side alone
 			// makes a round trip come back as a different state or throw.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TTWPlayerState.Nil: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -446,7 +446,7 @@ namespace SolnoVia
 		/// </summary>
 		static void Write(TTWRoomState value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(value)
 			{
 				case TTWRoomState.RoomNull: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;

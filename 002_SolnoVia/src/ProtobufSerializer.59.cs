@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using MessageDefine;
 namespace SolnoVia
 {
 	/// <summary>
@@ -133,7 +132,6 @@ namespace SolnoVia
 		#endregion
 		
 		#region known types
-		private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>(0, FastestEqualityComparer<Type>.Default);
 			
 		protected override int GetKeyImpl(Type key)
 		{

@@ -50,19 +50,19 @@ namespace SolnoVia {
             if (instance.roleidSpecified)
             {
                 ulong roleid = instance.roleid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(roleid, dest);
             }
             if (instance.pourSpecified)
             {
                 ulong pour = instance.pour;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(pour, dest);
             }
             if (instance.coinsSpecified)
             {
                 ulong coins = instance.coins;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(coins, dest);
             }
             // Suffix
@@ -134,13 +134,13 @@ namespace SolnoVia {
             if (instance.timeidSpecified)
             {
                 uint timeid = instance.timeid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(timeid, dest);
             }
             if (instance.moneySpecified)
             {
                 ulong money = instance.money;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(money, dest);
             }
             // Suffix
@@ -205,43 +205,43 @@ namespace SolnoVia {
             if (instance.cardSpecified)
             {
                 uint card = instance.card;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(card, dest);
             }
             if (instance.wikSpecified)
             {
                 uint wik = instance.wik;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(wik, dest);
             }
             if (instance.taridSpecified)
             {
                 ulong tarid = instance.tarid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(tarid, dest);
             }
             if (instance.srcidSpecified)
             {
                 ulong srcid = instance.srcid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(srcid, dest);
             }
             if (instance.barkindSpecified)
             {
                 uint barkind = instance.barkind;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(barkind, dest);
             }
             if (instance.show_moneySpecified)
             {
                 bool show_money = instance.show_money;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(show_money, dest);
             }
             if (instance.sub_money_idSpecified)
             {
                 ulong sub_money_id = instance.sub_money_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(sub_money_id, dest);
             }
             // A null list writes nothing and an empty list also writes nothing, so a reader cannot
@@ -250,7 +250,7 @@ namespace SolnoVia {
             if (instance.gangdalist != null) {
                 var list = instance.gangdalist;
                 foreach (var i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(i, dest);
                 }
             }
@@ -339,7 +339,7 @@ namespace SolnoVia {
                                 // HasSubValue turns false exactly at its end. EndSubItem must
                                 // follow to move the reader past the block.
                                 global::ProtoBuf.SubItemToken gangdalist_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 gangdalist_list.Add(source.ReadUInt32());
                                 global::ProtoBuf.ProtoReader.EndSubItem(gangdalist_token, source);
                                 break;
@@ -378,25 +378,25 @@ namespace SolnoVia {
             if (instance.rowSpecified)
             {
                 uint row = instance.row;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(row, dest);
             }
             if (instance.columnSpecified)
             {
                 uint column = instance.column;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(column, dest);
             }
             if (instance.indexSpecified)
             {
                 uint index = instance.index;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
             }
             if (instance.cardSpecified)
             {
                 uint card = instance.card;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(card, dest);
             }
             // Suffix
@@ -465,7 +465,7 @@ namespace SolnoVia {
             if (instance.cardSpecified)
             {
                 uint card = instance.card;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(card, dest);
             }
             // Suffix
@@ -510,7 +510,7 @@ namespace SolnoVia {
             if (instance.suitSpecified)
             {
                 TCardsType suit = instance.suit;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Same explicit enum-to-wire mapping as for other enum fields: wire numbers 0 to 4
             // stay fixed regardless of how TCardsType is declared.
             switch (suit) {
@@ -536,7 +536,7 @@ namespace SolnoVia {
             }if (instance.indexSpecified){
             {
                 uint index = instance.index;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
             }
             }
@@ -659,13 +659,13 @@ namespace SolnoVia {
             if (instance.pidSpecified)
             {
                 ulong pid = instance.pid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(pid, dest);
             }
             if (instance.rankSpecified)
             {
                 uint rank = instance.rank;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
             }
             // Suffix
@@ -730,7 +730,7 @@ namespace SolnoVia {
             if (instance.card_typeSpecified)
             {
                 TCCCardType card_type = instance.card_type;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to a fixed wire number here rather than through its
             // underlying value, so reordering or renumbering the C# enum does not change the
             // bytes. Adding a member also needs a case here, or writing it throws.
@@ -765,7 +765,7 @@ namespace SolnoVia {
             }if (instance.is_winSpecified){
             {
                 bool is_win = instance.is_win;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(is_win, dest);
             }
             }if (instance.single_scoreSpecified){
@@ -774,13 +774,13 @@ namespace SolnoVia {
                 // stay short. For example, 0 becomes 0, -1 becomes 1, 1 becomes 2 and -2 becomes
                 // 3. A reader must decode it as zigzag too, or the numbers come out wrong.
                 int single_score = instance.single_score;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVarint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(single_score, dest);
             }
             }if (instance.rankingSpecified){
             {
                 uint ranking = instance.ranking;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(ranking, dest);
             }
             }

@@ -1,5 +1,4 @@
 using System;
-using MessageDefine;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -18,7 +17,7 @@ namespace SolnoVia
         /// reference type, null passes straight into the matching Write. All output goes into dest,
         /// and nothing is returned.
         /// </summary>
-        protected internal override void Serialize(int key, Object value, ProtoWriter dest)
+        protected override void Serialize(int key, Object value, ProtoWriter dest)
         {
             // The keys run densely from 0 to 399, one type per key, with no gaps and no
             // duplicates. No default branch exists, so a key outside that range falls through the

@@ -48,7 +48,7 @@ namespace SolnoVia
 						// StartSubItem reads the length prefix and limits the nested Read to that
 						// many bytes. EndSubItem then returns the reader to the outer message.
 						SubItemToken token=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value2=Read(null,reader);
+						MsgTWCardInfo value2=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token,reader);
 						value.Add(value2);
 					}
@@ -216,7 +216,7 @@ namespace SolnoVia
 					{
 						List<MsgTWCardInfo> value=card_info;
 						SubItemToken token=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value2=Read(null,reader);
+						MsgTWCardInfo value2=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token,reader);
 						value.Add(value2);
 					}
@@ -398,7 +398,7 @@ namespace SolnoVia
 					{
 						List<MsgTWCardInfo> value=front_card;
 						SubItemToken token=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value2=Read(null,reader);
+						MsgTWCardInfo value2=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token,reader);
 						value.Add(value2);
 					}
@@ -424,7 +424,7 @@ namespace SolnoVia
 					{
 						List<MsgTWCardInfo> value=middle_card;
 						SubItemToken token2=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value3=Read(null,reader);
+						MsgTWCardInfo value3=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token2,reader);
 						value.Add(value3);
 					}
@@ -450,7 +450,7 @@ namespace SolnoVia
 					{
 						List<MsgTWCardInfo> value=back_card;
 						SubItemToken token3=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value4=Read(null,reader);
+						MsgTWCardInfo value4=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token3,reader);
 						value.Add(value4);
 					}
@@ -742,7 +742,7 @@ namespace SolnoVia
 					{
 						List<MsgTWCardInfo> value=card_info;
 						SubItemToken token=ProtoReader.StartSubItem(reader);
-						MsgTWCardInfo value2=Read(null,reader);
+						MsgTWCardInfo value2=Read((MsgTWCardInfo)null,reader);
 						ProtoReader.EndSubItem(token,reader);
 						value.Add(value2);
 					}

@@ -597,7 +597,7 @@ namespace SolnoVia {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes each entry a fresh MsgViewPlayersList instead of
                         // merging it into an earlier one.
-                        MsgViewPlayersList i = Read(null, reader);
+                        MsgViewPlayersList i = Read((MsgViewPlayersList)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         r.Add(i);
                     }

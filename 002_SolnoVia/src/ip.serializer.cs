@@ -157,7 +157,7 @@ namespace SolnoVia
             // from the output rather than written as 0.
             if (instance.horse_idSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // uint values go out as varints. For example, 300 takes 2 bytes and any value
                 // below 128 takes 1 byte.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.horse_id, dest);
@@ -174,14 +174,14 @@ namespace SolnoVia
             }
             if (instance.put_betsSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // put_bets is a 64-bit unsigned varint and can take up to 10 bytes for large
                 // values.
                 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.put_bets, dest);
             }
             if (instance.last_rankSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.last_rank, dest);
             }
             // Unknown fields captured during Read are re-emitted last, after all known fields.
@@ -277,7 +277,7 @@ namespace SolnoVia
             }
             if (instance.ply_moneySpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ply_money, dest);
             }
             // A null list writes nothing. An empty list also writes nothing, so a reader cannot
@@ -477,12 +477,12 @@ namespace SolnoVia
             }
             if (instance.bet_horseSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.bet_horse, dest);
             }
             if (instance.win_roundSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.win_round, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -569,14 +569,14 @@ namespace SolnoVia
                 foreach (uint item in instance.result_list)
                 {
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
             }
             if (instance.random_intSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(instance.random_int, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -619,7 +619,7 @@ namespace SolnoVia
                                 // In the packed form, varints are read until HasSubValue reports
                                 // the end of the block's length.
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     list.Add(source.ReadUInt32());
                                 }
@@ -670,7 +670,7 @@ namespace SolnoVia
             }
             if (instance.room_stateSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Enum members are mapped explicitly to their wire numbers: HS_BETTING is 1 and
                 // HS_RACING is 2. This table has to match the one in Read, or a round trip will
                 // fail.
@@ -697,7 +697,7 @@ namespace SolnoVia
             }
             if (instance.sur_timeSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // sur_time is a signed 64-bit varint without zigzag encoding, so any negative
                 // value takes the full 10 bytes on the wire.
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.sur_time, dest);
@@ -738,7 +738,7 @@ namespace SolnoVia
             }
             if (instance.room_idSpecified)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.room_id, dest);
             }
             // The base room info is a single nested message. It is skipped when null.

@@ -1,5 +1,4 @@
 using System;
-using SoyEngine;
 
 public class DropRange : XmlNodeData
 {

@@ -90,6 +90,7 @@ public enum LongCardNoodles
 public enum LongCardSeat
 {
     BOTTOM = 0,
+    Seat_Self = 0,
     RIGHT = 1,
     TOP = 2,
     LEFT = 3,
@@ -121,6 +122,7 @@ public enum MahJongSeats
     RIGHT = 1,
     TOP = 2,
     LEFT = 3,
+    MAHJONG_SEATS_UNKNOWN = 4,
 }
 
 /// <summary>

@@ -3,14 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Security.Cryptography;
-using Utils;
-using Protocol;
 using System.Text;
-using Message.Hall.Protocol;
-using Share;
-using Newtonsoft.Json;
-using Message.Gateway.Protocol;
-using Message.Public;
 
 public class Game : MonoBehaviour, IGame
 {

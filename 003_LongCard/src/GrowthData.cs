@@ -1,6 +1,4 @@
 using UnityEngine;
-using FunctionDefine;
-using SoyEngine;
 
 //英雄成长数据
 

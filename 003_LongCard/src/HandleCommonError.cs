@@ -1,6 +1,5 @@
 using UnityEngine;
 using Error;
-using Match;
 using ProtoBuf;
 using SolnoVia;
 using System.Net.Sockets;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FunctionDefine;
-using SoyEngine;
 
 public class Item
 {

@@ -1,5 +1,3 @@
-using FunctionDefine;
-using SoyEngine;
 
 public class ItemSpend : XmlNodeData
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ProtobufFromDiamond;
 using iBoxDB.LocalServer;
 using MahJongApp;
 using MahJongApp.Update.Define;

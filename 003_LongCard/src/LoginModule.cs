@@ -224,7 +224,7 @@ public class LoginModule:BaseObject
         string login_type = ((int)LoginType.Guest).ToString();
         string login_token = string.Empty;
         string encrypt = usr + deviceid + app_name + login_type + time;
-        encrypt = Game.Instance.PrivoNiaSIG(encrypt);
+        encrypt = Game.Instance.NanJingSIG(encrypt);
         form.AddField("cmd", "login");
         form.AddField("usr", usr);
         form.AddField("login_token", login_token);
@@ -312,7 +312,7 @@ public class LoginModule:BaseObject
         string login_type = ((int)LoginType.WeixinName).ToString();
         string login_token = string.Empty;
         string encrypt = usr + deviceid + app_name + login_type + time;
-        encrypt = Game.Instance.PrivoNiaSIG(encrypt);
+        encrypt = Game.Instance.NanJingSIG(encrypt);
         form.AddField("cmd", "login");
 
         form.AddField("usr", usr);
@@ -350,7 +350,7 @@ public class LoginModule:BaseObject
         string login_token = string.Empty;
         
         string encrypt = usrParam + deviceid + app_name + login_type + time;
-        encrypt = Game.Instance.PrivoNiaSIG(encrypt);
+        encrypt = Game.Instance.NanJingSIG(encrypt);
         form.AddField("cmd", "login");
         form.AddField("usr", usrParam);
         form.AddField("pwd", pwdParam);

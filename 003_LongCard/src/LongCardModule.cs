@@ -1,10 +1,8 @@
 using Net;
-using Notify;
 using LongCard;
 using SolnoVia;
 using System.IO;
 using System;
-using Database;
 using DG.Tweening;
 using GAMETimer;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Protocol;
 using UnityEngine;
 using SolnoVia;
 using LongCard;

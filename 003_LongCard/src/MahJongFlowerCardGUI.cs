@@ -49,19 +49,19 @@ public class MahJongFlowerCardGUI : BaseUI
             {
                 continue;
             }
-            if (player.MahJongSeats == MahJong.MahJongSeats.BOTTOM)
+            if (player.MahJongSeats == MahJongSeats.BOTTOM)
             {
                 RefreshBottomOrTop(player, mBottomSeatsGrid);
             }
-            else if (player.MahJongSeats == MahJong.MahJongSeats.TOP)
+            else if (player.MahJongSeats == MahJongSeats.TOP)
             {
                 RefreshBottomOrTop(player, mTopSeatsGrid);
             }
-            else if(player.MahJongSeats == MahJong.MahJongSeats.LEFT)
+            else if(player.MahJongSeats == MahJongSeats.LEFT)
             {
                 RefreshLeftOrRight(player, mLeftSeatsGrid);
             }
-            else if(player.MahJongSeats == MahJong.MahJongSeats.RIGHT)
+            else if(player.MahJongSeats == MahJongSeats.RIGHT)
             {
                 RefreshLeftOrRight(player, mRightSeatsGrid);
             }

@@ -195,7 +195,7 @@ public class MahJongRecordNode : MonoBehaviour
         if (Node.card_value.Count <= 0)
             return;
 
-        var MahJongGameScenes = Game.Instance.CurScene as MahJongGameScenes;
+        var MahJongGameScenes = Game.Instance.CurScene as MahJongRecordGameScenes;
         if (MahJongGameScenes == null)
             return;
 

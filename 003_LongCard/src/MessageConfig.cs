@@ -24,6 +24,12 @@ public class MessageConfig
     }
     public MessageConfig() { }
 
+    public enum ID
+    {
+        Message_ID_MAIL_RECV_REWARD = 57,
+        Message_ID_ADD_RECH_SUCCEED = 58,
+    }
+
     private Dictionary<int, string> mMessage = new Dictionary<int, string>();
 
     /// <summary>

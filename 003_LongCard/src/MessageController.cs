@@ -185,7 +185,7 @@ public class MessageController
         SendNotification(new Notification(NotificationNames, sender, content, dicParams), isMapping);
     }
 
-    public void SendNotification(string NotificationNames, object sender, object content)
+    public void SendNotification(string NotificationNames, object sender, object content = null)
     {
         SendNotification(new Notification(NotificationNames, sender, content),false);
     }

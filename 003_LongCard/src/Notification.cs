@@ -11,7 +11,7 @@ public class Notification: IEnumerable<KeyValuePair<string, object>>
     private Dictionary<string, object> dicData;
     private object content;
 
-    public Notification(string name, object sender, object content)
+    public Notification(string name, object sender, object content = null)
     {
         this.Name = name;
         this.Sender = sender;

@@ -4,7 +4,6 @@ using DG;
 using DG.Tweening;
 using System.Xml;
 using System.Reflection;
-using MyCompany.Common;
 
 /// <summary>
 /// Singleton that builds every prototype table on Load and looks records up by prototype ID, by

@@ -1,6 +1,5 @@
 using UnityEngine;
 using DG.Tweening;
-using Module.Log;
 
 /// <summary>
 /// Discarded tile view with a face sprite (ZM) drawn over a back sprite (BM); it can be lifted

@@ -1,8 +1,6 @@
 using RunFast;
 using UnityEngine;
-using Module;
 using SolnoVia;
-using RunFast.Data;
 
 /// <summary>
 /// Action buttons for a player's turn; the click handlers registered here have empty bodies.

@@ -1,7 +1,4 @@
-using Module;
 using UnityEngine;
-using Bugly;
-using UIWidgets;
 using RunFast;
 
 /// <summary>

@@ -1,8 +1,6 @@
 using RunFast;
-using Module;
 using UnityEngine;
 using SolnoVia;
-using Orientation.Version1.Scripts;
 
 
 /// <summary>

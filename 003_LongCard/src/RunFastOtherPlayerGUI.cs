@@ -3,7 +3,6 @@ using UnityEngine;
 using SolnoVia;
 using System.Collections.Generic;
 using System.Text;
-using Module;
 
 
 /// <summary>

@@ -71,29 +71,29 @@ public class RunFastPrivateRoomModule : PrivateRoomModule
         // change the result.
         if (mCard15)
         {
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_FIFTEEN_CARD;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_FIFTEEN_CARD;
         }
 
         if (mHeiBiChu)
         {
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_HEI_BI_CHU;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_HEI_BI_CHU;
         }
 
         if (mLaiZi)
         {
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_LAI_ZI;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_LAI_ZI;
         }
 
         //结算详情
         if (mJieGuan)
         {
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_REASON_ANALYISE;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_REASON_ANALYISE;
         }
 
         //露牌
         if (mShowCardNum)
         {
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_SHOW_CARDNUM;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_SHOW_CARDNUM;
         }
 
         //顺序: 15卡->黑八出->赖子->结算详情->露牌
@@ -105,7 +105,7 @@ public class RunFastPrivateRoomModule : PrivateRoomModule
         if (mAAPay)
         {
             //AA支付
-            data.special_kind |= (uint)SpecialKind.SPECIAL_KIND_AANZIFU;
+            data.special_kind |= (uint)TGameSpecialKind.SPECIAL_KIND_AANZIFU;
         }
 
         NetManager.GetInstance().SendMsgToServer("PCM", data);

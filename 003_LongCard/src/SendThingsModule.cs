@@ -1,7 +1,6 @@
 using Spine;
 using Net;
 using ProtoBuf;
-using Package;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using SolnoVia;
-using Motion;
-using Command.MessageHelper;
 
 public class SettingModule : BaseObject {
     public PlayerData mPlayerData;

@@ -1066,7 +1066,7 @@ public class UIManager
 	/// <param name="button"></param>
 	/// <param name="buttonEvent"></param>
 	/// <param name="handler"></param> 
-	public static void SetButtonEventHandler(GameObject button, EnumButtonEvent buttonEvent, OnTouchButtonHandler handler, int param1, int param2)
+	public static void SetButtonEventHandler(GameObject button, EnumButtonEvent buttonEvent, OnTouchButtonHandler handler, int param1 = 0, int param2 = 0)
 	{
 		ButtonScript script = button.GetComponent<ButtonScript>();
 		if (script == null)

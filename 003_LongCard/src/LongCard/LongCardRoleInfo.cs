@@ -1,10 +1,6 @@
 using UnityEngine;
 using GAMEAPI;
-using ZenbeLor.Quick.Chat;
-using ZenbeLor.Quick.Chat.lang.zh_cn;
 using DG.Tweening;
-using ZenbeLor.Quick.Chat.I18N;
-using ZenbeLor.Quick.Chat.Core;
 
 namespace LongCard
 {

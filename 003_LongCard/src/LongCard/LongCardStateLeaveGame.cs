@@ -99,7 +99,7 @@ namespace LongCard
                 UIManager.GetInstance().CloseUI(EnumUIType.LongCardRemindGUI);
                 //清空数据
                 scenes.ClearPrivateGameScenesData();
-                scenes.ChangeState(SolnoVia.TMahJongState.STATE_NULL);
+                scenes.ChangeState(SolnoVia.TMahJongState.STATE_NULL, null);
                 base.enter(scenes);
             }
         }

@@ -1,11 +1,5 @@
 using SolnoVia;
-using SolnoVia.RandomValue;
 using UnityEngine;
-using Deploy;
-using SelveVia;
-using Msg.ClientMessage;
-using Msg.ClientProtocol;
-using GameMessage.Client;
 using MahJong;
 using DG.Tweening;
 using DG.Tweening.Core;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameMessage.Client;
 using MahJong;
 using Net;
 

@@ -3,7 +3,6 @@ using UnityEngine;
 using SolnoVia;
 using MahJong;
 using Net;
-using GameMessage.Client;
 
 namespace MahJong
 {

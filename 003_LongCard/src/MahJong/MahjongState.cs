@@ -691,7 +691,7 @@ namespace MahJong
             }
             // The flower count updates before the player lookup, so it still changes when the
             // player is not found.
-            scenes.RefreshFlowerNum(scenes.CurrMendFlower.id, scenes.CurrMendFlower.flower_num);
+            scenes.RefreshFlowerNum(scenes.CurrMendFlower.id, scenes.CurrMendFlower.flower_card.Count);
 
             MahJongPlayer player = scenes.GetRolePlayer(scenes.CurrMendFlower.id);
             if (player == null)

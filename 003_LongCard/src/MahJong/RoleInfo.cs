@@ -1,9 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
-using GAMEAPP.IO;
 using System;
-using GAME;
-using Module.Log;
 
 namespace MahJong
 {

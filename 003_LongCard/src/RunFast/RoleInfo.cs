@@ -1,7 +1,4 @@
-using Module;
-using HelperUtils;
 using UnityEngine;
-using Bugly;
 using RunFast;
 using SolnoVia;
 using System.Text;

@@ -1,7 +1,6 @@
 using GAMETimer;
 using UnityEngine;
 using MessageDefine;
-using MessageID;
 using ProtoBuf;
 using Net;
 

@@ -1,6 +1,5 @@
 using RunFast;
 using UnityEngine;
-using Module;
 using SolnoVia;
 
 

@@ -1,7 +1,6 @@
 using RunFast;
 using UnityEngine;
 using SolnoVia;
-using Module;
 
 namespace RunFast
 {

@@ -1,5 +1,4 @@
 using RunFast;
-using Module;
 using System.Collections.Generic;
 using SolnoVia;
 using System;

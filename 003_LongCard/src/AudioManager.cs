@@ -1,0 +1,187 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// 声音管理: 声音 id 即 AudioPrototype 的原型 ID; 类型 1 为背景音乐, 其余为音效.
+/// 背景音乐与每个音效各用一个 AudioSource, 挂在常驻的 AudioManager 物体上.
+/// </summary>
+public class AudioManager
+{
+    private static AudioManager mInstance = null;
+
+    public static AudioManager Instance
+    {
+        get
+        {
+            if (mInstance == null)
+            {
+                mInstance = new AudioManager();
+            }
+            return mInstance;
+        }
+    }
+
+    private const int BACKGROUND_TYPE = 1;
+
+    private GameObject mAudioObject;
+    private AudioSource mBackgroundSource;
+    private List<EffectAudio> mEffectList = new List<EffectAudio>();
+    private int mBackgroundID = 0;
+    private float mSoundVolum = 1.0f;
+    private float mMusicVolum = 1.0f;
+
+    /// <summary>
+    /// 背景音乐开关.
+    /// </summary>
+    public bool BackgroundState = true;
+
+    /// <summary>
+    /// 音效开关.
+    /// </summary>
+    public bool EffectState = true;
+
+    /// <summary>
+    /// 方言 (1 起), 选择 AudioPrototype 中同序号的资源.
+    /// </summary>
+    public int LanguageType = 1;
+
+    public void Load()
+    {
+        if (mAudioObject != null)
+        {
+            return;
+        }
+        mAudioObject = new GameObject("AudioManager");
+        GameObject.DontDestroyOnLoad(mAudioObject);
+        mBackgroundSource = mAudioObject.AddComponent<AudioSource>();
+        mBackgroundSource.loop = true;
+    }
+
+    public void PlayGameAudio(EnumGameAudio audio)
+    {
+        PlayGameAudio((int)audio);
+    }
+
+    public void PlayGameAudio(int audioID)
+    {
+        AudioPrototype proto = PrototypeManager.GetInstance().GetPrototype<AudioPrototype>(audioID);
+        if (proto == null || mAudioObject == null)
+        {
+            return;
+        }
+        string name = null;
+        if (!proto.mDicAudioName.TryGetValue(LanguageType, out name) && !proto.mDicAudioName.TryGetValue(1, out name))
+        {
+            return;
+        }
+        AudioClip clip = ResourcesManager.Instance.GetResources("Audio/" + name) as AudioClip;
+        if (proto.Type == BACKGROUND_TYPE)
+        {
+            mBackgroundID = audioID;
+            if (!BackgroundState)
+            {
+                return;
+            }
+            mBackgroundSource.clip = clip;
+            mBackgroundSource.volume = mMusicVolum;
+            mBackgroundSource.Play();
+            return;
+        }
+        if (!EffectState)
+        {
+            return;
+        }
+        EffectAudio effect = mEffectList.Find(e => !e.source.isPlaying);
+        if (effect == null)
+        {
+            effect = new EffectAudio();
+            effect.source = mAudioObject.AddComponent<AudioSource>();
+            mEffectList.Add(effect);
+        }
+        effect.id = audioID;
+        effect.source.clip = clip;
+        effect.source.loop = proto.Loop;
+        effect.source.volume = mSoundVolum;
+        effect.source.PlayDelayed(proto.DelayTime / 1000.0f);
+    }
+
+    /// <summary>
+    /// 重新播放最后一首背景音乐.
+    /// </summary>
+    public void PlayBackgroundAudio()
+    {
+        if (mBackgroundID != 0)
+        {
+            PlayGameAudio(mBackgroundID);
+        }
+    }
+
+    public void StopBackgroundAudio()
+    {
+        if (mBackgroundSource != null)
+        {
+            mBackgroundSource.Stop();
+        }
+    }
+
+    public void IsPauseBackgroundAudio(bool isPause)
+    {
+        if (mBackgroundSource == null)
+        {
+            return;
+        }
+        if (isPause)
+        {
+            mBackgroundSource.Pause();
+        }
+        else if (BackgroundState)
+        {
+            mBackgroundSource.UnPause();
+        }
+    }
+
+    public void StopEffectAudio()
+    {
+        foreach (EffectAudio effect in mEffectList)
+        {
+            effect.source.Stop();
+        }
+    }
+
+    public void StopEffectAudio(int audioID)
+    {
+        foreach (EffectAudio effect in mEffectList)
+        {
+            if (effect.id == audioID)
+            {
+                effect.source.Stop();
+            }
+        }
+    }
+
+    public void PauseEffectAudio()
+    {
+        foreach (EffectAudio effect in mEffectList)
+        {
+            effect.source.Pause();
+        }
+    }
+
+    public void SetSoundVolum(float volum)
+    {
+        mSoundVolum = volum;
+        foreach (EffectAudio effect in mEffectList)
+        {
+            effect.source.volume = volum;
+        }
+    }
+
+    public void SetMusicVolum(float volum)
+    {
+        mMusicVolum = volum;
+        if (mBackgroundSource != null)
+        {
+            mBackgroundSource.volume = volum;
+        }
+    }
+}

@@ -1,0 +1,118 @@
+// Stands in for the game's web side (the server list, the login URL, the notice, invite and
+// picture configs): a small HTTP/1.1 server that answers origin-form requests and the proxy-form
+// ones ("GET http://host/path HTTP/1.1") that come through http_proxy, for any host.
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// A 1x1 PNG, the picture every picture config names.
+        /// </summary>
+        private static readonly byte[] Picture = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg==");
+
+        private void ServeHttp(Socket socket)
+        {
+            try
+            {
+                NetworkStream stream = new NetworkStream(socket);
+                StringBuilder head = new StringBuilder();
+                while (head.Length < 4 || head.ToString(head.Length - 4, 4) != "\r\n\r\n")
+                {
+                    int b = stream.ReadByte();
+                    if (b < 0) throw new Exception("closed");
+                    head.Append((char)b);
+                }
+                string[] lines = head.ToString().Split("\r\n");
+                string[] request = lines[0].Split(' ');
+                string host = "";
+                int length = 0;
+                foreach (string line in lines)
+                {
+                    int colon = line.IndexOf(':');
+                    if (colon < 0) continue;
+                    string key = line.Substring(0, colon).Trim().ToLowerInvariant();
+                    if (key == "host") host = line.Substring(colon + 1).Trim();
+                    else if (key == "content-length") length = int.Parse(line.Substring(colon + 1));
+                }
+                byte[] body = new byte[length];
+                stream.ReadExactly(body);
+                Uri uri = new Uri(request[1].StartsWith("http://") ? request[1] : "http://" + host + request[1]);
+                Dictionary<string, string> form = new Dictionary<string, string>();
+                foreach (string pair in (uri.Query.TrimStart('?') + "&" + Encoding.UTF8.GetString(body)).Split('&'))
+                {
+                    string[] kv = pair.Split('=', 2);
+                    if (kv.Length == 2) form[Unescape(kv[0])] = Unescape(kv[1]);
+                }
+                string type = "text/plain; charset=utf-8";
+                byte[] answer = Answer(uri, form, ref type);
+                string status = answer == null ? "404 Not Found" : "200 OK";
+                answer = answer ?? new byte[0];
+                Console.WriteLine(request[0] + " " + uri + " -> " + status);
+                stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: " + type + "\r\nContent-Length: " + answer.Length + "\r\nConnection: close\r\n\r\n"));
+                stream.Write(answer);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("http: " + e.Message);
+            }
+            socket.Close();
+        }
+
+        private static string Unescape(string text)
+        {
+            return Uri.UnescapeDataString(text.Replace('+', ' '));
+        }
+
+        /// <summary>
+        /// The answer by path, else by the form's cmd; null for none.
+        /// </summary>
+        private byte[] Answer(Uri uri, Dictionary<string, string> form, ref string type)
+        {
+            if (uri.Host == UpdateHost) return UpdateAnswer(uri);
+            string site = "http://" + uri.Authority;
+            string cmd;
+            form.TryGetValue("cmd", out cmd);
+            string text = null;
+            if (uri.AbsolutePath.EndsWith("/serverlist.xml"))
+            {
+                type = "text/xml; charset=utf-8";
+                text = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<root>\n"
+                    + "<version data_ver=\"0\" src_path=\"" + site + "/res\" homepage=\"" + site + "/\" min=\"0\" />\n"
+                    + "<serverlist>\n<server name=\"Casino_changpai\" version=\"1\" open=\"1\">\n<group>\n"
+                    + "<item host=\"127.0.0.1\" port=\"" + TcpPort + "\" />\n"
+                    + "</group>\n</server>\n</serverlist>\n</root>\n";
+            }
+            else if (uri.AbsolutePath.EndsWith(".png"))
+            {
+                type = "image/png";
+                return Picture;
+            }
+            else if (cmd == "login" && form.ContainsKey("usr"))
+            {
+                text = LoginAnswer(form["usr"]);
+            }
+            else if (cmd == "inform")
+            {
+                text = "[{\"view\":\"Notice\",\"text\":\"Welcome to the local game server.\",\"okurl\":\"\"},"
+                    + "{\"view\":\"DaiLi\",\"text\":\"agent,agent_wechat\",\"okurl\":\"\"}]";
+            }
+            else if (cmd == "activity")
+            {
+                text = "[{\"view\":\"NoticeActivity\",\"text\":\"Invite a friend to a private room.\",\"okurl\":\"\"}]";
+            }
+            else if (cmd == "activity_img" || cmd == "share_img")
+            {
+                string view = cmd == "activity_img" ? "activity" : "share";
+                text = "[{\"id\":\"1\",\"view\":\"" + view + "\",\"md5\":\"" + Convert.ToHexStringLower(MD5.HashData(Picture))
+                    + "\",\"click\":\"\",\"url\":\"" + site + "/img/" + view + "1.png\",\"param\":\"\",\"opentime\":\"0\",\"closetime\":\"2000000000\"}]";
+            }
+            return text == null ? null : Encoding.UTF8.GetBytes(text);
+        }
+    }
+}

@@ -1,0 +1,107 @@
+// Stands in for the game server: accounts, login, session and the player. An account is made
+// by its first login on the web side and has no player until CT_PLY.
+using System;
+using System.Collections.Generic;
+using Net;
+using SolnoVia;
+
+namespace GameServer
+{
+    public class Account
+    {
+        public string Usr;
+        public ulong Session;
+        public int Seed;
+        public MsgPlayerInfo Player;
+        public Conn Conn;
+    }
+
+    public partial class Server
+    {
+        private Dictionary<string, Account> mAccounts = new Dictionary<string, Account>();
+        private Dictionary<string, Account> mTokens = new Dictionary<string, Account>();
+        private Dictionary<ulong, Account> mSessions = new Dictionary<ulong, Account>();
+        private HashSet<string> mBanned = new HashSet<string>();
+        private Random mRandom = new Random();
+        private ulong mNextPid = 10001;
+
+        public void Ban(string usr)
+        {
+            lock (this) mBanned.Add(usr);
+        }
+
+        /// <summary>
+        /// The login URL's answer: "token:..." to send with LOGIN, or "fz2:" and the time the ban
+        /// ends for a banned account.
+        /// </summary>
+        private string LoginAnswer(string usr)
+        {
+            lock (this)
+            {
+                if (mBanned.Contains(usr))
+                {
+                    return "fz2:" + (Now() + 86400);
+                }
+                Account account;
+                if (!mAccounts.TryGetValue(usr, out account))
+                {
+                    account = new Account();
+                    account.Usr = usr;
+                    mAccounts[usr] = account;
+                }
+                string token = Guid.NewGuid().ToString("N");
+                mTokens[token] = account;
+                return "token:" + token;
+            }
+        }
+
+        [Msg("LOGIN")]
+        private void Login(Conn conn, Message msg)
+        {
+            MsgLogin login = Read<MsgLogin>(msg);
+            Account account;
+            if (login.token == null || !mTokens.Remove(login.token, out account))
+            {
+                Console.WriteLine("LOGIN: unknown token");
+                return;
+            }
+            mSessions.Remove(account.Session);
+            account.Session = (ulong)mRandom.NextInt64(1, long.MaxValue);
+            account.Seed = mRandom.Next();
+            mSessions[account.Session] = account;
+            conn.Account = account;
+            account.Conn = conn;
+            MsgSetSession session = new MsgSetSession();
+            session.seed = (uint)account.Seed;
+            session.session = account.Session;
+            Send(conn, "LOGIN", Now(), session);
+        }
+
+        [Msg("SyncData")]
+        private void SyncData(Conn conn, Message msg)
+        {
+            Send(conn, "SyncTime", Now());
+            if (conn.Account.Player == null)
+                Send(conn, "PLY_NULL");
+            else
+                Send(conn, "LPLY", conn.Account.Player);
+        }
+
+        [Msg("CT_PLY")]
+        private void CreatePlayer(Conn conn, Message msg)
+        {
+            Account account = conn.Account;
+            if (account.Player == null)
+            {
+                MsgPlayerInfo player = new MsgPlayerInfo();
+                player.pid = mNextPid++;
+                player.name = Read<MsgCreatePlayer>(msg).name;
+                player.username = account.Usr;
+                player.level = 1;
+                player.create_time = (uint)Now();
+                account.Player = player;
+            }
+            Send(conn, "LPLY", account.Player);
+        }
+    }
+}

@@ -1,0 +1,229 @@
+// Stands in for the Unity engine: Resources (text assets from 003_LongCard/Resources, blank prefabs), TextAsset, AssetBundle.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        readonly byte[] m_Bytes;
+
+        public TextAsset() : this(new byte[0]) { }
+        internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
+
+        public byte[] bytes { get { return m_Bytes; } }
+
+        public string text
+        {
+            get
+            {
+                int skip = m_Bytes.Length >= 3 && m_Bytes[0] == 0xEF && m_Bytes[1] == 0xBB && m_Bytes[2] == 0xBF ? 3 : 0;
+                return Encoding.UTF8.GetString(m_Bytes, skip, m_Bytes.Length - skip);
+            }
+        }
+
+        public override string ToString() { return text; }
+    }
+
+    public class ResourceRequest : AsyncOperation
+    {
+        public Object asset { get; internal set; }
+    }
+
+    /// <summary>A text asset is a file Resources/&lt;path&gt;.(xml|csv|txt|bytes|json). Any other path is an asset made
+    /// blank: a prefab is a GameObject named after the path's last part carrying the program's MonoBehaviour of
+    /// that name, its object fields filled by blank children; a path under Texture/, Audio/ ... is a blank asset of that kind.</summary>
+    public class Resources
+    {
+        static readonly string[] s_Extensions = { ".xml", ".csv", ".txt", ".bytes", ".json" };
+        internal static readonly Dictionary<string, Object> s_Cache = new Dictionary<string, Object>();
+        static readonly Dictionary<string, List<Type>> s_Behaviours = new Dictionary<string, List<Type>>();
+        const int MaxDepth = 3, MaxNodes = 3000;
+
+        /// <summary>The Resources folder: environment LONGCARD_RESOURCES, else 003_LongCard/Resources above the program or the current folder.</summary>
+        internal static string Root
+        {
+            get
+            {
+                string env = Environment.GetEnvironmentVariable("LONGCARD_RESOURCES");
+                if (!string.IsNullOrEmpty(env)) return Path.GetFullPath(env);
+                foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
+                    for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
+                    {
+                        string candidate = Path.Combine(d.FullName, "003_LongCard", "Resources");
+                        if (Directory.Exists(candidate)) return candidate;
+                    }
+                return null;
+            }
+        }
+
+        public static Object Load(string path) { return Load(path, typeof(Object)); }
+
+        public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
+
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            Type type = systemTypeInstance;
+            if (type.IsAssignableFrom(typeof(TextAsset)))
+            {
+                Object text = Cached("text:" + path, () => LoadText(path));
+                if (text != null || type == typeof(TextAsset)) return text;
+            }
+            if (type == typeof(Object)) type = KindOf(path);
+            if (typeof(Component).IsAssignableFrom(type)) return ((GameObject)Load(path, typeof(GameObject))).GetComponent(type);
+            return Cached(type.FullName + ":" + path, () => Make(path, type));
+        }
+
+        static Object Cached(string key, Func<Object> make)
+        {
+            Object found;
+            if (!s_Cache.TryGetValue(key, out found) || (found == null && !ReferenceEquals(found, null))) s_Cache[key] = found = make();
+            return found;
+        }
+
+        public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
+
+        public static ResourceRequest LoadAsync(string path, Type type) { return new ResourceRequest { asset = Load(path, type) }; }
+
+        public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
+
+        static Object LoadText(string path)
+        {
+            string root = Root;
+            if (root != null)
+                foreach (string ext in s_Extensions)
+                {
+                    string file = Path.Combine(root, path + ext);
+                    if (File.Exists(file)) return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+                }
+            return null;
+        }
+
+        static Object Make(string path, Type type)
+        {
+            string name = path.Substring(path.LastIndexOf('/') + 1);
+            if (type == typeof(GameObject)) return BuildPrefab(path, name);
+            if (type.IsAbstract || type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null) return null;
+            Object blank = (Object)Activator.CreateInstance(type, true);
+            blank.name = name;
+            return blank;
+        }
+
+        static Type KindOf(string path)
+        {
+            string first = path.Split('/')[0].ToLowerInvariant().TrimEnd('s');
+            switch (first)
+            {
+                case "texture": case "image": case "picture": return typeof(Texture2D);
+                case "audio": case "sound": case "music": return typeof(AudioClip);
+                case "material": return typeof(Material);
+                case "font": return typeof(Font);
+                case "shader": return typeof(Shader);
+                default: return typeof(GameObject);
+            }
+        }
+
+        static GameObject BuildPrefab(string path, string name)
+        {
+            GameObject go = new GameObject(name, true);
+            Type t = FindBehaviour(path, name);
+            if (t != null)
+            {
+                int nodes = 0;
+                Fill(go.AddComponent(t), new List<Component>(), ref nodes);
+            }
+            return go;
+        }
+
+        /// <summary>The program's MonoBehaviour of that simple name; among several, the one whose namespace is a folder of the path.</summary>
+        static Type FindBehaviour(string path, string name)
+        {
+            List<Type> found;
+            if (!s_Behaviours.TryGetValue(name, out found))
+            {
+                found = new List<Type>();
+                foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type[] types;
+                    try { types = a.GetTypes(); }
+                    catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    foreach (Type t in types)
+                        if (t != null && t.Name == name && !t.IsAbstract && !t.IsGenericTypeDefinition && t.IsSubclassOf(typeof(MonoBehaviour))) found.Add(t);
+                }
+                s_Behaviours[name] = found;
+            }
+            string[] folders = path.ToLowerInvariant().Split('/');
+            Type pick = found.Find(t => t.Namespace != null && Array.IndexOf(folders, t.Namespace.ToLowerInvariant()) >= 0);
+            return pick ?? found.Find(t => t.Namespace == null) ?? (found.Count > 0 ? found[0] : null);
+        }
+
+        /// <summary>Gives the component's serialized fields what a saved prefab would hold: objects as blank children
+        /// (a field of an enclosing component's type points back at it), empty strings, arrays and lists.</summary>
+        static void Fill(Component c, List<Component> outer, ref int nodes)
+        {
+            outer.Add(c);
+            for (Type t = c.GetType(); t != null && t != typeof(MonoBehaviour) && t.Namespace != "UnityEngine"; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!Cloner.IsSerialized(f)) continue;
+                    object value = f.GetValue(c);
+                    if (value != null && !(value is Object && (Object)value == null)) continue;
+                    Type ft = f.FieldType;
+                    if (ft == typeof(string)) f.SetValue(c, "");
+                    else if (ft.IsArray)
+                    {
+                        Type e = ft.GetElementType();
+                        bool objects = typeof(Object).IsAssignableFrom(e);
+                        Array arr = Array.CreateInstance(e, objects ? 4 : 0);
+                        for (int i = 0; i < arr.Length; i++) arr.SetValue(Blank(e, f.Name + i, c, outer, ref nodes), i);
+                        f.SetValue(c, arr);
+                    }
+                    else if (typeof(Object).IsAssignableFrom(ft)) f.SetValue(c, Blank(ft, f.Name, c, outer, ref nodes));
+                    else if (!ft.IsValueType && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
+                        f.SetValue(c, Activator.CreateInstance(ft, true));
+                }
+            outer.RemoveAt(outer.Count - 1);
+        }
+
+        static Object Blank(Type type, string name, Component owner, List<Component> outer, ref int nodes)
+        {
+            Component back = outer.FindLast(o => type.IsInstanceOfType(o));
+            if (back != null) return back;
+            if (type.IsAbstract || type == typeof(Object)) return null;
+            if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
+            {
+                if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null) return null;
+                Object asset = (Object)Activator.CreateInstance(type, true);
+                asset.name = name;
+                return asset;
+            }
+            if (outer.Count > MaxDepth || ++nodes > MaxNodes) return null;
+            GameObject child = new GameObject(name, true);
+            child.transform.m_Parent = owner.transform;
+            owner.transform.m_Children.Add(child.transform);
+            if (type == typeof(GameObject)) return child;
+            if (type == typeof(Transform)) return child.transform;
+            Component comp = child.AddComponent(type);
+            if (comp is MonoBehaviour) Fill(comp, outer, ref nodes);
+            return comp;
+        }
+    }
+
+    public class AssetBundle : Object
+    {
+        /// <summary>No bundles are built for this program: a missing file gives null, as in Unity; a present one holds nothing.</summary>
+        public static AssetBundle LoadFromFile(string path) { return File.Exists(path) ? new AssetBundle { name = Path.GetFileName(path) } : null; }
+
+        public Object LoadAsset(string name, Type type) { return null; }
+        public T LoadAsset<T>(string name) where T : Object { return null; }
+        public void Unload(bool unloadAllLoadedObjects) { }
+    }
+
+    public class AssetBundleManifest : Object
+    {
+        public string[] GetDirectDependencies(string assetBundleName) { return new string[0]; }
+    }
+}
