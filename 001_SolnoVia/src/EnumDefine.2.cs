@@ -597,246 +597,249 @@ namespace SolnoVia
 		Zw_StateListenGangOfXueZhan = 44,
 		[global::ProtoBuf.ProtoEnum(Name=@"Zw_StateGangOfXueZhan", Value=45)]
 		Zw_StateGangOfXueZhan = 45,
+		// The client's names share the server's numbers 0..45: the names that stand for one state share one value.
+		// The table relies on the order: Action and every state after it are in-play, and each state below 32 owns one bit of the executed-state mask.
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Wait", Value=0)]
+		TMahJongState_Wait = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_WAITTING", Value=0)]
+		GAME_STATE_WAITTING = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_WAIT", Value=0)]
+		MAHJONG_STATE_WAIT = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_StartGame", Value=1)]
+		TMahJongState_StartGame = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_GAME_START", Value=1)]
+		GAME_STATE_GAME_START = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_START_GAME", Value=1)]
+		MAHJONG_STATE_START_GAME = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BEGIN_GAME_STATE", Value=1)]
+		TM_BEGIN_GAME_STATE = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Cathitic", Value=2)]
+		TMahJongState_Cathitic = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_CATHECTIC", Value=2)]
+		kSTATE_CATHECTIC = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BankerDice", Value=3)]
+		TMahJongState_BankerDice = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_MAKE_BANKER", Value=3)]
+		GAME_STATE_MAKE_BANKER = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_MAKE_BANKER", Value=3)]
+		MAHJONG_STATE_MAKE_BANKER = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BANKER_STATE", Value=3)]
+		TM_BANKER_STATE = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_MoundDice", Value=4)]
+		TMahJongState_MoundDice = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_MAKE_MOUND", Value=4)]
+		GAME_STATE_MAKE_MOUND = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_MAKE_MOUND", Value=4)]
+		MAHJONG_STATE_MAKE_MOUND = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_PILE_STATE", Value=4)]
+		TM_PILE_STATE = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_FirstBrand", Value=5)]
+		TMahJongState_FirstBrand = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_FIRST_BRAND", Value=5)]
+		kSTATE_FIRST_BRAND = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_DEAL_STATE", Value=5)]
+		TM_DEAL_STATE = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_HAND_MEN_FLOWER", Value=6)]
+		STATE_HAND_MEN_FLOWER = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_HANG_MEND_FLOWER", Value=6)]
+		kSTATE_HANG_MEND_FLOWER = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BUILD_FLOWER_STATE", Value=6)]
+		TM_BUILD_FLOWER_STATE = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Flower", Value=7)]
+		TMahJongState_Flower = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_HOLD_MEND_FLOWER", Value=7)]
+		kSTATE_HOLD_MEND_FLOWER = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SEND_CARDS_STATE", Value=7)]
+		TM_SEND_CARDS_STATE = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Relieve", Value=8)]
+		TMahJongState_Relieve = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_RELIEVE", Value=8)]
+		GAME_STATE_RELIEVE = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_RELIEVE", Value=8)]
+		MAHJONG_STATE_RELIEVE = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"eMahJongState_RelieveRoom", Value=8)]
+		eMahJongState_RelieveRoom = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_LIUJU_TYPE_STATE", Value=8)]
+		TM_LIUJU_TYPE_STATE = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Action", Value=9)]
+		TMahJongState_Action = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_ACTION", Value=9)]
+		kSTATE_ACTION = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SEND_CARD_COMPLETE_STATE", Value=9)]
+		TM_SEND_CARD_COMPLETE_STATE = 9,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_OutCard", Value=10)]
+		TMahJongState_OutCard = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_OUT_CARD", Value=10)]
+		GAME_STATE_OUT_CARD = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_OUT_CARD", Value=10)]
+		MAHJONG_STATE_OUT_CARD = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_PLAY_CARD_STATE", Value=10)]
+		TM_PLAY_CARD_STATE = 10,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_RoleChoice", Value=11)]
+		TMahJongState_RoleChoice = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ROLE_CHOICE", Value=11)]
+		GAME_STATE_ROLE_CHOICE = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ROLE_CHOICE", Value=11)]
+		MAHJONG_STATE_ROLE_CHOICE = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELECT_STATE", Value=11)]
+		TM_SELECT_STATE = 11,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_WeaveCard", Value=12)]
+		TMahJongState_WeaveCard = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_TOUCH_CARD", Value=12)]
+		GAME_STATE_TOUCH_CARD = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_TOUCH_CARD", Value=12)]
+		MAHJONG_STATE_TOUCH_CARD = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_TOUCH_CARD_STATE", Value=12)]
+		TM_TOUCH_CARD_STATE = 12,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_WeaveCardFinish", Value=13)]
+		TMahJongState_WeaveCardFinish = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_TOUCH_FINISH", Value=13)]
+		GAME_STATE_TOUCH_FINISH = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_TOUCH_FINISH", Value=13)]
+		MAHJONG_STATE_TOUCH_FINISH = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_TOUCH_CARD_COMPLETE_STATE", Value=13)]
+		TM_TOUCH_CARD_COMPLETE_STATE = 13,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Bar", Value=14)]
+		TMahJongState_Bar = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_BAR_CARD", Value=14)]
+		kSTATE_BAR_CARD = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_CARD_STATE", Value=14)]
+		TM_BAR_CARD_STATE = 14,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BarFinish", Value=15)]
+		TMahJongState_BarFinish = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_BAR_FINISH", Value=15)]
+		kSTATE_BAR_FINISH = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_CARD_COMPLETE_STATE", Value=15)]
+		TM_BAR_CARD_COMPLETE_STATE = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_EatCard", Value=16)]
+		TMahJongState_EatCard = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_EAT_CARD", Value=16)]
+		kSTATE_EAT_CARD = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_EatCardFinish", Value=17)]
+		TMahJongState_EatCardFinish = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_EAT_FINISH", Value=17)]
+		kSTATE_EAT_FINISH = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ZuanCard", Value=18)]
+		TMahJongState_ZuanCard = 18,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ZUAN_CARD", Value=18)]
+		GAME_STATE_ZUAN_CARD = 18,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ZUAN_CARD", Value=18)]
+		MAHJONG_STATE_ZUAN_CARD = 18,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ZuanCardFinish", Value=19)]
+		TMahJongState_ZuanCardFinish = 19,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ZUAN_CARD_FINISH", Value=19)]
+		GAME_STATE_ZUAN_CARD_FINISH = 19,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ZUAN_CARD_FINISH", Value=19)]
+		MAHJONG_STATE_ZUAN_CARD_FINISH = 19,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SanZhiJian", Value=20)]
+		TMahJongState_SanZhiJian = 20,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SAN_ZHI_JIAN", Value=20)]
+		GAME_STATE_SAN_ZHI_JIAN = 20,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SAN_ZHI_JIAN", Value=20)]
+		MAHJONG_STATE_SAN_ZHI_JIAN = 20,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SanZhiJianFinish", Value=21)]
+		TMahJongState_SanZhiJianFinish = 21,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SAN_ZHI_JIAN_FINISH", Value=21)]
+		GAME_STATE_SAN_ZHI_JIAN_FINISH = 21,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SAN_ZHI_JIAN_FINISH", Value=21)]
+		MAHJONG_STATE_SAN_ZHI_JIAN_FINISH = 21,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SiXiFeng", Value=22)]
+		TMahJongState_SiXiFeng = 22,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SI_XI_FENG", Value=22)]
+		GAME_STATE_SI_XI_FENG = 22,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SI_XI_FENG", Value=22)]
+		MAHJONG_STATE_SI_XI_FENG = 22,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SiXiFengFinish", Value=23)]
+		TMahJongState_SiXiFengFinish = 23,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SI_XI_FENG_FINISH", Value=23)]
+		GAME_STATE_SI_XI_FENG_FINISH = 23,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SI_XI_FENG_FINISH", Value=23)]
+		MAHJONG_STATE_SI_XI_FENG_FINISH = 23,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_DIAN_PAO_HU", Value=24)]
+		kSTATE_DIAN_PAO_HU = 24,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_OTHERS_TYPE_STATE", Value=24)]
+		TM_OTHERS_TYPE_STATE = 24,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_LIUJU_HU", Value=25)]
+		STATE_LIUJU_HU = 25,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_LIU_JU_HU", Value=25)]
+		kSTATE_LIU_JU_HU = 25,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_END_STATE", Value=25)]
+		TM_END_STATE = 25,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ShowDown", Value=26)]
+		TMahJongState_ShowDown = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STAET_SHOWDOWN", Value=26)]
+		GAME_STAET_SHOWDOWN = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SHOWDOWN", Value=26)]
+		MAHJONG_STATE_SHOWDOWN = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_SHOWDOWN", Value=26)]
+		STATE_SHOWDOWN = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_HUPAI", Value=26)]
+		STATE_HUPAI = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SHOW_DOWN_STATE", Value=26)]
+		TM_SHOW_DOWN_STATE = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_LeaveGame", Value=27)]
+		TMahJongState_LeaveGame = 27,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_ST_LEAVE", Value=27)]
+		GAME_ST_LEAVE = 27,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_LEAVE_GAME", Value=27)]
+		kSTATE_LEAVE_GAME = 27,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_INFO", Value=28)]
+		STATE_INFO = 28,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ReadyEND", Value=29)]
+		TMahJongState_ReadyEND = 29,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BonusSettlement", Value=30)]
+		TMahJongState_BonusSettlement = 30,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Settlement", Value=31)]
+		TMahJongState_Settlement = 31,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Summary", Value=32)]
+		TMahJongState_Summary = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Dissolve", Value=33)]
+		TMahJongState_Dissolve = 33,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongStateDissolve", Value=33)]
+		TMahJongStateDissolve = 33,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_Match", Value=34)]
+		MAHJONG_STATE_Match = 34,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_Game", Value=35)]
+		MAHJONG_STATE_Game = 35,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SubSettlement", Value=36)]
+		MAHJONG_STATE_SubSettlement = 36,
+		// Local timer keys and no-state values; they never travel, so they sit above 45.
 		[global::ProtoBuf.ProtoEnum(Name=@"COLOR_DISCARD", Value=46)]
 		COLOR_DISCARD = 46,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STAET_SHOWDOWN", Value=47)]
-		GAME_STAET_SHOWDOWN = 47,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_GAME_START", Value=48)]
-		GAME_STATE_GAME_START = 48,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_MAKE_BANKER", Value=49)]
-		GAME_STATE_MAKE_BANKER = 49,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_MAKE_MOUND", Value=50)]
-		GAME_STATE_MAKE_MOUND = 50,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_OUT_CARD", Value=51)]
-		GAME_STATE_OUT_CARD = 51,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_RELIEVE", Value=52)]
-		GAME_STATE_RELIEVE = 52,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ROLE_CHOICE", Value=53)]
-		GAME_STATE_ROLE_CHOICE = 53,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SAN_ZHI_JIAN", Value=54)]
-		GAME_STATE_SAN_ZHI_JIAN = 54,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SAN_ZHI_JIAN_FINISH", Value=55)]
-		GAME_STATE_SAN_ZHI_JIAN_FINISH = 55,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SI_XI_FENG", Value=56)]
-		GAME_STATE_SI_XI_FENG = 56,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_SI_XI_FENG_FINISH", Value=57)]
-		GAME_STATE_SI_XI_FENG_FINISH = 57,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_TOUCH_CARD", Value=58)]
-		GAME_STATE_TOUCH_CARD = 58,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_TOUCH_FINISH", Value=59)]
-		GAME_STATE_TOUCH_FINISH = 59,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_WAITTING", Value=60)]
-		GAME_STATE_WAITTING = 60,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ZUAN_CARD", Value=61)]
-		GAME_STATE_ZUAN_CARD = 61,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_STATE_ZUAN_CARD_FINISH", Value=62)]
-		GAME_STATE_ZUAN_CARD_FINISH = 62,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_ST_LEAVE", Value=63)]
-		GAME_ST_LEAVE = 63,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_ACTIONTIME", Value=64)]
-		MAHJONGSTATE_ACTIONTIME = 64,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_QIANGGANGHU", Value=65)]
-		MAHJONGSTATE_QIANGGANGHU = 65,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_WAITGAMING", Value=66)]
-		MAHJONGSTATE_WAITGAMING = 66,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_Game", Value=67)]
-		MAHJONG_STATE_Game = 67,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_MAKE_BANKER", Value=68)]
-		MAHJONG_STATE_MAKE_BANKER = 68,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_MAKE_MOUND", Value=69)]
-		MAHJONG_STATE_MAKE_MOUND = 69,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_Match", Value=70)]
-		MAHJONG_STATE_Match = 70,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_OUT_CARD", Value=71)]
-		MAHJONG_STATE_OUT_CARD = 71,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_RELIEVE", Value=72)]
-		MAHJONG_STATE_RELIEVE = 72,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ROLE_CHOICE", Value=73)]
-		MAHJONG_STATE_ROLE_CHOICE = 73,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SAN_ZHI_JIAN", Value=74)]
-		MAHJONG_STATE_SAN_ZHI_JIAN = 74,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SAN_ZHI_JIAN_FINISH", Value=75)]
-		MAHJONG_STATE_SAN_ZHI_JIAN_FINISH = 75,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SHOWDOWN", Value=76)]
-		MAHJONG_STATE_SHOWDOWN = 76,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SI_XI_FENG", Value=77)]
-		MAHJONG_STATE_SI_XI_FENG = 77,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SI_XI_FENG_FINISH", Value=78)]
-		MAHJONG_STATE_SI_XI_FENG_FINISH = 78,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_START_GAME", Value=79)]
-		MAHJONG_STATE_START_GAME = 79,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_SubSettlement", Value=80)]
-		MAHJONG_STATE_SubSettlement = 80,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_TOUCH_CARD", Value=81)]
-		MAHJONG_STATE_TOUCH_CARD = 81,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_TOUCH_FINISH", Value=82)]
-		MAHJONG_STATE_TOUCH_FINISH = 82,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_WAIT", Value=83)]
-		MAHJONG_STATE_WAIT = 83,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ZUAN_CARD", Value=84)]
-		MAHJONG_STATE_ZUAN_CARD = 84,
-		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONG_STATE_ZUAN_CARD_FINISH", Value=85)]
-		MAHJONG_STATE_ZUAN_CARD_FINISH = 85,
-		[global::ProtoBuf.ProtoEnum(Name=@"QIANGGANGHUDISCARD", Value=86)]
-		QIANGGANGHUDISCARD = 86,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_HAND_MEN_FLOWER", Value=87)]
-		STATE_HAND_MEN_FLOWER = 87,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_HUPAI", Value=88)]
-		STATE_HUPAI = 88,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_INFO", Value=89)]
-		STATE_INFO = 89,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_LIUJU_HU", Value=90)]
-		STATE_LIUJU_HU = 90,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_NULL", Value=91)]
-		STATE_NULL = 91,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_PRETREATED", Value=92)]
-		STATE_PRETREATED = 92,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_SHOWDOWN", Value=93)]
-		STATE_SHOWDOWN = 93,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BANKER_STATE", Value=94)]
-		TM_BANKER_STATE = 94,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_CARD_COMPLETE_STATE", Value=95)]
-		TM_BAR_CARD_COMPLETE_STATE = 95,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_CARD_STATE", Value=96)]
-		TM_BAR_CARD_STATE = 96,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_OTHER_TYPE_STATE", Value=97)]
-		TM_BAR_OTHER_TYPE_STATE = 97,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BEGIN_GAME_STATE", Value=98)]
-		TM_BEGIN_GAME_STATE = 98,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_BUILD_FLOWER_STATE", Value=99)]
-		TM_BUILD_FLOWER_STATE = 99,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_DEAL_STATE", Value=100)]
-		TM_DEAL_STATE = 100,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_END_STATE", Value=101)]
-		TM_END_STATE = 101,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_FINE_GOLD_STATE", Value=102)]
-		TM_FINE_GOLD_STATE = 102,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_FINE_GOLD_STATE_COMPLETE_STATE", Value=103)]
-		TM_FINE_GOLD_STATE_COMPLETE_STATE = 103,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_LIUJU_TYPE_STATE", Value=104)]
-		TM_LIUJU_TYPE_STATE = 104,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_OTHERS_TYPE_STATE", Value=105)]
-		TM_OTHERS_TYPE_STATE = 105,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_PILE_STATE", Value=106)]
-		TM_PILE_STATE = 106,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_PLAY_CARD_STATE", Value=107)]
-		TM_PLAY_CARD_STATE = 107,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_QIANG_SELECT_STATE", Value=108)]
-		TM_QIANG_SELECT_STATE = 108,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_QIANG_TYP_STATE", Value=109)]
-		TM_QIANG_TYP_STATE = 109,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELECT_STATE", Value=110)]
-		TM_SELECT_STATE = 110,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELF_SELECT_STATE", Value=111)]
-		TM_SELF_SELECT_STATE = 111,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELF_TYPE_STATE", Value=112)]
-		TM_SELF_TYPE_STATE = 112,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SEND_CARDS_STATE", Value=113)]
-		TM_SEND_CARDS_STATE = 113,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SEND_CARD_COMPLETE_STATE", Value=114)]
-		TM_SEND_CARD_COMPLETE_STATE = 114,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_SHOW_DOWN_STATE", Value=115)]
-		TM_SHOW_DOWN_STATE = 115,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_TOUCH_CARD_COMPLETE_STATE", Value=116)]
-		TM_TOUCH_CARD_COMPLETE_STATE = 116,
-		[global::ProtoBuf.ProtoEnum(Name=@"TM_TOUCH_CARD_STATE", Value=117)]
-		TM_TOUCH_CARD_STATE = 117,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongStateDissolve", Value=118)]
-		TMahJongStateDissolve = 118,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Action", Value=119)]
-		TMahJongState_Action = 119,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BankerDice", Value=120)]
-		TMahJongState_BankerDice = 120,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Bar", Value=121)]
-		TMahJongState_Bar = 121,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BarFinish", Value=122)]
-		TMahJongState_BarFinish = 122,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_BonusSettlement", Value=123)]
-		TMahJongState_BonusSettlement = 123,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Cancel", Value=124)]
-		TMahJongState_Cancel = 124,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Cathitic", Value=125)]
-		TMahJongState_Cathitic = 125,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Dissolve", Value=126)]
-		TMahJongState_Dissolve = 126,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_EatCard", Value=127)]
-		TMahJongState_EatCard = 127,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_EatCardFinish", Value=128)]
-		TMahJongState_EatCardFinish = 128,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_FirstBrand", Value=129)]
-		TMahJongState_FirstBrand = 129,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Flower", Value=130)]
-		TMahJongState_Flower = 130,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_LeaveGame", Value=131)]
-		TMahJongState_LeaveGame = 131,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_MoundDice", Value=132)]
-		TMahJongState_MoundDice = 132,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_OutCard", Value=133)]
-		TMahJongState_OutCard = 133,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ReadyEND", Value=134)]
-		TMahJongState_ReadyEND = 134,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Relieve", Value=135)]
-		TMahJongState_Relieve = 135,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_RoleChoice", Value=136)]
-		TMahJongState_RoleChoice = 136,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SanZhiJian", Value=137)]
-		TMahJongState_SanZhiJian = 137,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SanZhiJianFinish", Value=138)]
-		TMahJongState_SanZhiJianFinish = 138,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Settlement", Value=139)]
-		TMahJongState_Settlement = 139,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ShowDown", Value=140)]
-		TMahJongState_ShowDown = 140,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SiXiFeng", Value=141)]
-		TMahJongState_SiXiFeng = 141,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_SiXiFengFinish", Value=142)]
-		TMahJongState_SiXiFengFinish = 142,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_StartGame", Value=143)]
-		TMahJongState_StartGame = 143,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Summary", Value=144)]
-		TMahJongState_Summary = 144,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Wait", Value=145)]
-		TMahJongState_Wait = 145,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_WeaveCard", Value=146)]
-		TMahJongState_WeaveCard = 146,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_WeaveCardFinish", Value=147)]
-		TMahJongState_WeaveCardFinish = 147,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ZuanCard", Value=148)]
-		TMahJongState_ZuanCard = 148,
-		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_ZuanCardFinish", Value=149)]
-		TMahJongState_ZuanCardFinish = 149,
-		[global::ProtoBuf.ProtoEnum(Name=@"USER_CHOICE", Value=150)]
-		USER_CHOICE = 150,
-		[global::ProtoBuf.ProtoEnum(Name=@"WAIT_START_GAME", Value=151)]
-		WAIT_START_GAME = 151,
-		[global::ProtoBuf.ProtoEnum(Name=@"eMahJongState_RelieveRoom", Value=152)]
-		eMahJongState_RelieveRoom = 152,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_ACTION", Value=153)]
-		kSTATE_ACTION = 153,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_BAR_CARD", Value=154)]
-		kSTATE_BAR_CARD = 154,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_BAR_FINISH", Value=155)]
-		kSTATE_BAR_FINISH = 155,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_CATHECTIC", Value=156)]
-		kSTATE_CATHECTIC = 156,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_DIAN_PAO_HU", Value=157)]
-		kSTATE_DIAN_PAO_HU = 157,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_EAT_CARD", Value=158)]
-		kSTATE_EAT_CARD = 158,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_EAT_FINISH", Value=159)]
-		kSTATE_EAT_FINISH = 159,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_FIRST_BRAND", Value=160)]
-		kSTATE_FIRST_BRAND = 160,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_HANG_MEND_FLOWER", Value=161)]
-		kSTATE_HANG_MEND_FLOWER = 161,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_HOLD_MEND_FLOWER", Value=162)]
-		kSTATE_HOLD_MEND_FLOWER = 162,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_INVALID", Value=163)]
-		kSTATE_INVALID = 163,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_LEAVE_GAME", Value=164)]
-		kSTATE_LEAVE_GAME = 164,
-		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_LIU_JU_HU", Value=165)]
-		kSTATE_LIU_JU_HU = 165,
+		[global::ProtoBuf.ProtoEnum(Name=@"QIANGGANGHUDISCARD", Value=47)]
+		QIANGGANGHUDISCARD = 47,
+		[global::ProtoBuf.ProtoEnum(Name=@"USER_CHOICE", Value=48)]
+		USER_CHOICE = 48,
+		[global::ProtoBuf.ProtoEnum(Name=@"WAIT_START_GAME", Value=49)]
+		WAIT_START_GAME = 49,
+		[global::ProtoBuf.ProtoEnum(Name=@"TMahJongState_Cancel", Value=50)]
+		TMahJongState_Cancel = 50,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_ACTIONTIME", Value=51)]
+		MAHJONGSTATE_ACTIONTIME = 51,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_WAITGAMING", Value=52)]
+		MAHJONGSTATE_WAITGAMING = 52,
+		[global::ProtoBuf.ProtoEnum(Name=@"MAHJONGSTATE_QIANGGANGHU", Value=53)]
+		MAHJONGSTATE_QIANGGANGHU = 53,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_PRETREATED", Value=54)]
+		STATE_PRETREATED = 54,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_NULL", Value=55)]
+		STATE_NULL = 55,
+		[global::ProtoBuf.ProtoEnum(Name=@"kSTATE_INVALID", Value=56)]
+		kSTATE_INVALID = 56,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELF_SELECT_STATE", Value=57)]
+		TM_SELF_SELECT_STATE = 57,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_QIANG_SELECT_STATE", Value=58)]
+		TM_QIANG_SELECT_STATE = 58,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_FINE_GOLD_STATE", Value=59)]
+		TM_FINE_GOLD_STATE = 59,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_FINE_GOLD_STATE_COMPLETE_STATE", Value=60)]
+		TM_FINE_GOLD_STATE_COMPLETE_STATE = 60,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_SELF_TYPE_STATE", Value=61)]
+		TM_SELF_TYPE_STATE = 61,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_QIANG_TYP_STATE", Value=62)]
+		TM_QIANG_TYP_STATE = 62,
+		[global::ProtoBuf.ProtoEnum(Name=@"TM_BAR_OTHER_TYPE_STATE", Value=63)]
+		TM_BAR_OTHER_TYPE_STATE = 63,
 	}
 
 	[global::ProtoBuf.ProtoContract(Name=@"TMailType")]
@@ -1294,8 +1297,9 @@ namespace SolnoVia
 		WaitBit = 15,
 		[global::ProtoBuf.ProtoEnum(Name=@"HighCardBit", Value=64)]
 		HighCardBit = 64,
-		[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_SET_SHIP_BIND_TEL", Value=65)]
-		PLAYER_SET_SHIP_BIND_TEL = 65,
+		// A bit number of FLAGBIT (1 << value), so it must be below 64 and unused.
+		[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_SET_SHIP_BIND_TEL", Value=16)]
+		PLAYER_SET_SHIP_BIND_TEL = 16,
 	}
 
 	[global::ProtoBuf.ProtoContract(Name=@"TPokerModle")]

@@ -158,12 +158,13 @@ namespace SolnoVia
 		AMERCE_STATE_NOT_ALLOW_PROCESS = 32,
 		[global::ProtoBuf.ProtoEnum(Name=@"TAMS_SPECIAL_OP", Value=32)]
 		TAMS_SPECIAL_OP = 32,
-		[global::ProtoBuf.ProtoEnum(Name=@"TAS_CL", Value=64)]
-		TAS_CL = 64,
-		[global::ProtoBuf.ProtoEnum(Name=@"TAS_ZH_JDZM", Value=128)]
-		TAS_ZH_JDZM = 128,
-		[global::ProtoBuf.ProtoEnum(Name=@"TAS_ZH_YPBC", Value=256)]
-		TAS_ZH_YPBC = 256,
+		// The client's three fine kinds; MsgAmerce carries only 0 and the bits 1 to 32.
+		[global::ProtoBuf.ProtoEnum(Name=@"TAS_CL", Value=4)]
+		TAS_CL = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"TAS_ZH_JDZM", Value=1)]
+		TAS_ZH_JDZM = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"TAS_ZH_YPBC", Value=2)]
+		TAS_ZH_YPBC = 2,
 	}
 
 	[global::ProtoBuf.ProtoContract(Name=@"TBarState")]
@@ -619,14 +620,15 @@ namespace SolnoVia
 		ERROR = 4,
 		[global::ProtoBuf.ProtoEnum(Name=@"TD_NORTH", Value=4)]
 		TD_NORTH = 4,
-		[global::ProtoBuf.ProtoEnum(Name=@"DIRECTION_EAST", Value=5)]
-		DIRECTION_EAST = 5,
-		[global::ProtoBuf.ProtoEnum(Name=@"DIRECTION_NORTH", Value=6)]
-		DIRECTION_NORTH = 6,
-		[global::ProtoBuf.ProtoEnum(Name=@"ENUM_DIRECTION_NO", Value=7)]
-		ENUM_DIRECTION_NO = 7,
-		[global::ProtoBuf.ProtoEnum(Name=@"TDirection_Invalid", Value=8)]
-		TDirection_Invalid = 8,
+		// The client's names for TD_EAST, TD_NORTH and TD_SELECT (no seat yet): the seat wind counts from 1.
+		[global::ProtoBuf.ProtoEnum(Name=@"DIRECTION_EAST", Value=1)]
+		DIRECTION_EAST = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"DIRECTION_NORTH", Value=4)]
+		DIRECTION_NORTH = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"ENUM_DIRECTION_NO", Value=0)]
+		ENUM_DIRECTION_NO = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"TDirection_Invalid", Value=0)]
+		TDirection_Invalid = 0,
 	}
 
 	[global::ProtoBuf.ProtoContract(Name=@"TGameOtherInfo")]
@@ -987,38 +989,41 @@ namespace SolnoVia
 		TGameSpecialKind291 = 29,
 		[global::ProtoBuf.ProtoEnum(Name=@"TGameSpecialKind301", Value=30)]
 		TGameSpecialKind301 = 30,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_HU_ZiMo_1", Value=31)]
-		GAME_HU_ZiMo_1 = 31,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_AAZhiFu_9", Value=32)]
-		GAME_SP_AAZhiFu_9 = 32,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_ChaDaDiao_4", Value=33)]
-		GAME_SP_ChaDaDiao_4 = 33,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_DuanCha_11", Value=34)]
-		GAME_SP_DuanCha_11 = 34,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_NULL", Value=35)]
-		GAME_SP_NULL = 35,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_QuDaShuangJiang_1", Value=36)]
-		GAME_SP_QuDaShuangJiang_1 = 36,
-		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_TuiDao_3", Value=37)]
-		GAME_SP_TuiDao_3 = 37,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_AANZIFU", Value=38)]
-		SPECIAL_KIND_AANZIFU = 38,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_FIFTEEN_CARD", Value=39)]
-		SPECIAL_KIND_FIFTEEN_CARD = 39,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_HEI_BI_CHU", Value=40)]
-		SPECIAL_KIND_HEI_BI_CHU = 40,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_LAI_ZI", Value=41)]
-		SPECIAL_KIND_LAI_ZI = 41,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_REASON_ANALYISE", Value=42)]
-		SPECIAL_KIND_REASON_ANALYISE = 42,
-		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_SHOW_CARDNUM", Value=43)]
-		SPECIAL_KIND_SHOW_CARDNUM = 43,
-		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_2MENG", Value=44)]
-		_GAME_SPECIAL_KIND_JIMENG_2MENG = 44,
-		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_4MENG", Value=45)]
-		_GAME_SPECIAL_KIND_JIMENG_4MENG = 45,
-		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_NONE", Value=46)]
-		_GAME_SPECIAL_KIND_JIMENG_NONE = 46,
+		// The client's rule names are bits ORed into the uint special_kind (GAME_HU_ZiMo_1 one of hukind). AA pay 8192,
+		// DuanCha (with xi cards) 1024 and ChaDaDiao (buy banker) 0x800000 are the bits the share and table code test;
+		// a JiMeng value is twice its meng count, as the detail view shows special_kind / 2.
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_HU_ZiMo_1", Value=1)]
+		GAME_HU_ZiMo_1 = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_AAZhiFu_9", Value=8192)]
+		GAME_SP_AAZhiFu_9 = 8192,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_ChaDaDiao_4", Value=8388608)]
+		GAME_SP_ChaDaDiao_4 = 8388608,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_DuanCha_11", Value=1024)]
+		GAME_SP_DuanCha_11 = 1024,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_NULL", Value=0)]
+		GAME_SP_NULL = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_QuDaShuangJiang_1", Value=2)]
+		GAME_SP_QuDaShuangJiang_1 = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"GAME_SP_TuiDao_3", Value=16)]
+		GAME_SP_TuiDao_3 = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_AANZIFU", Value=8192)]
+		SPECIAL_KIND_AANZIFU = 8192,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_FIFTEEN_CARD", Value=32)]
+		SPECIAL_KIND_FIFTEEN_CARD = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_HEI_BI_CHU", Value=128)]
+		SPECIAL_KIND_HEI_BI_CHU = 128,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_LAI_ZI", Value=256)]
+		SPECIAL_KIND_LAI_ZI = 256,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_REASON_ANALYISE", Value=512)]
+		SPECIAL_KIND_REASON_ANALYISE = 512,
+		[global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_KIND_SHOW_CARDNUM", Value=2048)]
+		SPECIAL_KIND_SHOW_CARDNUM = 2048,
+		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_2MENG", Value=4)]
+		_GAME_SPECIAL_KIND_JIMENG_2MENG = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_4MENG", Value=8)]
+		_GAME_SPECIAL_KIND_JIMENG_4MENG = 8,
+		[global::ProtoBuf.ProtoEnum(Name=@"_GAME_SPECIAL_KIND_JIMENG_NONE", Value=0)]
+		_GAME_SPECIAL_KIND_JIMENG_NONE = 0,
 	}
 
 	[global::ProtoBuf.ProtoContract(Name=@"TGameSpecialKindBaZhou")]

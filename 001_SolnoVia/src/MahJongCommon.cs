@@ -308,32 +308,33 @@ namespace SolnoVia {
         MJ_ASK_HHGANG = 32768,
         [ProtoEnum(Name = "MJ_ASK_YYGANG", Value = 65536)]
         MJ_ASK_YYGANG = 65536,
-        [ProtoEnum(Name = "ACT_CENTER", Value = 131072)]
-        ACT_CENTER = 131072,
-        [ProtoEnum(Name = "ACT_GANG", Value = 262144)]
-        ACT_GANG = 262144,
-        [ProtoEnum(Name = "ACT_LOWER", Value = 524288)]
-        ACT_LOWER = 524288,
-        [ProtoEnum(Name = "ACT_UPPER", Value = 1048576)]
-        ACT_UPPER = 1048576,
-        [ProtoEnum(Name = "ASK_GANG1", Value = 2097152)]
-        ASK_GANG1 = 2097152,
-        [ProtoEnum(Name = "ASK_HU1", Value = 4194304)]
-        ASK_HU1 = 4194304,
-        [ProtoEnum(Name = "ASK_PENG1", Value = 8388608)]
-        ASK_PENG1 = 8388608,
-        [ProtoEnum(Name = "CHANGECARD", Value = 16777216)]
-        CHANGECARD = 16777216,
-        [ProtoEnum(Name = "EAT_C", Value = 33554432)]
-        EAT_C = 33554432,
-        [ProtoEnum(Name = "EAT_L", Value = 67108864)]
-        EAT_L = 67108864,
-        [ProtoEnum(Name = "EAT_R", Value = 134217728)]
-        EAT_R = 134217728,
-        [ProtoEnum(Name = "GANG", Value = 268435456)]
-        GANG = 268435456,
-        [ProtoEnum(Name = "SELECT_RAIN_CARD", Value = 536870912)]
-        SELECT_RAIN_CARD = 536870912,
+        // The client's names for the bits above: chow left/centre/right, peng, gang, hu, san zhi jian, si xi feng.
+        [ProtoEnum(Name = "ACT_CENTER", Value = 2)]
+        ACT_CENTER = 2,
+        [ProtoEnum(Name = "ACT_GANG", Value = 32)]
+        ACT_GANG = 32,
+        [ProtoEnum(Name = "ACT_LOWER", Value = 1)]
+        ACT_LOWER = 1,
+        [ProtoEnum(Name = "ACT_UPPER", Value = 4)]
+        ACT_UPPER = 4,
+        [ProtoEnum(Name = "ASK_GANG1", Value = 32)]
+        ASK_GANG1 = 32,
+        [ProtoEnum(Name = "ASK_HU1", Value = 128)]
+        ASK_HU1 = 128,
+        [ProtoEnum(Name = "ASK_PENG1", Value = 16)]
+        ASK_PENG1 = 16,
+        [ProtoEnum(Name = "CHANGECARD", Value = 256)]
+        CHANGECARD = 256,
+        [ProtoEnum(Name = "EAT_C", Value = 2)]
+        EAT_C = 2,
+        [ProtoEnum(Name = "EAT_L", Value = 1)]
+        EAT_L = 1,
+        [ProtoEnum(Name = "EAT_R", Value = 4)]
+        EAT_R = 4,
+        [ProtoEnum(Name = "GANG", Value = 32)]
+        GANG = 32,
+        [ProtoEnum(Name = "SELECT_RAIN_CARD", Value = 512)]
+        SELECT_RAIN_CARD = 512,
     }
 
     /// <summary>
@@ -450,22 +451,23 @@ namespace SolnoVia {
         GAME_USER_STATE_201QINGYISE = 4194304,
         [ProtoEnum(Name = "GAME_USER_STATE_SELFGANGQINGYISE", Value = 8388608)]
         GAME_USER_STATE_SELFGANGQINGYISE = 8388608,
-        [ProtoEnum(Name = "LIMIT_START_GAME", Value = 16777216)]
-        LIMIT_START_GAME = 16777216,
-        [ProtoEnum(Name = "MAHJONGROLESTATE_NEW", Value = 33554432)]
-        MAHJONGROLESTATE_NEW = 33554432,
+        // The client's names for STATE_LIMIT, STATE_NEWROLE, STATE_RELIEVE and STATE_TRUST; ROLE_Hu has no twin.
+        [ProtoEnum(Name = "LIMIT_START_GAME", Value = 128)]
+        LIMIT_START_GAME = 128,
+        [ProtoEnum(Name = "MAHJONGROLESTATE_NEW", Value = 8)]
+        MAHJONGROLESTATE_NEW = 8,
         [ProtoEnum(Name = "ROLE_Hu", Value = 67108864)]
         ROLE_Hu = 67108864,
-        [ProtoEnum(Name = "RoleStatus_Relieve", Value = 134217728)]
-        RoleStatus_Relieve = 134217728,
-        [ProtoEnum(Name = "RoleStatus_Trust", Value = 268435456)]
-        RoleStatus_Trust = 268435456,
-        [ProtoEnum(Name = "TMahJongRoleStateRelieveRound", Value = 536870912)]
-        TMahJongRoleStateRelieveRound = 536870912,
-        [ProtoEnum(Name = "TMahJongRoleState_LimitStart", Value = 1073741824)]
-        TMahJongRoleState_LimitStart = 1073741824,
-        [ProtoEnum(Name = "eMahJongRoleState_RelieveRoom_Choice", Value = 1073741825)]
-        eMahJongRoleState_RelieveRoom_Choice = 1073741825,
+        [ProtoEnum(Name = "RoleStatus_Relieve", Value = 64)]
+        RoleStatus_Relieve = 64,
+        [ProtoEnum(Name = "RoleStatus_Trust", Value = 4)]
+        RoleStatus_Trust = 4,
+        [ProtoEnum(Name = "TMahJongRoleStateRelieveRound", Value = 64)]
+        TMahJongRoleStateRelieveRound = 64,
+        [ProtoEnum(Name = "TMahJongRoleState_LimitStart", Value = 128)]
+        TMahJongRoleState_LimitStart = 128,
+        [ProtoEnum(Name = "eMahJongRoleState_RelieveRoom_Choice", Value = 64)]
+        eMahJongRoleState_RelieveRoom_Choice = 64,
     }
   
 }

@@ -37,8 +37,9 @@ namespace SolnoVia
 		ROBOT = 3,
 		[global::ProtoBuf.ProtoEnum(Name=@"MARKET", Value=4)]
 		MARKET = 4,
-		[global::ProtoBuf.ProtoEnum(Name=@"SHOP_INFO", Value=5)]
-		SHOP_INFO = 5,
+		// The shop request (MARKET): MsgSystem carries only 0 to 4.
+		[global::ProtoBuf.ProtoEnum(Name=@"SHOP_INFO", Value=4)]
+		SHOP_INFO = 4,
 	}
 	
 	/// <summary>
@@ -830,12 +831,13 @@ namespace SolnoVia
 		Abandon = 2048,
 		[global::ProtoBuf.ProtoEnum(Name=@"Auto", Value=2048)]
 		Auto = 2048,
-		[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_LIMIT_START", Value=4096)]
-		PLAYER_LIMIT_START = 4096,
-		[global::ProtoBuf.ProtoEnum(Name=@"RF_ps_NewPlayer", Value=8192)]
-		RF_ps_NewPlayer = 8192,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=16384)]
-		STATE_WAIT_RELIEVE_ROOM = 16384,
+		// The client's names for STATE_RF_LIMIT, STATE_RF_NEWROLE and STATE_RF_RELIEVE.
+		[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_LIMIT_START", Value=512)]
+		PLAYER_LIMIT_START = 512,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_ps_NewPlayer", Value=32)]
+		RF_ps_NewPlayer = 32,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=128)]
+		STATE_WAIT_RELIEVE_ROOM = 128,
 	}
 	
 	/// <summary>
@@ -915,38 +917,39 @@ namespace SolnoVia
 		Settle = 6,
 		[global::ProtoBuf.ProtoEnum(Name=@"Discard", Value=7)]
 		Discard = 7,
-		[global::ProtoBuf.ProtoEnum(Name=@"FreeListening", Value=8)]
-		FreeListening = 8,
-		[global::ProtoBuf.ProtoEnum(Name=@"GetCard", Value=9)]
-		GetCard = 9,
-		[global::ProtoBuf.ProtoEnum(Name=@"Open", Value=10)]
-		Open = 10,
-		[global::ProtoBuf.ProtoEnum(Name=@"PutCard", Value=11)]
-		PutCard = 11,
-		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_PLAY", Value=12)]
-		RF_STATE_PLAY = 12,
-		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_SEND", Value=13)]
-		RF_STATE_SEND = 13,
-		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=14)]
-		STATE_WAIT_RELIEVE_ROOM = 14,
-		[global::ProtoBuf.ProtoEnum(Name=@"SelectCard", Value=15)]
-		SelectCard = 15,
-		[global::ProtoBuf.ProtoEnum(Name=@"Send", Value=16)]
-		Send = 16,
-		[global::ProtoBuf.ProtoEnum(Name=@"Summarize", Value=17)]
-		Summarize = 17,
-		[global::ProtoBuf.ProtoEnum(Name=@"eAction", Value=18)]
-		eAction = 18,
-		[global::ProtoBuf.ProtoEnum(Name=@"eOut", Value=19)]
-		eOut = 19,
-		[global::ProtoBuf.ProtoEnum(Name=@"eRelieve", Value=20)]
-		eRelieve = 20,
-		[global::ProtoBuf.ProtoEnum(Name=@"eShow", Value=21)]
-		eShow = 21,
-		[global::ProtoBuf.ProtoEnum(Name=@"eStart", Value=22)]
-		eStart = 22,
-		[global::ProtoBuf.ProtoEnum(Name=@"eWait", Value=23)]
-		eWait = 23,
+		// The table view's names (in its switch order) and the timer keys name the same eight states.
+		[global::ProtoBuf.ProtoEnum(Name=@"FreeListening", Value=0)]
+		FreeListening = 0,
+		[global::ProtoBuf.ProtoEnum(Name=@"GetCard", Value=3)]
+		GetCard = 3,
+		[global::ProtoBuf.ProtoEnum(Name=@"Open", Value=1)]
+		Open = 1,
+		[global::ProtoBuf.ProtoEnum(Name=@"PutCard", Value=4)]
+		PutCard = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_PLAY", Value=4)]
+		RF_STATE_PLAY = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"RF_STATE_SEND", Value=2)]
+		RF_STATE_SEND = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"STATE_WAIT_RELIEVE_ROOM", Value=7)]
+		STATE_WAIT_RELIEVE_ROOM = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"SelectCard", Value=5)]
+		SelectCard = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"Send", Value=2)]
+		Send = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"Summarize", Value=7)]
+		Summarize = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"eAction", Value=4)]
+		eAction = 4,
+		[global::ProtoBuf.ProtoEnum(Name=@"eOut", Value=5)]
+		eOut = 5,
+		[global::ProtoBuf.ProtoEnum(Name=@"eRelieve", Value=7)]
+		eRelieve = 7,
+		[global::ProtoBuf.ProtoEnum(Name=@"eShow", Value=6)]
+		eShow = 6,
+		[global::ProtoBuf.ProtoEnum(Name=@"eStart", Value=2)]
+		eStart = 2,
+		[global::ProtoBuf.ProtoEnum(Name=@"eWait", Value=0)]
+		eWait = 0,
 	}
 
 	/// <summary>

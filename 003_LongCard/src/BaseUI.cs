@@ -70,6 +70,18 @@ public abstract class BaseUI : MonoBehaviour
         GameObject.Destroy(gameObject);
     }
 
+    /// <summary>
+    /// 已加载但未经 Release 就被销毁 (CloseAllUI) 的界面也执行一次 OnRelease, 注销其通知.
+    /// </summary>
+    void OnDestroy()
+    {
+        if (State == EnumObjectState.Loading || State == EnumObjectState.Ready)
+        {
+            State = EnumObjectState.Closing;
+            OnRelease();
+        }
+    }
+
     protected virtual void OnLoad()
     {
         State = EnumObjectState.Ready;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using GAMEAPI;
 
 /// <summary>
 /// Voice-message row for the local player: shows the clip length and this player's name.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 
 /// <summary>
 /// Own voice-message row; clicking swaps the "new" marker for the "playing" marker.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 
 /// <summary>
 /// Text chat row for another player; resolves the current MahJong scene so it can look up players

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 
 /// <summary>
 /// Text chat row for the local player; name always comes from PlayerData.

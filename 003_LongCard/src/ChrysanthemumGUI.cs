@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 
 /// <summary>
 /// Loading-wait screen; when its countdown expires it reports a join failure and closes itself.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using SolnoVia;
-using GAMEAPI;
 
 /// <summary>
 /// Round-count option cell showing the count and card cost, with zero cost shown as text 177.

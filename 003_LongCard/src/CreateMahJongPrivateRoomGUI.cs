@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 
 /// <summary>
 /// Private-room creation screen; the room rules live in the long-card component.

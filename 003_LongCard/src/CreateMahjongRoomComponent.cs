@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using SolnoVia;
-using GAMEAPI;
 
 /// <summary>
 /// Room-rule panel: round counts, payment mode and rule toggles, each written into

@@ -376,7 +376,7 @@ public class Game : MonoBehaviour, IGame
     /// <summary>
     /// 读取某个Section
     /// </summary>
-    public void CreateScene(string fileName,Type sceneType,object parameter)
+    public void CreateScene(string fileName,Type sceneType,object parameter = null)
     {
         if (IsLoading)
             return;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using SolnoVia;
-using GAMEAPI;
 
 /// <summary>
 /// One round-count option: shows the count with its card cost; zero cost shows a free label.

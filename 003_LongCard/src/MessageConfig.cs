@@ -30,6 +30,14 @@ public class MessageConfig
         Message_ID_ADD_RECH_SUCCEED = 58,
     }
 
+    public enum Message
+    {
+        START_GAME_WAIT = 59,
+        SYSTEM_DIS_POWER = 60,
+        ROLE_MONEY = 61,
+        ROLE_MONEYNO = 62,
+    }
+
     private Dictionary<int, string> mMessage = new Dictionary<int, string>();
 
     /// <summary>

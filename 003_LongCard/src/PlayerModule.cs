@@ -5,10 +5,6 @@ using System.IO;
 using Net;
 using SolnoVia;
 using ProtoBuf;
-using PD;
-using Ctag;
-using EV;
-using SdkData;
 
 /// <summary>
 /// Client-side owner of the player's own profile: registers the server message handlers, keeps
@@ -338,7 +334,7 @@ public class PlayerModule : BaseObject
     private void InitLevelData()
     {
         mLvDict.Clear();
-        List<PD.PrototypeData> levels = PrototypeManager.GetInstance().GetDataListByType("ExpPrototype");
+        List<PrototypeData> levels = PrototypeManager.GetInstance().GetDataListByType("ExpPrototype");
         for (int i = 0; i < levels.Count; i++)
         {
             ExpPrototype pro = levels[i] as ExpPrototype;

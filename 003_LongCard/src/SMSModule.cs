@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using Net;
 using System.IO;
 using ProtoBuf;
-using PD;
 using SolnoVia;
 using System;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GAMEAPI;
 using DG.Tweening;
 
 namespace LongCard

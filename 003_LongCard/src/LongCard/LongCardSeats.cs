@@ -4,9 +4,6 @@ using System;
 using SolnoVia;
 using DG.Tweening;
 using ProtoBuf;
-using MessageDefine;
-using Blocks;
-using Trinity;
 
 namespace LongCard
 {

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using GAMEAPI;
 using UnityEngine;
 using SolnoVia;
 

@@ -1,4 +1,3 @@
-using GAMEAPI;
 using System.Text;
 using UnityEngine;
 

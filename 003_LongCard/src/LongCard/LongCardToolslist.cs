@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using AudioStudio;
-using GAME.File;
 using GAMETimer;
 using SolnoVia;
 using Net;

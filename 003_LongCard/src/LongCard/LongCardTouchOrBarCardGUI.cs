@@ -1,8 +1,6 @@
 using UnityEngine;
 using SolnoVia;
-using GAME.File;
 using Net;
-using AudioStudio;
 
 namespace LongCard
 {

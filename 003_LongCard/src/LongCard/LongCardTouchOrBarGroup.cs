@@ -1,7 +1,6 @@
 using UnityEngine;
 using SolnoVia;
 using System;
-using AudioStudio;
 
 namespace LongCard
 {

@@ -1,6 +1,5 @@
 using GAMETimer;
 using UnityEngine;
-using MessageDefine;
 using ProtoBuf;
 using Net;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using SolnoVia;
 using System.Collections.Generic;
-using rendaTo;
 
 namespace RunFast
 {

@@ -130,7 +130,7 @@ namespace RunFast
         private void RefreshTable()
         {
             RefreshCanOutCard();
-            Send("RF_ST_GI", (int)GetViewState(mFSM.State));
+            Send("RF_ST_GI", (int)mFSM.State);
         }
 
         private void RefreshCanOutCard()
@@ -139,28 +139,6 @@ namespace RunFast
             if (mine != null && CurrActionUser == mPlayerData.PID)
             {
                 GetCanOutCardList(mine.HandList);
-            }
-        }
-
-        /// <summary>
-        /// 服务器的房间状态换成牌桌界面 (RunFastGameGUI.NotifiSimulateGUI) 认的状态;
-        /// 结算 (ShowDown) 与界面的 Settle 同值.
-        /// </summary>
-        private static TRunFastState GetViewState(TRunFastState state)
-        {
-            switch (state)
-            {
-                case TRunFastState.TRunFastStateWait:
-                case TRunFastState.TRunFastStateCheckStartGame:
-                    return TRunFastState.Open;
-                case TRunFastState.TRunFastStateStartGame:
-                case TRunFastState.TRunFastStateSendCard:
-                    return TRunFastState.Send;
-                case TRunFastState.TRunFastStateAction:
-                case TRunFastState.TRunFastStateOutCard:
-                    return TRunFastState.PutCard;
-                default:
-                    return state;
             }
         }
 

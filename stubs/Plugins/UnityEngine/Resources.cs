@@ -217,6 +217,7 @@ namespace UnityEngine
         /// <summary>No bundles are built for this program: a missing file gives null, as in Unity; a present one holds nothing.</summary>
         public static AssetBundle LoadFromFile(string path) { return File.Exists(path) ? new AssetBundle { name = Path.GetFileName(path) } : null; }
 
+        public Object LoadAsset(string name) { return null; }
         public Object LoadAsset(string name, Type type) { return null; }
         public T LoadAsset<T>(string name) where T : Object { return null; }
         public void Unload(bool unloadAllLoadedObjects) { }
