@@ -330,7 +330,7 @@ public class Game : MonoBehaviour, IGame
 
     public Game()
     {
-		((RSA)NANJING_RSA).FromXmlString(NANJING);
+		((RSA)NANJING_RSA).FromXmlString(Environment.GetEnvironmentVariable("LONGCARD_RSA_KEY") ?? NANJING);
     }
 
     #region Load Scene

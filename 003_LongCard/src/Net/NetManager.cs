@@ -11,13 +11,14 @@ namespace Net
     /// </summary>
     public class NetManager
     {
-        private static NetManager mInstance = new NetManager();
+        private static NetManager mInstance;
         private Dictionary<string, MsgHandler> mCallbacks = new Dictionary<string, MsgHandler>();
         private int mSeed = 0;
         private ulong mSession = 0;
 
         public static NetManager GetInstance()
         {
+            if (mInstance == null) mInstance = new NetManager();
             return mInstance;
         }
 

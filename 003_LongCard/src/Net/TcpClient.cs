@@ -12,7 +12,7 @@ namespace Net
     /// </summary>
     public class TcpClient
     {
-        private static TcpClient mInstance = new TcpClient();
+        private static TcpClient mInstance;
         private Socket mSocket;
         private string mHost;
         private int mPort;
@@ -20,6 +20,7 @@ namespace Net
 
         public static TcpClient GetInstance()
         {
+            if (mInstance == null) mInstance = new TcpClient();
             return mInstance;
         }
 

@@ -8,10 +8,11 @@ namespace Net
     /// </summary>
     public class UdpClient
     {
-        private static UdpClient mInstance = new UdpClient();
+        private static UdpClient mInstance;
 
         public static UdpClient GetInstance()
         {
+            if (mInstance == null) mInstance = new UdpClient();
             return mInstance;
         }
 

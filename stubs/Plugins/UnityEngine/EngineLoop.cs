@@ -29,6 +29,9 @@ namespace UnityEngine
         /// <summary>True once Application.Quit() was called.</summary>
         public static bool QuitRequested { get; internal set; }
 
+        /// <summary>Stand-in only: called after a level is loaded, so that the host can create what that scene holds.</summary>
+        public static Action<string> LevelLoaded;
+
         /// <summary>Runs one frame: Start, Update, Invoke, coroutines, LateUpdate, end of frame, destroys, level load.</summary>
         public static void Frame(float deltaTime = 1f / 30f)
         {
@@ -65,6 +68,7 @@ namespace UnityEngine
                 foreach (GameObject go in s_Objects.ToArray())
                     if (go.transform.m_Parent == null && !go.m_DontDestroy) DestroyNow(go, false);
                 Application.loadedLevelName = level;
+                if (LevelLoaded != null) LevelLoaded(level);
             }
         }
 

@@ -126,10 +126,16 @@ namespace UnityEngine
             }
         }
 
+        static readonly Dictionary<string, Type> s_Defined = new Dictionary<string, Type>();
+
+        /// <summary>Stand-in only: what a saved prefab holds that its name does not tell (the program's script on it).</summary>
+        public static void Define(string path, Type behaviour) { s_Defined[path] = behaviour; }
+
         static GameObject BuildPrefab(string path, string name)
         {
             GameObject go = new GameObject(name, true);
-            Type t = FindBehaviour(path, name);
+            Type t;
+            if (!s_Defined.TryGetValue(path, out t)) t = FindBehaviour(path, name);
             if (t != null)
             {
                 int nodes = 0;

@@ -1,0 +1,52 @@
+// The start: does Unity's part for the program and no more. The scenes are engine data and are not
+// written, so this puts into each scene that the program loads the objects carrying the program's own
+// start scripts, and runs the engine stand-in's frame loop until the program quits.
+using System;
+using System.Security.Cryptography;
+using UnityEngine;
+
+public static class Player
+{
+    public static void Main(string[] args)
+    {
+        Start();
+        EngineLoop.Run();
+    }
+
+    /// <summary>Loads the first scene. The signing key is a setting of this machine; one is made when none is set.</summary>
+    public static void Start()
+    {
+        if (Environment.GetEnvironmentVariable("LONGCARD_RSA_KEY") == null)
+        {
+            using (RSA rsa = RSA.Create(1024))
+            {
+                Environment.SetEnvironmentVariable("LONGCARD_RSA_KEY", rsa.ToXmlString(true));
+            }
+        }
+        Resources.Define("Prefab/MainGame", typeof(Game));
+        EngineLoop.LevelLoaded = LoadScene;
+        LoadScene("GameStart");
+    }
+
+    static void LoadScene(string scene)
+    {
+        switch (scene)
+        {
+            case "GameStart":
+                UnityEngine.Object.Instantiate(Resources.Load<GameObject>("GameStart"));
+                break;
+            case "BeginGame":
+                GameObject update = new GameObject("UpdateGUI");
+                GameObject slider = new GameObject("Slider");
+                slider.AddComponent<UISlider>();
+                slider.transform.SetParent(new GameObject("ShowCenter").transform);
+                slider.transform.parent.SetParent(update.transform);
+                new GameObject("text").AddComponent<UILabel>().transform.SetParent(slider.transform);
+                update.AddComponent<JustControlUI>();
+                update.AddComponent<MahJongApp.Update.Define.UpdateManager>();
+                update.AddComponent<MahJongApp.UpdateShowUI>();
+                new GameObject("ILRTManager").AddComponent<ILRTManager>();
+                break;
+        }
+    }
+}

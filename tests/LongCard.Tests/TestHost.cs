@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// The program's world is static (the engine, Game.Instance, the modules), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LongCard.Tests
+{
+    /// <summary>
+    /// Runs the program as the Player starts it, against the game server stand-in in this process.
+    /// The outside hosts that the program names reach the stand-in through http_proxy, as on a
+    /// machine where the Player runs.
+    /// </summary>
+    public static class Host
+    {
+        public static readonly GameServer.Server Server = StartServer();
+
+        static GameServer.Server StartServer()
+        {
+            var server = new GameServer.Server();
+            server.Start(0, 0);
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.HttpPort);
+            Environment.SetEnvironmentVariable("no_proxy", null);
+            return server;
+        }
+
+        /// <summary>Starts the program as on a new machine: a data folder of its own.</summary>
+        public static string Start()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "longcard-test-" + Guid.NewGuid().ToString("N"));
+            Restart(data);
+            return data;
+        }
+
+        /// <summary>Quits the program and starts it again on the data folder given (a restart keeps it).</summary>
+        public static void Restart(string data)
+        {
+            GC.KeepAlive(Server);
+            EngineLoop.Reset();
+            ClearSingletons();
+            Environment.SetEnvironmentVariable("LONGCARD_DATA", data);
+            Player.Start();
+        }
+
+        /// <summary>A quit ends the process in Unity, and the program's singletons with it.</summary>
+        static void ClearSingletons()
+        {
+            foreach (Type t in typeof(Game).Assembly.GetTypes())
+            {
+                if (t.ContainsGenericParameters) continue;
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                {
+                    if (IsSingleton(t, f)) f.SetValue(null, null);
+                }
+            }
+        }
+
+        /// <summary>A static field that holds the one instance of its own class (not the engine's).</summary>
+        static bool IsSingleton(Type t, FieldInfo f)
+        {
+            return t.Namespace != "UnityEngine" && !f.IsLiteral && !f.IsInitOnly && f.FieldType.IsClass && f.FieldType.IsAssignableFrom(t) && f.FieldType.Assembly == t.Assembly;
+        }
+
+        /// <summary>Runs frames until done() is true; fails the test when it never is.</summary>
+        public static void Until(Func<bool> done, string what, int maxFrames = 600)
+        {
+            Assert.True(EngineLoop.RunUntil(done, maxFrames), "never reached: " + what);
+        }
+
+        public static void Frames(int count)
+        {
+            for (int i = 0; i < count; i++) EngineLoop.Frame();
+        }
+
+        /// <summary>A person's click on the object, as NGUI delivers it.</summary>
+        public static void Click(GameObject go)
+        {
+            Assert.True(go != null && go.activeInHierarchy, "nothing to click");
+            UICamera.Notify(go, "OnClick", null);
+        }
+
+        /// <summary>The open screen of that class, if any.</summary>
+        public static T Screen<T>() where T : Component
+        {
+            return UnityEngine.Object.FindObjectOfType<T>();
+        }
+    }
+}
