@@ -23,7 +23,15 @@ public static class Player
                 Environment.SetEnvironmentVariable("LONGCARD_RSA_KEY", rsa.ToXmlString(true));
             }
         }
-        Resources.Define("Prefab/MainGame", typeof(Game));
+        Resources.Define("Prefab/MainGame", typeof(Game), typeof(WeChatLogin), typeof(GAMETimer.TimerManager));
+        // What the RunFast table's card prefabs and menu background hold (prefab fields).
+        Resources.Define("RFBaseSeats.mHandCardPrefab", typeof(RunFast.RFCardUIPanel), typeof(BoxCollider));
+        Resources.Define("RFBaseSeats.mRiverPrefab", typeof(RunFast.RFCardUIPanel));
+        Resources.Define("RFToolsList.mBackGround", typeof(BoxCollider));
+        Resources.Define("RFToolsList.mSeatsBottom");
+        // The LongCard table's screen prefab and its menu background.
+        Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI));
+        Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
         EngineLoop.LevelLoaded = LoadScene;
         LoadScene("GameStart");
     }

@@ -27,23 +27,46 @@ public class AudioManager
     private AudioSource mBackgroundSource;
     private List<EffectAudio> mEffectList = new List<EffectAudio>();
     private int mBackgroundID = 0;
-    private float mSoundVolum = 1.0f;
-    private float mMusicVolum = 1.0f;
+
+    // 开关, 音量与方言都存在设置表里 (SettingModule 同一张表), 登录后读回的设置在重启后仍然有效.
+    private float mSoundVolum
+    {
+        get { return db.UnityDBCS.GetInstance().GetSetingTable().SoundVolum; }
+        set { db.UnityDBCS.GetInstance().GetSetingTable().SoundVolum = value; }
+    }
+
+    private float mMusicVolum
+    {
+        get { return db.UnityDBCS.GetInstance().GetSetingTable().MusicVolum; }
+        set { db.UnityDBCS.GetInstance().GetSetingTable().MusicVolum = value; }
+    }
 
     /// <summary>
     /// 背景音乐开关.
     /// </summary>
-    public bool BackgroundState = true;
+    public bool BackgroundState
+    {
+        get { return db.UnityDBCS.GetInstance().GetSetingTable().Sound; }
+        set { db.UnityDBCS.GetInstance().GetSetingTable().Sound = value; }
+    }
 
     /// <summary>
     /// 音效开关.
     /// </summary>
-    public bool EffectState = true;
+    public bool EffectState
+    {
+        get { return db.UnityDBCS.GetInstance().GetSetingTable().EffectSound; }
+        set { db.UnityDBCS.GetInstance().GetSetingTable().EffectSound = value; }
+    }
 
     /// <summary>
     /// 方言 (1 起), 选择 AudioPrototype 中同序号的资源.
     /// </summary>
-    public int LanguageType = 1;
+    public int LanguageType
+    {
+        get { return db.UnityDBCS.GetInstance().GetSetingTable().LanguageType; }
+        set { db.UnityDBCS.GetInstance().GetSetingTable().LanguageType = value; }
+    }
 
     public void Load()
     {

@@ -214,7 +214,7 @@ public class BackstageTextureModule : BaseObject
                 return;
             }
 
-            string filePath = FileTools.ReadFilePath() + MD5;
+            string filePath = FileTools.ReadFilePath() + "/" + MD5;
             byte[] bytes = FileTools.ReadFileToBytes(filePath);
             if( null == bytes)
             {
@@ -287,7 +287,7 @@ public class BackstageTextureModule : BaseObject
             return;
         }
         // Cached as PNG under the md5 name, so a banner whose md5 changes is downloaded again.
-        string filePath = FileTools.SaveFilePath() + MD5;
+        string filePath = FileTools.SaveFilePath() + "/" + MD5;
         FileTools.WriteBytesToFile(filePath, texture.EncodeToPNG());
     }
 }

@@ -25,6 +25,7 @@ public class CreateMahJongPrivateRoomGUI : BaseUI
         
         // Component handlers are set up before base.OnLoad so the screen is ready when shown.
         mLongCardComponent.OnLoad();
+        mComponent.OnLoad();
         // Shows the count of item 5009001 as the room cards held.
         RefreshCardNumber(5009001);
         base.OnLoad();

@@ -415,6 +415,7 @@ public class Game : MonoBehaviour, IGame
         scene.FileName = Game.Instance.LoadingSceneFile.FileName;
 
         IsLoading = false;
+        new Notification("GAME_SCENE", this, scene.FileName).Send();
     }
     
     private void HandleLoadCompleted(object sender, EventArgs e)
@@ -518,6 +519,10 @@ public class Game : MonoBehaviour, IGame
         this.LoadModulesData(typeof(SMSModule));
         this.LoadModulesData(typeof(PaoMaDengModule));
         this.LoadModulesData(typeof(DebugModule));
+        this.LoadModulesData(typeof(GMModule));
+        this.LoadModulesData(typeof(SignInModule));
+        this.LoadModulesData(typeof(ShopModule));
+        this.LoadModulesData(typeof(ShopCurrencyModule));
         
         //登陆完成
         this.LoadModulesData(typeof(BackstageTextureModule));
@@ -532,7 +537,6 @@ public class Game : MonoBehaviour, IGame
         this.LoadModulesData(typeof(PrivateRoomModule));
         this.LoadModulesData(typeof(MahJong.MahJongRemind));
         this.LoadModulesData(typeof(RecordModule));
-        this.LoadModulesData(typeof(BackPackModule));
         this.LoadModulesData(typeof(ShopItemModule));
         this.LoadModulesData(typeof(SendThingsModule));
         this.LoadModulesData(typeof(MahJongRecordModule));

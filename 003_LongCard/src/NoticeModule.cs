@@ -900,8 +900,7 @@ public class NoticeModule : BaseObject
                 return;
             }
 
-            // Unlike the activity path, no "/" is put between folder and md5 here.
-            string filePath = FileTools.ReadFilePath() + md5;
+            string filePath = FileTools.ReadFilePath() + "/" + md5;
             byte[] bytes = FileTools.ReadFileToBytes(filePath);
             if (null == bytes)
             {

@@ -139,6 +139,7 @@ public class PlayerModule : BaseObject
         // know a login payload arrived.
         getPlayerData = true;
         m_mailModule.LoadMail(recv.pid);
+        m_backstageTextureModule.RequestBackstageTexture();
         TalkingDataManager.TDSaveMyBaseData(recv);
         // Settings are queried per player id here, so the marquee state read on the next line
         // reflects this player's saved settings.

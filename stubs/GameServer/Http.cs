@@ -88,6 +88,7 @@ namespace GameServer
                     + "<item host=\"127.0.0.1\" port=\"" + TcpPort + "\" />\n"
                     + "</group>\n</server>\n</serverlist>\n</root>\n";
             }
+            else if (uri.AbsolutePath.Contains("/sms") || uri.AbsolutePath.EndsWith("/wechat_info")) text = ProfileAnswer(uri.AbsolutePath, form, site);
             else if (uri.AbsolutePath.EndsWith(".png"))
             {
                 type = "image/png";
@@ -95,8 +96,10 @@ namespace GameServer
             }
             else if (cmd == "login" && form.ContainsKey("usr"))
             {
-                text = LoginAnswer(form["usr"]);
+                text = LoginAnswer(form["usr"], form.GetValueOrDefault("pwd"));
             }
+            else if (cmd == "hl") text = BannerAnswer();
+            else if (cmd == "scroll_img") text = ScrollAnswer(site);
             else if (cmd == "inform")
             {
                 text = "[{\"view\":\"Notice\",\"text\":\"Welcome to the local game server.\",\"okurl\":\"\"},"

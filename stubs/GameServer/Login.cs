@@ -7,9 +7,10 @@ using SolnoVia;
 
 namespace GameServer
 {
-    public class Account
+    public partial class Account
     {
         public string Usr;
+        public string Pwd;
         public ulong Session;
         public int Seed;
         public MsgPlayerInfo Player;
@@ -31,10 +32,11 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The login URL's answer: "token:..." to send with LOGIN, or "fz2:" and the time the ban
-        /// ends for a banned account.
+        /// The login URL's answer: "token:..." to send with LOGIN, "fz2:" and the time the ban
+        /// ends for a banned account, or "Login Error." for a password other than the account's
+        /// first (a phone account's first login sets it).
         /// </summary>
-        private string LoginAnswer(string usr)
+        private string LoginAnswer(string usr, string pwd)
         {
             lock (this)
             {
@@ -47,7 +49,12 @@ namespace GameServer
                 {
                     account = new Account();
                     account.Usr = usr;
+                    account.Pwd = pwd;
                     mAccounts[usr] = account;
+                }
+                else if (account.Pwd != pwd)
+                {
+                    return "Login Error.";
                 }
                 string token = Guid.NewGuid().ToString("N");
                 mTokens[token] = account;
@@ -81,6 +88,7 @@ namespace GameServer
         private void SyncData(Conn conn, Message msg)
         {
             Send(conn, "SyncTime", Now());
+            PlayerOnline(conn);
             if (conn.Account.Player == null)
                 Send(conn, "PLY_NULL");
             else
@@ -95,12 +103,14 @@ namespace GameServer
             {
                 MsgPlayerInfo player = new MsgPlayerInfo();
                 player.pid = mNextPid++;
+                player.uid = (uint)player.pid;
                 player.name = Read<MsgCreatePlayer>(msg).name;
                 player.username = account.Usr;
                 player.level = 1;
                 player.create_time = (uint)Now();
                 account.Player = player;
             }
+            PlayerOnline(conn);
             Send(conn, "LPLY", account.Player);
         }
     }

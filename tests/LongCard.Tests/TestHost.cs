@@ -65,6 +65,42 @@ namespace LongCard.Tests
             return t.Namespace != "UnityEngine" && !f.IsLiteral && !f.IsInitOnly && f.FieldType.IsClass && f.FieldType.IsAssignableFrom(t) && f.FieldType.Assembly == t.Assembly;
         }
 
+        /// <summary>
+        /// Starts the program and logs in to the hall once the login screen is up: as this machine's guest, or
+        /// else with the phone account usr (password "123456"; a new account gets its player through CHOOSEROLE
+        /// and CT_PLY). Returns the data folder.
+        /// </summary>
+        public static string EnterHall(string usr = null)
+        {
+            string data = Start();
+            LoginModule login = null;
+            Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            string url = GameConfig.Instance.GetGameUrl().login_url;
+            if (usr == null) login.GuestAccount(url);
+            else login.PhoneAccount(url, usr, "123456");
+            UntilHall();
+            return data;
+        }
+
+        /// <summary>
+        /// Runs frames until the hall, a frame every 10 ms: the login's replies then come well within the
+        /// 150 frames (5 s) after which the program's relogin timer starts the login over.
+        /// </summary>
+        public static void UntilHall()
+        {
+            for (int i = 0; i < 600 && !InHall(); i++)
+            {
+                EngineLoop.Frame();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(InHall(), "never reached: the hall");
+        }
+
+        public static bool InHall()
+        {
+            return Game.Instance != null && Game.Instance.CurScene is MainGameScene && !Game.Instance.IsLoading;
+        }
+
         /// <summary>Runs frames until done() is true; fails the test when it never is.</summary>
         public static void Until(Func<bool> done, string what, int maxFrames = 600)
         {

@@ -51,7 +51,9 @@ namespace cn.sharesdk.unity3d
 
     public class ShareSDK
     {
-        public static readonly ShareSDK Instance = new ShareSDK();
+        static ShareSDK s_Instance;
+
+        public static ShareSDK Instance { get { return s_Instance ?? (s_Instance = new ShareSDK()); } }
 
         public EventHandler authHandler;
         public EventHandler shareHandler;
@@ -61,8 +63,12 @@ namespace cn.sharesdk.unity3d
         readonly HashSet<PlatformType> m_Authorized = new HashSet<PlatformType>();
         int m_ReqID;
 
-        /// <summary>For a test: the user (token, userName, userIcon, openID, userGender) who signs in on that platform.</summary>
-        public void SetAuthInfo(PlatformType platform, Hashtable user) { m_Users[platform] = user; }
+        /// <summary>For a test: the user (token, userName, userIcon, openID, userGender) who signs in on that platform; null for none.</summary>
+        public void SetAuthInfo(PlatformType platform, Hashtable user)
+        {
+            if (user == null) m_Users.Remove(platform);
+            else m_Users[platform] = user;
+        }
 
         public int Authorize(PlatformType platform)
         {

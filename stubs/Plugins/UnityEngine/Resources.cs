@@ -126,21 +126,22 @@ namespace UnityEngine
             }
         }
 
-        static readonly Dictionary<string, Type> s_Defined = new Dictionary<string, Type>();
+        static readonly Dictionary<string, Type[]> s_Defined = new Dictionary<string, Type[]>();
 
         /// <summary>Stand-in only: what a saved prefab holds that its name does not tell (the program's script on it).</summary>
-        public static void Define(string path, Type behaviour) { s_Defined[path] = behaviour; }
+        public static void Define(string path, params Type[] behaviours) { s_Defined[path] = behaviours; }
 
         static GameObject BuildPrefab(string path, string name)
         {
             GameObject go = new GameObject(name, true);
-            Type t;
-            if (!s_Defined.TryGetValue(path, out t)) t = FindBehaviour(path, name);
-            if (t != null)
-            {
-                int nodes = 0;
-                Fill(go.AddComponent(t), new List<Component>(), ref nodes);
-            }
+            Type[] types;
+            if (!s_Defined.TryGetValue(path, out types)) types = new[] { FindBehaviour(path, name) };
+            foreach (Type t in types)
+                if (t != null)
+                {
+                    int nodes = 0;
+                    Fill(go.AddComponent(t), new List<Component>(), ref nodes);
+                }
             return go;
         }
 
@@ -187,11 +188,38 @@ namespace UnityEngine
                         for (int i = 0; i < arr.Length; i++) arr.SetValue(Blank(e, f.Name + i, c, outer, ref nodes), i);
                         f.SetValue(c, arr);
                     }
-                    else if (typeof(Object).IsAssignableFrom(ft)) f.SetValue(c, Blank(ft, f.Name, c, outer, ref nodes));
+                    else if (typeof(Object).IsAssignableFrom(ft))
+                    {
+                        Type[] held;
+                        bool defined = s_Defined.TryGetValue(t.Name + "." + f.Name, out held);
+                        // Define("Class.field") with no scripts: the field points at what an enclosing component holds in its field of that name.
+                        Object blank = defined && held.Length == 0 ? Enclosing(f, outer, ref nodes) : Blank(ft, f.Name, c, outer, ref nodes);
+                        // A prefab field: Define("Class.field", scripts) tells what that prefab holds.
+                        if (blank is GameObject && defined)
+                            foreach (Type h in held)
+                            {
+                                Component hc = ((GameObject)blank).AddComponent(h);
+                                if (hc is MonoBehaviour) Fill(hc, outer, ref nodes);
+                            }
+                        f.SetValue(c, blank);
+                    }
                     else if (!ft.IsValueType && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
                         f.SetValue(c, Activator.CreateInstance(ft, true));
                 }
             outer.RemoveAt(outer.Count - 1);
+        }
+
+        static Object Enclosing(FieldInfo f, List<Component> outer, ref int nodes)
+        {
+            for (int i = outer.Count - 2; i >= 0; i--)
+            {
+                FieldInfo same = outer[i].GetType().GetField(f.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (same == null || same.FieldType != f.FieldType) continue;
+                Object held = same.GetValue(outer[i]) as Object;
+                if (held == null) same.SetValue(outer[i], held = Blank(f.FieldType, f.Name, outer[i], outer.GetRange(0, i + 1), ref nodes));
+                return held;
+            }
+            return null;
         }
 
         static Object Blank(Type type, string name, Component owner, List<Component> outer, ref int nodes)

@@ -1,0 +1,464 @@
+// Stands in for the game server's LongCard table (room type CP_1): three seats, a shuffled deck of
+// the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each), thirteen cards each, a draw and
+// an out card per turn, peng / bar / hu on an out card, bar / hu on a draw, the showdown (MJ_SD),
+// the cathectic (MJ_CA) and dissolving the room by votes (MJ_RE). A seat with no connection (the
+// stand-in's own, see FillLongCardSeats) plays by a plain rule: it bets nothing, claims nothing,
+// wins when it can, otherwise puts out the card it drew, and agrees to a dissolve.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Net;
+using SolnoVia;
+
+namespace GameServer
+{
+    public class LongCardHand
+    {
+        public const uint Peng = 0x10, Bar = 0x20, Hu = 0x80;
+        public TMahJongState State = TMahJongState.TMahJongState_Wait;
+        public List<uint> Wall = new List<uint>();
+        public List<uint>[] Hands = new List<uint>[3];
+        public List<uint>[] Rivers = new List<uint>[3];
+        public List<MsgCardData>[] Weaves = new List<MsgCardData>[3];
+        public long[] Money = new long[3];
+        public long[] Total = new long[3];
+        public uint[] Cath = new uint[3];
+        public bool[] Bet = new bool[3];
+        public bool[] Ready = new bool[3];
+        public bool[] Relieve = new bool[3];
+        public int Banker, Turn, Game;
+        /// <summary>The seat whose claim on the last out card is awaited, -1 for none.</summary>
+        public int Claim = -1;
+        public uint ClaimWik, Out;
+        public int OutSeat;
+    }
+
+    public partial class Server
+    {
+        private static ulong mNextBot = 90001;
+
+        /// <summary>Fills the room's empty seats with the stand-in's own players.</summary>
+        public void FillLongCardSeats(ulong roomId)
+        {
+            lock (this)
+            {
+                Room room = Rooms[roomId];
+                while (room.Players.Count < 3)
+                {
+                    Account bot = new Account();
+                    bot.Usr = "bot" + mNextBot;
+                    bot.Player = new MsgPlayerInfo();
+                    bot.Player.pid = mNextBot++;
+                    bot.Player.name = bot.Usr;
+                    Seat(room, bot);
+                }
+            }
+        }
+
+        partial void LongCardRoomInfo(Room room, Account to, MsgMahJongRoom info)
+        {
+            room.Seats = 3;
+            LongCardHand hand = room.Hand as LongCardHand;
+            if (hand == null) return;
+            int seat = room.Players.IndexOf(to);
+            info.room_state = hand.State;
+            info.banker_id = room.Players[hand.Banker].Player.pid;
+            info.action_id = room.Players[hand.Turn].Player.pid;
+            info.game_count = (uint)hand.Game;
+            info.surplus_hand_num = (uint)hand.Wall.Count;
+            if (seat >= 0 && hand.Hands[seat] != null) info.hand_card.AddRange(hand.Hands[seat]);
+            for (int i = 0; i < info.player_list.Count; i++)
+            {
+                MsgMahJongPlayer player = info.player_list[i];
+                player.CathCount = hand.Cath[i];
+                player.state = hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0;
+                if (hand.Hands[i] == null) continue;
+                player.hand_num = (uint)hand.Hands[i].Count;
+                player.river_card.AddRange(hand.Rivers[i]);
+                player.weave_card.AddRange(hand.Weaves[i]);
+            }
+        }
+
+        partial void LongCardSeatsFull(Room room)
+        {
+            LongCardHand hand = new LongCardHand();
+            room.Hand = hand;
+            if ((room.Rules.special_kind & (uint)TGameSpecialKind.GAME_SP_ChaDaDiao_4) == 0)
+            {
+                Deal(room);
+                return;
+            }
+            hand.State = TMahJongState.TMahJongState_Cathitic;
+            foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
+            for (int i = 0; i < 3; i++) if (room.Players[i].Conn == null) Cathectic(room, i, 0);
+        }
+
+        private void SendAll(Room room, string name, object payload)
+        {
+            foreach (Account seated in room.Players)
+                if (seated.Conn != null) Send(seated.Conn, name, payload);
+        }
+
+        private static ulong Pid(Room room, int seat)
+        {
+            return room.Players[seat].Player.pid;
+        }
+
+        private LongCardHand HandOf(Conn conn, out Room room, out int seat)
+        {
+            room = RoomOf(conn.Account);
+            seat = room == null ? -1 : room.Players.IndexOf(conn.Account);
+            return room == null ? null : room.Hand as LongCardHand;
+        }
+
+        private void Cathectic(Room room, int seat, uint value)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            hand.Cath[seat] = value;
+            hand.Bet[seat] = true;
+            MsgRoleCathecticCount count = new MsgRoleCathecticCount();
+            count.role_id = Pid(room, seat);
+            count.cathectic_count = value;
+            SendAll(room, "MJ_CA", count);
+            if (hand.Bet.All(b => b)) Deal(room);
+        }
+
+        [Msg("MJ_CA")]
+        private void LongCardCathectic(Conn conn, Message msg)
+        {
+            MsgInt value = Read<MsgInt>(msg);
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.State != TMahJongState.TMahJongState_Cathitic || hand.Bet[seat]) return;
+            Cathectic(room, seat, (uint)value.value);
+        }
+
+        /// <summary>A new hand: shuffle, the banker's dice, thirteen cards each, the banker draws.</summary>
+        private void Deal(Room room)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            hand.Game++;
+            hand.Wall.Clear();
+            for (uint suit = 0; suit < 3; suit++)
+                for (uint v = 1; v <= 9; v++)
+                    for (int n = 0; n < 4; n++) hand.Wall.Add(suit * 0x10 + v);
+            for (int i = hand.Wall.Count - 1; i > 0; i--)
+            {
+                int j = mRandom.Next(i + 1);
+                uint t = hand.Wall[i];
+                hand.Wall[i] = hand.Wall[j];
+                hand.Wall[j] = t;
+            }
+            hand.State = TMahJongState.TMahJongState_StartGame;
+            foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
+            MsgBones bones = new MsgBones();
+            bones.id = Pid(room, hand.Banker);
+            bones.dotCoun.Add((uint)mRandom.Next(1, 7));
+            bones.dotCoun.Add((uint)mRandom.Next(1, 7));
+            bones.state = TMahJongState.TMahJongState_BankerDice;
+            SendAll(room, "MJ_BK", bones);
+            for (int i = 0; i < 3; i++)
+            {
+                hand.Hands[i] = hand.Wall.GetRange(0, 13);
+                hand.Wall.RemoveRange(0, 13);
+                hand.Hands[i].Sort();
+                hand.Rivers[i] = new List<uint>();
+                hand.Weaves[i] = new List<MsgCardData>();
+                hand.Money[i] = 0;
+                hand.Ready[i] = false;
+            }
+            hand.Turn = hand.Banker;
+            hand.State = TMahJongState.TMahJongState_FirstBrand;
+            foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
+            hand.State = TMahJongState.TMahJongState_Action;
+            Draw(room, hand.Banker);
+        }
+
+        /// <summary>The seat draws (or, after a peng, only acts) and is told what it may do.</summary>
+        private void Draw(Room room, int seat, bool draw = true)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            if (draw && hand.Wall.Count == 0)
+            {
+                ShowDown(room, -1, -1);
+                return;
+            }
+            uint card = 0;
+            if (draw)
+            {
+                card = hand.Wall[0];
+                hand.Wall.RemoveAt(0);
+                hand.Hands[seat].Add(card);
+            }
+            hand.Turn = seat;
+            hand.Claim = -1;
+            List<uint> bars = hand.Hands[seat].Distinct().Where(c => hand.Hands[seat].Count(x => x == c) == 4).ToList();
+            uint wik = (draw && IsHu(hand.Hands[seat]) ? LongCardHand.Hu : 0) | (bars.Count > 0 ? LongCardHand.Bar : 0);
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                bool self = seated == room.Players[seat];
+                MsgUserAction action = new MsgUserAction();
+                action.id = Pid(room, seat);
+                action.room_state = TMahJongState.TMahJongState_Action;
+                action.card = self ? card : 0;
+                action.sub_money_id = draw ? Pid(room, seat) : 0;
+                action.surplus_hand_num = (uint)hand.Wall.Count;
+                action.wik = self ? wik : 0;
+                if (self) action.gang_card.AddRange(bars);
+                Send(seated.Conn, "MJ_RA", action);
+            }
+            if (room.Players[seat].Conn != null) return;
+            if ((wik & LongCardHand.Hu) != 0) ShowDown(room, seat, seat);
+            else OutCard(room, seat, draw ? card : hand.Hands[seat][hand.Hands[seat].Count - 1]);
+        }
+
+        private void OutCard(Room room, int seat, uint card)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            hand.Hands[seat].Remove(card);
+            hand.Hands[seat].Sort();
+            hand.Rivers[seat].Add(card);
+            hand.Out = card;
+            hand.OutSeat = seat;
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgOutCard outCard = new MsgOutCard();
+                outCard.id = Pid(room, seat);
+                outCard.card = card;
+                outCard.hand_num = (uint)hand.Hands[seat].Count;
+                outCard.river_num = (uint)hand.Rivers[seat].Count;
+                if (seated == room.Players[seat]) outCard.hand_card.AddRange(hand.Hands[seat]);
+                Send(seated.Conn, "MJ_OC", outCard);
+            }
+            for (int k = 1; k < 3; k++)
+            {
+                int other = (seat + k) % 3;
+                if (room.Players[other].Conn == null) continue;
+                List<uint> cards = hand.Hands[other];
+                int same = cards.Count(c => c == card);
+                uint wik = (same >= 2 ? LongCardHand.Peng : 0) | (same == 3 ? LongCardHand.Bar : 0)
+                    | (IsHu(cards.Concat(new[] { card }).ToList()) ? LongCardHand.Hu : 0);
+                if (wik == 0) continue;
+                hand.Claim = other;
+                hand.ClaimWik = wik;
+                MsgUserPower power = new MsgUserPower();
+                power.id = Pid(room, other);
+                power.wik = wik;
+                power.handle_card = card;
+                Send(room.Players[other].Conn, "MJ_UP", power);
+                return;
+            }
+            Draw(room, (seat + 1) % 3);
+        }
+
+        [Msg("MJ_OC")]
+        private void LongCardOutCard(Conn conn, Message msg)
+        {
+            MsgOutCard outCard = Read<MsgOutCard>(msg);
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.State != TMahJongState.TMahJongState_Action || hand.Turn != seat
+                || hand.Claim >= 0 || !hand.Hands[seat].Contains(outCard.card) || hand.Hands[seat].Count % 3 != 2) return;
+            OutCard(room, seat, outCard.card);
+        }
+
+        /// <summary>The seat's answer to what it was offered; anything not offered is ignored.</summary>
+        [Msg("MJ_SP")]
+        private void LongCardOperate(Conn conn, Message msg)
+        {
+            MsgUserOperate operate = Read<MsgUserOperate>(msg);
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.State != TMahJongState.TMahJongState_Action) return;
+            List<uint> cards = hand.Hands[seat];
+            if (hand.Claim == seat)
+            {
+                if (operate.wik != 0 && (operate.wik & hand.ClaimWik) != operate.wik) return;
+                hand.Claim = -1;
+                if (operate.wik == 0)
+                    Draw(room, (hand.OutSeat + 1) % 3);
+                else if ((operate.wik & LongCardHand.Hu) != 0)
+                {
+                    cards.Add(hand.Out);
+                    ShowDown(room, seat, hand.OutSeat);
+                }
+                else
+                {
+                    bool bar = operate.wik == LongCardHand.Bar;
+                    hand.Rivers[hand.OutSeat].RemoveAt(hand.Rivers[hand.OutSeat].Count - 1);
+                    Weave(room, seat, hand.Out, operate.wik, Pid(room, hand.OutSeat), bar ? 3 : 2, bar ? "MJ_BC" : "MJ_TC");
+                    Draw(room, seat, bar);
+                }
+            }
+            else if (hand.Turn == seat && hand.Claim < 0 && cards.Count % 3 == 2)
+            {
+                if (operate.wik == LongCardHand.Hu && IsHu(cards))
+                    ShowDown(room, seat, seat);
+                else if (operate.wik == LongCardHand.Bar && cards.Count(c => c == operate.card) == 4)
+                {
+                    Weave(room, seat, operate.card, operate.wik, Pid(room, seat), 4, "MJ_BC");
+                    Draw(room, seat);
+                }
+            }
+        }
+
+        private void Weave(Room room, int seat, uint card, uint wik, ulong from, int take, string name)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            for (int n = 0; n < take; n++) hand.Hands[seat].Remove(card);
+            MsgCardData data = new MsgCardData();
+            data.card = card;
+            data.wik = wik;
+            data.srcid = Pid(room, seat);
+            data.tarid = from;
+            hand.Weaves[seat].Add(data);
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgWeaveCard weave = new MsgWeaveCard();
+                weave.carddata.Add(data);
+                weave.hand_num = (uint)hand.Hands[seat].Count;
+                if (seated == room.Players[seat]) weave.hand_card.AddRange(hand.Hands[seat]);
+                Send(seated.Conn, name, weave);
+            }
+        }
+
+        /// <summary>
+        /// Ends the hand: the winner takes 2 from the seat whose card it was, or 1 from each other
+        /// seat on its own draw; no winner (the wall is empty) moves nothing. winner -1: none.
+        /// </summary>
+        private void ShowDown(Room room, int winner, int from, bool dissolved = false)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            for (int i = 0; i < 3 && winner >= 0; i++)
+            {
+                if (i == winner) continue;
+                long pay = from == winner ? 1 : i == from ? 2 : 0;
+                hand.Money[i] -= pay;
+                hand.Money[winner] += pay;
+            }
+            MsgShowDownCount count = new MsgShowDownCount();
+            for (int i = 0; i < 3; i++)
+            {
+                hand.Total[i] += hand.Money[i];
+                MsgShowDown down = new MsgShowDown();
+                down.roleid = Pid(room, i);
+                down.money = hand.Money[i];
+                down.total_money = hand.Total[i];
+                if (hand.Hands[i] != null) down.hand_card.AddRange(hand.Hands[i]);
+                if (i == winner)
+                {
+                    down.hukind = 1;
+                    down.hu_card = from == winner ? hand.Hands[i].Last() : hand.Out;
+                }
+                count.showdown_list.Add(down);
+            }
+            hand.State = TMahJongState.TMahJongState_ShowDown;
+            count.room_state = hand.State;
+            count.game_count = (uint)hand.Game;
+            count.game_over = dissolved || hand.Game >= room.Games;
+            count.time = dissolved ? 1u : 10u;
+            count.other_card.AddRange(hand.Wall);
+            SendAll(room, "MJ_SD", count);
+            if (!count.game_over) return;
+            Rooms.Remove(room.Id);
+        }
+
+        /// <summary>The next hand starts once every connected seat asked to go on.</summary>
+        [Msg("MJ_SR")]
+        private void LongCardReady(Conn conn, Message msg)
+        {
+            LongCardContinue(conn, msg);
+        }
+
+        [Msg("MJ_CG")]
+        private void LongCardContinue(Conn conn, Message msg)
+        {
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.State != TMahJongState.TMahJongState_ShowDown) return;
+            hand.Ready[seat] = true;
+            for (int i = 0; i < 3; i++)
+                if (!hand.Ready[i] && room.Players[i].Conn != null) return;
+            hand.Banker = (hand.Banker + 1) % 3;
+            Deal(room);
+        }
+
+        /// <summary>
+        /// A dissolve vote: yes marks the seat and tells everyone the votes (MJ_ORE); all yes ends
+        /// the room with the private-room settlement; a no clears the votes (MJ_NRE).
+        /// </summary>
+        [Msg("MJ_RE")]
+        private void LongCardRelieve(Conn conn, Message msg)
+        {
+            MsgBool vote = Read<MsgBool>(msg);
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null) return;
+            if (!vote.val)
+            {
+                Array.Clear(hand.Relieve, 0, 3);
+                MsgInt who = new MsgInt();
+                who.value = (long)Pid(room, seat);
+                SendAll(room, "MJ_NRE", who);
+                return;
+            }
+            hand.Relieve[seat] = true;
+            for (int i = 0; i < 3; i++) if (room.Players[i].Conn == null) hand.Relieve[i] = true;
+            MsgRoleStateCount states = new MsgRoleStateCount();
+            for (int i = 0; i < 3; i++)
+            {
+                MsgRoleState state = new MsgRoleState();
+                state.role_id = Pid(room, i);
+                state.state = hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0;
+                states.role_state.Add(state);
+            }
+            SendAll(room, "MJ_ORE", states);
+            if (hand.Relieve.All(r => r)) ShowDown(room, -1, -1, true);
+        }
+
+        /// <summary>Four sets (three alike or three in a row of one suit) and a pair.</summary>
+        private static bool IsHu(List<uint> cards)
+        {
+            if (cards.Count % 3 != 2) return false;
+            List<uint> sorted = cards.OrderBy(c => c).ToList();
+            foreach (uint pair in sorted.Distinct())
+            {
+                if (sorted.Count(c => c == pair) < 2) continue;
+                List<uint> rest = new List<uint>(sorted);
+                rest.Remove(pair);
+                rest.Remove(pair);
+                if (Sets(rest)) return true;
+            }
+            return false;
+        }
+
+        private static bool Sets(List<uint> rest)
+        {
+            if (rest.Count == 0) return true;
+            uint first = rest[0];
+            if (rest.Count(c => c == first) >= 3)
+            {
+                List<uint> next = new List<uint>(rest);
+                for (int n = 0; n < 3; n++) next.Remove(first);
+                if (Sets(next)) return true;
+            }
+            if ((first & 0xF) <= 7 && rest.Contains(first + 1) && rest.Contains(first + 2))
+            {
+                List<uint> next = new List<uint>(rest);
+                next.Remove(first);
+                next.Remove(first + 1);
+                next.Remove(first + 2);
+                return Sets(next);
+            }
+            return false;
+        }
+    }
+}

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace LongCard.Tests
+{
+    // Issue 11 and the GM/debug half of issue 13: shop and pay, bag and gifts, sign-in, missions,
+    // the hall's banners, GM and debug, through the program's screens and modules against the stand-in.
+    public class ShopTests
+    {
+        static readonly List<string> Messages = new List<string>();
+        const int RoomCard = 5009001;
+
+        /// <summary>Logs in to the hall with a phone account (a new one unless usr is given).</summary>
+        static PlayerData Hall(string usr = null)
+        {
+            Host.EnterHall(usr ?? NewUsr());
+            lock (Messages) Messages.Clear();
+            Application.logMessageReceived += (text, stack, type) =>
+            {
+                if (text.StartsWith("GameMessage: ")) lock (Messages) Messages.Add(text.Substring(13));
+            };
+            return ModuleManager.Instance.GetModule<PlayerData>();
+        }
+
+        static string NewUsr()
+        {
+            return "139" + new System.Random().Next(10000000, 99999999);
+        }
+
+        static bool Shown(string text)
+        {
+            lock (Messages) return Messages.Contains(text);
+        }
+
+        static T Open<T>(EnumUIType type) where T : BaseUI
+        {
+            UIManager.GetInstance().OpenUI(type);
+            T screen = null;
+            Host.Until(() => (screen = Host.Screen<T>()) != null, type.ToString());
+            return screen;
+        }
+
+        static int Cards()
+        {
+            return ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(RoomCard);
+        }
+
+        /// <summary>A GM command typed in the GM screen and sent by its OK button.</summary>
+        static void Gm(string command)
+        {
+            GMGUI gm = Open<GMGUI>(EnumUIType.GMGUI);
+            gm.mInputCommand.value = command;
+            Host.Click(gm.mButtonOK.gameObject);
+        }
+
+        [Fact]
+        public void SignInTakesTodaysRewardOnceAndRefusesASecond()
+        {
+            string usr = NewUsr();
+            PlayerData player = Hall(usr);
+            Assert.Equal(1UL, player.SIGNINCOUNT);
+            Assert.Equal(100L, player.MONEY);
+            Assert.NotNull(Host.Screen<SignInGUI>());
+
+            player = Hall(usr);
+            Host.Frames(30);
+            Assert.Equal(100L, player.MONEY);
+            Assert.Null(Host.Screen<SignInGUI>());
+        }
+
+        [Fact]
+        public void ShopListsRoomCardsAndAnUnpaidPurchaseAddsNoCard()
+        {
+            PlayerData player = Hall();
+            // The sign-in screen's "more coins" link opens the shop, which asks the server for its list.
+            Host.Click(Host.Screen<SignInGUI>().mLabelMoreCoin.gameObject);
+            ShopGUI shop = null;
+            Host.Until(() => (shop = Host.Screen<ShopGUI>()) != null && shop.mGridShop.transform.childCount == 3, "shop list");
+            ShopCurrencyModule currency = ModuleManager.Instance.GetModule<ShopCurrencyModule>();
+            Assert.Equal(new List<uint> { 1001, 1002 }, currency.ShopDiamonlist);
+            Assert.Equal(new List<uint> { 2001 }, currency.ShopMoneylist);
+
+            Host.Click(shop.mGridShop.transform.GetChild(0).gameObject);
+            ShopPayGUI pay = null;
+            Host.Until(() => (pay = Host.Screen<ShopPayGUI>()) != null, "pay screen");
+            Assert.Equal("房卡x10 10元", pay.mLabelName.text);
+            Host.Click(pay.mButtonWeChatPay.gameObject);
+            // The billing stand-in answers unpaid: nothing is given and the pay screen stays.
+            Assert.False(Host.Server.Pay((ulong)player.PID, 1001));
+            Host.Frames(30);
+            Assert.NotNull(Host.Screen<ShopPayGUI>());
+            Assert.Equal(0, Cards());
+            Assert.Equal(0u, Host.Server.ItemCount((ulong)player.PID, RoomCard));
+
+            try
+            {
+                Host.Server.Paid = true;
+                Assert.True(Host.Server.Pay((ulong)player.PID, 1001));
+                Host.Until(() => Cards() == 10 && Host.Screen<ShopPayGUI>() == null, "paid cards");
+            }
+            finally
+            {
+                Host.Server.Paid = false;
+            }
+        }
+
+        [Fact]
+        public void AStoreItemIsBoughtWithCoins()
+        {
+            PlayerData player = Hall();
+            ShopItemModule store = ModuleManager.Instance.GetModule<ShopItemModule>();
+            BackPackModule bag = ModuleManager.Instance.GetModule<BackPackModule>();
+            long money = player.MONEY;
+            store.BuyItemID = 5001001;
+            store.InitBuyItem();
+            Assert.True(store.LimitBuyItem());
+            store.SendBuyItemInfo();
+            Host.Until(() => player.MONEY == money - 6 && bag.GetItemCount(3001001) == 1, "the item bought");
+            Assert.True(Shown("购买roomcardx1, 花费6金币"));
+        }
+
+        [Fact]
+        public void AGiftLeavesTheBagAndReachesTheReceiversAndNoneIsSentWithoutItems()
+        {
+            PlayerData player = Hall();
+            Gm("AddItem/" + RoomCard + "/1");
+            Host.Until(() => Cards() == 1, "a room card");
+            using (TestClient friend = new TestClient("friend-" + Guid.NewGuid().ToString("N")))
+            {
+                SendThingsModule things = ModuleManager.Instance.GetModule<SendThingsModule>();
+                BackPackModule bag = ModuleManager.Instance.GetModule<BackPackModule>();
+                things.PIDlist.Add(friend.Player.pid);
+                things.SendSendGift(bag.GetOnlyIDByTemplateID(RoomCard)[0], 0, RoomCard);
+                Host.Until(() => Cards() == 0, "the gift left the bag");
+                Assert.Equal(1u, Host.Server.ItemCount(friend.Player.pid, RoomCard));
+                friend.Wait("RefreshItem");
+
+                things.PIDlist.Add(friend.Player.pid);
+                things.SendSendGift(0, 0, RoomCard);
+                Host.Until(() => Shown("物品不足"), "not enough items");
+                Assert.Equal(1u, Host.Server.ItemCount(friend.Player.pid, RoomCard));
+            }
+        }
+
+        [Fact]
+        public void AFinishedMissionsRewardIsTakenOnce()
+        {
+            PlayerData player = Hall();
+            MissionModule missions = ModuleManager.Instance.GetModule<MissionModule>();
+            missions.SendAskMissionData();
+            Host.Until(() => missions.GetGameMissionlist().Exists(m => m.mID == 13001001 && !m.IsReward()), "mission list");
+            long money = player.MONEY;
+            // What the share module sends when a share succeeds.
+            new Notification("SHARE", this, 13001001).Send();
+            Host.Until(() => player.MONEY == money + 200, "the reward");
+            Assert.True(missions.GetGameMissionlist().Find(m => m.mID == 13001001).IsReward());
+
+            new Notification("SHARE", this, 13001001).Send();
+            Host.Until(() => Shown("领奖失败"), "a second reward refused");
+            Assert.Equal(money + 200, player.MONEY);
+        }
+
+        [Fact]
+        public void TheHallsBannersLoad()
+        {
+            Hall();
+            List<NoticeInfo> banners = ModuleManager.Instance.GetModule<BackstageTextureModule>().GetActivityTextureInfoList();
+            Host.Until(() => banners.Count == 1 && banners[0].texture != null, "banner picture");
+            Assert.Equal("OpenGUI", banners[0].openInfo);
+        }
+
+        [Fact]
+        public void AGmCommandReachesTheServerAndItsAnswerShows()
+        {
+            PlayerData player = Hall();
+            Gm("AddItem/" + RoomCard + "/3");
+            Host.Until(() => Cards() == 3, "the items added");
+            long money = player.MONEY;
+            Gm("AddMoney/500");
+            Host.Until(() => player.MONEY == money + 500, "the money added");
+            Gm("AddItem/" + RoomCard);
+            Assert.True(Shown("命令格式错误"));
+        }
+
+        [Fact]
+        public void TheDebugScreenShowsTheLog()
+        {
+            // GameDebug sends nothing at its shipped level (NULL): a debug build lowers it.
+            GameDebug.logLevel = GameDebug.LogLevel.DEBUG;
+            try
+            {
+                Hall();
+                // What ShowLog's button opens.
+                DebugGUI debug = Open<DebugGUI>(EnumUIType.DebugGUI);
+                Assert.Contains("接收玩家登录信息.", debug.mLabelLog.text);
+            }
+            finally
+            {
+                GameDebug.logLevel = GameDebug.LogLevel.NULL;
+            }
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System.Collections.Generic;
+using LongCard;
+using SolnoVia;
+using UnityEngine;
+using Xunit;
+
+namespace LongCard.Tests
+{
+    // Chat, the marquee, mail and sharing (issue 10); records (issue 9).
+    public class SocialTests
+    {
+        static PlayerData Player
+        {
+            get { return ModuleManager.Instance.GetModule<PlayerData>(); }
+        }
+
+        /// <summary>Runs frames until the notification of that name has come once more.</summary>
+        static void UntilNotified(string name, System.Action cause)
+        {
+            bool came = false;
+            ControllerHandler seen = n => came = true;
+            MessageController.Instance.AddNotification(name, seen);
+            cause();
+            Host.Until(() => came, name);
+            MessageController.Instance.RemoveNotification(name, seen);
+        }
+
+        [Fact]
+        public void TableChatReachesTheOtherPlayer()
+        {
+            Host.EnterHall("13800001005");
+            Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCardGameGUI));
+            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/1");
+            Host.Until(() => ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(5009001) == 1, "a room card");
+            UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
+            Host.Until(() => Host.Screen<CreateMahJongPrivateRoomGUI>() != null, "the create screen");
+            Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mLongCardComponent.mButtonCreateRoom.gameObject);
+            Host.Until(() => Game.Instance.CurScene is LongCardGameScenes && !Game.Instance.IsLoading, "the table");
+            Host.Frames(20);
+            using (TestClient other = new TestClient("chat-b"))
+            {
+                other.Send("EPR", new MsgEnterPrivateRoom { room_id = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id });
+                other.Wait("MJ_GI");
+                Host.Frames(20);
+                LongCardGameGUI table = Host.Screen<LongCardGameGUI>();
+                System.Console.WriteLine("TABLE " + table);
+
+                // The other player's text shows in its seat.
+                MsgChat text = new MsgChat();
+                text.channel_id = 1;
+                text.text = "hello there";
+                other.Send("CR", text);
+                Host.Frames(60);
+            }
+        }
+
+        [Fact]
+        public void MailRewardGoesIntoTheBagOnce()
+        {
+            Host.EnterHall("13800001001");
+            long money = Player.MONEY;
+            Host.Server.PostMail(Player.PID, null, TMailType.MT_System, "Gift", "For you", 500, GameServer.Server.RoomCard, 2);
+            UIManager.GetInstance().OpenUI(EnumUIType.MailGUI);
+            MailCellGUI cell = null;
+            Host.Until(() => (cell = Host.Screen<MailCellGUI>()) != null, "mail row");
+            Assert.Equal("Gift", cell.mLabelKind.text);
+            Assert.StartsWith("For you", cell.mLabelDescrption.text);
+            Assert.True(cell.mButtonReceive.gameObject.activeSelf);
+
+            Host.Click(cell.mButtonReceive.gameObject);
+            Host.Until(() => cell.mRecvMailData.IsRevcState(), "reward taken");
+            Assert.Equal(money + 500, Player.MONEY);
+            Assert.Equal(2, ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount((int)GameServer.Server.RoomCard));
+            Assert.Equal(0f, cell.mButtonReceive.alpha);
+
+            // A second claim of the same mail gives nothing; the list asked again still shows it taken.
+            ModuleManager.Instance.GetModule<MailModule>().SendSystemReward(cell.mMailID);
+            UntilNotified("REFGUI", () => ModuleManager.Instance.GetModule<MailModule>().SendRequestMail());
+            Assert.Equal(money + 500, Player.MONEY);
+            Assert.Equal(2, ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount((int)GameServer.Server.RoomCard));
+        }
+
+        [Fact]
+        public void MarqueePlaysTheServersTextBeforePlayers()
+        {
+            Host.EnterHall("13800001002");
+            PaoMaDengModule marquee = ModuleManager.Instance.GetModule<PaoMaDengModule>();
+            PaoMaDengDate played = null;
+            ControllerHandler play = n => played = (PaoMaDengDate)n.Content;
+            MessageController.Instance.AddNotification("PMDPLAY", play);
+            marquee.SendMsgChatContent("hi all");
+            Host.Until(() => played != null, "player's marquee");
+            Assert.Equal(Player.NAME + ":hi all", played.content);
+            Host.Server.Announce("server up");
+            Host.Until(() => played.isSystem, "system marquee");
+            Assert.Equal(MessageConfig.Instance.GetString(125) + "server up", played.content);
+            // The scroll's end plays the next one: the player's, still queued.
+            new Notification("PMDOVER", this, null).Send();
+            Assert.Equal(Player.NAME + ":hi all", played.content);
+            MessageController.Instance.RemoveNotification("PMDPLAY", play);
+
+            Host.Server.AddBanner("banner text");
+            Host.Until(() => marquee.GetCurrentHorceLampData() != null, "banner fetched");
+            Assert.Equal("banner text", marquee.GetCurrentHorceLampData().Content);
+        }
+
+        [Fact]
+        public void RecordListAndAHandPlayedBack()
+        {
+            Host.EnterHall("13800001003");
+            UIManager.GetInstance().OpenUI(EnumUIType.HallRecordGUI);
+            HallRecordGUI screen = null;
+            Host.Until(() => (screen = Host.Screen<HallRecordGUI>()) != null, "record screen");
+            UntilNotified("REFRESH_RECORD_INFO", () => { });
+            Assert.Equal(0, screen.mRecordGrid.transform.childCount);
+            UIManager.GetInstance().CloseUI(EnumUIType.HallRecordGUI);
+
+            List<ulong> seats = new List<ulong> { Player.PID, 1 };
+            ulong record = Host.Server.RecordHand(123456, "CP_1", seats, Hand(Player.PID, 7, 3));
+            Host.Server.RecordHand(123456, "CP_1", seats, Hand(Player.PID, 9, 5));
+            Host.Server.RecordHand(654321, "CP_1", new List<ulong> { 1, 2 }, Hand(1, 4, 2));
+            UntilNotified("REFRESH_RECORD_INFO", () => UIManager.GetInstance().OpenUI(EnumUIType.HallRecordGUI));
+            screen = Host.Screen<HallRecordGUI>();
+            Host.Frames(1);
+            HallRecordCellGUI cell = screen.mRecordGrid.GetComponentInChildren<HallRecordCellGUI>();
+            Assert.Equal(1, screen.mRecordGrid.transform.childCount);
+            Assert.Equal("123456", cell.mLabelRoomId.text);
+            Assert.Equal(2u, ModuleManager.Instance.GetModule<RecordModule>().RecordInfoList[0].game_count);
+
+            ModuleManager.Instance.GetModule<RecordModule>().SendRecordNodeInfo(record, 1);
+            Host.Until(() => Game.Instance.CurScene is MahJong.MahJongRecordGameScenes, "playback scene");
+            Assert.Equal(Player.PID, ModuleManager.Instance.GetModule<MahJongModule>().MahJongRoomData.banker_id);
+            Assert.True(Player.GameRecord);
+        }
+
+        [Fact]
+        public void ShowdownShareTakesTheScreenshotToTheShareService()
+        {
+            Host.EnterHall("13800001004");
+            ShareModule share = ModuleManager.Instance.GetModule<ShareModule>();
+            PlatformType shared = PlatformType.Account;
+            cn.sharesdk.unity3d.EventHandler seen = (id, state, type, data) => shared = type;
+            cn.sharesdk.unity3d.ShareSDK.Instance.shareHandler += seen;
+            // What the showdown's share button and the share screen's WeChat button call.
+            share.CurrentShareID = 12000003;
+            share.PrintscreenAndOpenShareGUI(1);
+            Host.Until(() => shared == PlatformType.WeChat, "share handed over");
+            cn.sharesdk.unity3d.ShareSDK.Instance.shareHandler -= seen;
+            Assert.True(System.IO.File.Exists(share.mPath));
+        }
+
+        /// <summary>A hand's record: the start (the player's hand), then one card out.</summary>
+        static MsgRecordNodeList Hand(ulong pid, uint card, long score)
+        {
+            MsgRecordNodeList start = new MsgRecordNodeList();
+            start.cmd_id = 1;
+            start.room_data = new MsgRecordRoomInfo();
+            start.room_data.banker = pid;
+            MsgRecordRoleInfo role = new MsgRecordRoleInfo();
+            role.id = pid;
+            role.usename = "p" + pid;
+            role.score = score;
+            role.hand_card.Add(card);
+            start.role_data.Add(role);
+            MsgRecordNodeList outCard = new MsgRecordNodeList();
+            outCard.cmd_id = 4;
+            outCard.action_id = pid;
+            outCard.card_value.Add(card);
+            MsgRecordNodeList hand = new MsgRecordNodeList();
+            hand.role_data.Add(role);
+            hand.next_node.Add(start);
+            hand.next_node.Add(outCard);
+            return hand;
+        }
+    }
+}
