@@ -24,14 +24,27 @@ public static class Player
             }
         }
         Resources.Define("Prefab/MainGame", typeof(Game), typeof(WeChatLogin), typeof(GAMETimer.TimerManager));
-        // What the RunFast table's card prefabs and menu background hold (prefab fields).
+        // What the RunFast table's prefab fields hold: the card prefabs, the menu background, the
+        // bottom seat the tools work on, the dissolve dialog's player cells.
         Resources.Define("RFBaseSeats.mHandCardPrefab", typeof(RunFast.RFCardUIPanel), typeof(BoxCollider));
         Resources.Define("RFBaseSeats.mRiverPrefab", typeof(RunFast.RFCardUIPanel));
         Resources.Define("RFToolsList.mBackGround", typeof(BoxCollider));
         Resources.Define("RFToolsList.mSeatsBottom");
+        Resources.Define("RunFastDissolveRoomGUI.mDissList");
         // The LongCard table's screen prefab and its menu background.
         Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI));
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
+        Resources.Define("LongCardToolslist.mDirectList");
+        Resources.Define("LongCardSeats.mHandCardPrefab", typeof(LongCard.LongCardHandCardGUI));
+        Resources.Define("LongCardShowDownGUI.mShowDonwRoleCell", typeof(LongCard.LongCardShowDownRoleCellGUI));
+        Resources.Define("LongCardPrivateShowDownGUI.mCellGUIObj", typeof(LongCard.LongCardPrivateShowDownCellGUI));
+        Resources.Define("LongCardDissolveRoomGUI.mDissList");
+        // The create-room screen's round-count option prefab (one per GameCreateRoomCost row).
+        Resources.Define("CreatLongCardRoomGUI.mSpriteInningNumberObj", typeof(JushuCell), typeof(UIToggle));
+        Resources.Define("CreateRunFastPrivateRoomCompoment.mSpriteInningNumberObj", typeof(JushuCell), typeof(UIToggle));
+        // The hall record screen's row prefab, and its hands screen's (a label: the hand's number).
+        Resources.Define("HallRecordGUI.mRecordCellObj", typeof(HallRecordCellGUI));
+        Resources.Define("HallRecordNodeGUI.mNodeCellObj", typeof(UILabel));
         EngineLoop.LevelLoaded = LoadScene;
         LoadScene("GameStart");
     }
@@ -54,6 +67,10 @@ public static class Player
                 update.AddComponent<MahJongApp.Update.Define.UpdateManager>();
                 update.AddComponent<MahJongApp.UpdateShowUI>();
                 new GameObject("ILRTManager").AddComponent<ILRTManager>();
+                break;
+            case "LobbyGUI":
+                // The hall's camera carries the launch-parameter and picture functions.
+                new GameObject("Main Camera").AddComponent<MainCameraFunction>();
                 break;
         }
     }

@@ -9,6 +9,7 @@ public class HallRecordGUI : BaseUI
 {
     public ButtonScript mButtonClose;
     public UIGrid mRecordGrid;
+    public GameObject mRecordCellObj;
 
     private RecordModule mRecordModule;
 
@@ -41,10 +42,9 @@ public class HallRecordGUI : BaseUI
             Destroy(cells[i].gameObject);
         }
         cells.Clear();
-        GameObject cellPrefab = ResourcesManager.Instance.GetResources("Prefab/GUI/HallRecord/HallRecordCellGUI") as GameObject;
         for (int i = 0; i < mRecordModule.RecordInfoList.Count; i++)
         {
-            HallRecordCellGUI cell = NGUITools.AddChild(mRecordGrid.gameObject, cellPrefab).GetComponent<HallRecordCellGUI>();
+            HallRecordCellGUI cell = NGUITools.AddChild(mRecordGrid.gameObject, mRecordCellObj).GetComponent<HallRecordCellGUI>();
             if (cell == null)
             {
                 continue;

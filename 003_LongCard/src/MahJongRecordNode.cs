@@ -132,6 +132,9 @@ public class MahJongRecordNode : MonoBehaviour
         var mahjongModule =ModuleManager.Instance.GetModule<MahJongModule>();
         mahjongModule.MahJongRoomData = new MsgMahJongRoom();
         mahjongModule.MahJongRoomData.banker_id = Node.room_data.banker;
+        mahjongModule.MahJongRoomData.room_type = playerData.SelectRoom;
+        mahjongModule.MahJongRoomData.room_id = Node.room_data.room_id;
+        mahjongModule.MahJongRoomData.private_room = new MsgMahJongPrivateRoom();
         AudioManager.Instance.StopBackgroundAudio();
         // The start node goes to the scene as creation data for the recorded starting state.
         Game.Instance.CreateScene("TestGame", typeof(MahJongRecordGameScenes), Node);

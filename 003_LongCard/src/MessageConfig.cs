@@ -32,10 +32,10 @@ public class MessageConfig
 
     public enum Message
     {
-        START_GAME_WAIT = 59,
-        SYSTEM_DIS_POWER = 60,
-        ROLE_MONEY = 61,
-        ROLE_MONEYNO = 62,
+        START_GAME_WAIT = 600,
+        SYSTEM_DIS_POWER = 601,
+        ROLE_MONEY = 602,
+        ROLE_MONEYNO = 603,
     }
 
     private Dictionary<int, string> mMessage = new Dictionary<int, string>();

@@ -34,7 +34,7 @@ namespace GameServer
             SendOnline("CPMD", chat);
         }
 
-        /// <summary>A system marquee to every player online; text is "name:text" as the marquee shows it.</summary>
+        /// <summary>A system marquee (CHAT) to every player online.</summary>
         public void Announce(string text)
         {
             MsgChat chat = new MsgChat();

@@ -88,7 +88,7 @@ namespace GameServer
                     + "<item host=\"127.0.0.1\" port=\"" + TcpPort + "\" />\n"
                     + "</group>\n</server>\n</serverlist>\n</root>\n";
             }
-            else if (uri.AbsolutePath.Contains("/sms") || uri.AbsolutePath.EndsWith("/wechat_info")) text = ProfileAnswer(uri.AbsolutePath, form, site);
+            else if (uri.AbsolutePath.Contains("/sms") || uri.AbsolutePath.EndsWith("/wechat_info") || uri.AbsolutePath.EndsWith("/retmsg")) text = ProfileAnswer(uri.AbsolutePath, form, site);
             else if (uri.AbsolutePath.EndsWith(".png"))
             {
                 type = "image/png";

@@ -26,6 +26,8 @@ namespace GameServer
         public bool[] Bet = new bool[3];
         public bool[] Ready = new bool[3];
         public bool[] Relieve = new bool[3];
+        /// <summary>Seats that share a host with another seat and have not yet agreed to play.</summary>
+        public bool[] Limit = new bool[3];
         public int Banker, Turn, Game;
         /// <summary>The seat whose claim on the last out card is awaited, -1 for none.</summary>
         public int Claim = -1;
@@ -36,6 +38,9 @@ namespace GameServer
     public partial class Server
     {
         private static ulong mNextBot = 90001;
+
+        /// <summary>Cards that the next deal puts on top of the shuffled wall, in this order (a test's input).</summary>
+        public List<uint> LongCardStack = new List<uint>();
 
         /// <summary>Fills the room's empty seats with the stand-in's own players.</summary>
         public void FillLongCardSeats(ulong roomId)
@@ -50,6 +55,7 @@ namespace GameServer
                     bot.Player = new MsgPlayerInfo();
                     bot.Player.pid = mNextBot++;
                     bot.Player.name = bot.Usr;
+                    bot.Player.money = 1000;
                     Seat(room, bot);
                 }
             }
@@ -71,7 +77,7 @@ namespace GameServer
             {
                 MsgMahJongPlayer player = info.player_list[i];
                 player.CathCount = hand.Cath[i];
-                player.state = hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0;
+                player.state = (hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[i] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0);
                 if (hand.Hands[i] == null) continue;
                 player.hand_num = (uint)hand.Hands[i].Count;
                 player.river_card.AddRange(hand.Rivers[i]);
@@ -79,10 +85,62 @@ namespace GameServer
             }
         }
 
+        /// <summary>
+        /// Seats on one host (the same address) are reminded (MJ_SGC) and the hand waits until each
+        /// of them agreed (MJ_CLG); otherwise it starts at once.
+        /// </summary>
         partial void LongCardSeatsFull(Room room)
         {
             LongCardHand hand = new LongCardHand();
             room.Hand = hand;
+            for (int i = 0; i < 3; i++)
+                for (int j = 0; j < 3; j++)
+                    if (i != j && HostOf(room, i) != 0 && HostOf(room, i) == HostOf(room, j)) hand.Limit[i] = true;
+            if (hand.Limit.Contains(true)) SendHosts(room);
+            else StartHand(room);
+        }
+
+        private static uint HostOf(Room room, int seat)
+        {
+            Conn conn = room.Players[seat].Conn;
+            return conn == null ? 0 : BitConverter.ToUInt32(((System.Net.IPEndPoint)conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes(), 0);
+        }
+
+        private void SendHosts(Room room)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            for (int i = 0; i < 3; i++)
+            {
+                if (room.Players[i].Conn == null) continue;
+                MsgRoleHostCount count = new MsgRoleHostCount();
+                count.role_state = hand.Limit[i] ? (uint)TMahJongRoleState.LIMIT_START_GAME : 0;
+                for (int j = 0; j < 3; j++)
+                {
+                    if (room.Players[j].Conn == null) continue;
+                    MsgRoleHost host = new MsgRoleHost();
+                    host.role_id = Pid(room, j);
+                    host.host_id = HostOf(room, j);
+                    count.host_list.Add(host);
+                }
+                Send(room.Players[i].Conn, "MJ_SGC", count);
+            }
+        }
+
+        [Msg("MJ_CLG")]
+        private void LongCardCancelLimit(Conn conn, Message msg)
+        {
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || !hand.Limit[seat]) return;
+            hand.Limit[seat] = false;
+            SendHosts(room);
+            if (!hand.Limit.Contains(true)) StartHand(room);
+        }
+
+        private void StartHand(Room room)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
             if ((room.Rules.special_kind & (uint)TGameSpecialKind.GAME_SP_ChaDaDiao_4) == 0)
             {
                 Deal(room);
@@ -150,6 +208,12 @@ namespace GameServer
                 hand.Wall[i] = hand.Wall[j];
                 hand.Wall[j] = t;
             }
+            for (int i = 0; i < LongCardStack.Count; i++)
+            {
+                hand.Wall.RemoveAt(hand.Wall.IndexOf(LongCardStack[i], i));
+                hand.Wall.Insert(i, LongCardStack[i]);
+            }
+            LongCardStack.Clear();
             hand.State = TMahJongState.TMahJongState_StartGame;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
             MsgBones bones = new MsgBones();
@@ -168,6 +232,7 @@ namespace GameServer
                 hand.Money[i] = 0;
                 hand.Ready[i] = false;
             }
+            RecordStart(room);
             hand.Turn = hand.Banker;
             hand.State = TMahJongState.TMahJongState_FirstBrand;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
@@ -222,6 +287,7 @@ namespace GameServer
             hand.Rivers[seat].Add(card);
             hand.Out = card;
             hand.OutSeat = seat;
+            RecordOut(room, seat, card);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;
@@ -297,11 +363,13 @@ namespace GameServer
             }
             else if (hand.Turn == seat && hand.Claim < 0 && cards.Count % 3 == 2)
             {
+                // The bar's card is 0 when the client was offered one bar only.
+                uint card = operate.card != 0 ? operate.card : cards.FirstOrDefault(c => cards.Count(x => x == c) == 4);
                 if (operate.wik == LongCardHand.Hu && IsHu(cards))
                     ShowDown(room, seat, seat);
-                else if (operate.wik == LongCardHand.Bar && cards.Count(c => c == operate.card) == 4)
+                else if (operate.wik == LongCardHand.Bar && cards.Count(c => c == card) == 4)
                 {
-                    Weave(room, seat, operate.card, operate.wik, Pid(room, seat), 4, "MJ_BC");
+                    Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC");
                     Draw(room, seat);
                 }
             }
@@ -362,8 +430,9 @@ namespace GameServer
             count.room_state = hand.State;
             count.game_count = (uint)hand.Game;
             count.game_over = dissolved || hand.Game >= room.Games;
-            count.time = dissolved ? 1u : 10u;
+            count.time = (uint)Now();
             count.other_card.AddRange(hand.Wall);
+            RecordEnd(room);
             SendAll(room, "MJ_SD", count);
             if (!count.game_over) return;
             Rooms.Remove(room.Id);

@@ -19,12 +19,13 @@ namespace GameServer
     {
         private ulong mNextMail = 1;
 
-        /// <summary>A mail to the player: system mail unless from is given (then a common mail from that player).</summary>
-        public ulong PostMail(ulong pid, Account from, TMailType type, string title, string content, ulong money, uint template, uint count)
+        /// <summary>A mail to the player: system mail when from is 0, else a common mail from that player.</summary>
+        public ulong PostMail(ulong pid, ulong fromPid, TMailType type, string title, string content, ulong money, uint template, uint count)
         {
             lock (this)
             {
                 Account to = FindPlayer(pid);
+                Account from = FindPlayer(fromPid);
                 ulong id = mNextMail++;
                 if (from == null)
                 {

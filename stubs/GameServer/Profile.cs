@@ -2,7 +2,8 @@
 // sex and signature (RN, RHP, RS, UDM; the client's location travels as the signature), other
 // players (ROPI, LK), experience (GiveExp: EXP, LVUP), the WeChat profile URL, and phone binding:
 // the SMS URL "sends" a 4-digit code (kept here, SmsSent reads it), BMCA trades the right code for
-// a token, sms_bind binds the phone with that token, sms_bind_check tells whether it is bound.
+// a token, sms_bind binds the phone with that token, sms_bind_check tells whether it is bound;
+// the retmsg URL keeps the player's feedback.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -29,6 +30,9 @@ namespace GameServer
         /// </summary>
         private static readonly ulong[] LevelExp = { 100, 300 };
 
+        /// <summary>The feedback messages sent through the retmsg URL, in order.</summary>
+        public List<string> Feedback = new List<string>();
+
         /// <summary>The last code that the SMS stand-in sent to the phone, or null.</summary>
         public string SmsSent(string phone)
         {
@@ -48,9 +52,12 @@ namespace GameServer
             return null;
         }
 
+        /// <summary>The answer carries the address the player connects from.</summary>
         [Msg("RSPI")]
         private void AskPlayer(Conn conn, Message msg)
         {
+            byte[] ip = ((System.Net.IPEndPoint)conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes();
+            conn.Account.Player.last_ip = (uint)(ip[0] << 24 | ip[1] << 16 | ip[2] << 8 | ip[3]);
             Send(conn, "RSPI", conn.Account.Player);
         }
 
@@ -148,6 +155,11 @@ namespace GameServer
                     if (!mAccounts.TryGetValue(form.GetValueOrDefault("openid", ""), out account) || account.Player == null)
                         return "{\"errcode\":40003}";
                     return "{\"nickname\":\"" + account.Player.name + "\",\"sex\":" + account.Player.sex + ",\"headimgurl\":\"" + site + "/head/" + account.Player.pid + ".png\"}";
+                }
+                if (path.EndsWith("/retmsg"))
+                {
+                    Feedback.Add(Encoding.UTF8.GetString(Convert.FromBase64String(form["msg"])));
+                    return "sucess";
                 }
                 if (path.EndsWith("/sms"))
                 {

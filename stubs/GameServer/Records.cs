@@ -1,7 +1,8 @@
 // Stands in for the game server's records: each room played keeps one record with its hands, each
 // hand a MsgRecordNodeList whose next_node are the hand's events in order. SFR answers the
 // records that the player sat in (MsgFightingRecordCount); SFR_NODE (MsgUpdateValue: id the
-// record, ext32_0 the hand's index) answers that hand.
+// record, ext32_0 the hand's index) answers that hand. The LongCard table records its hands as it
+// plays them (RecordStart at the deal, RecordOut for each card out, RecordEnd at the showdown).
 using System.Collections.Generic;
 using Net;
 using SolnoVia;
@@ -44,6 +45,58 @@ namespace GameServer
                 record.Info.content = content.Trim();
                 return record.Info.record_id;
             }
+        }
+
+        /// <summary>LongCard hands being played, by room: the start, then each card out (the table calls these).</summary>
+        private Dictionary<ulong, MsgRecordNodeList> mRecording = new Dictionary<ulong, MsgRecordNodeList>();
+
+        private void RecordStart(Room room)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            MsgRecordNodeList start = new MsgRecordNodeList();
+            start.cmd_id = 1;
+            start.room_data = new MsgRecordRoomInfo();
+            start.room_data.room_id = (uint)room.Id;
+            start.room_data.banker = room.Players[hand.Banker].Player.pid;
+            for (int i = 0; i < room.Players.Count; i++)
+            {
+                start.role_data.Add(Role(room, i, 0));
+                start.role_data[i].hand_card.AddRange(hand.Hands[i]);
+            }
+            mRecording[room.Id] = new MsgRecordNodeList();
+            mRecording[room.Id].next_node.Add(start);
+        }
+
+        private void RecordOut(Room room, int seat, uint card)
+        {
+            MsgRecordNodeList record;
+            if (!mRecording.TryGetValue(room.Id, out record)) return;
+            MsgRecordNodeList outCard = new MsgRecordNodeList();
+            outCard.cmd_id = 4;
+            outCard.action_id = room.Players[seat].Player.pid;
+            outCard.card_value.Add(card);
+            record.next_node.Add(outCard);
+        }
+
+        /// <summary>The showdown: the hand is kept, with each player's score so far.</summary>
+        private void RecordEnd(Room room)
+        {
+            MsgRecordNodeList record;
+            if (!mRecording.TryGetValue(room.Id, out record)) return;
+            mRecording.Remove(room.Id);
+            LongCardHand hand = (LongCardHand)room.Hand;
+            for (int i = 0; i < room.Players.Count; i++)
+                record.role_data.Add(Role(room, i, hand.Total[i]));
+            RecordHand(room.Id, room.Kind, room.Players.ConvertAll(a => a.Player.pid), record);
+        }
+
+        private static MsgRecordRoleInfo Role(Room room, int seat, long score)
+        {
+            MsgRecordRoleInfo role = new MsgRecordRoleInfo();
+            role.id = room.Players[seat].Player.pid;
+            role.usename = room.Players[seat].Player.username;
+            role.score = score;
+            return role;
         }
 
         [Msg("SFR")]

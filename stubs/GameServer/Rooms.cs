@@ -25,7 +25,7 @@ namespace GameServer
         public int Games;
         public int Seats;
         public Account Owner;
-        /// <summary>Seated accounts in seat order.</summary>
+        /// <summary>Seated accounts in seat order; one without a Conn is the stand-in's own seat.</summary>
         public List<Account> Players = new List<Account>();
         /// <summary>The game's own hand state; null while no hand runs.</summary>
         public object Hand;
@@ -144,7 +144,7 @@ namespace GameServer
             room.Players.Add(account);
             account.Player.room_id = room.Id;
             foreach (Account seated in room.Players)
-                SendRoomInfo(room, seated);
+                if (seated.Conn != null) SendRoomInfo(room, seated);
             if (room.Players.Count < room.Seats) return;
             if (room.IsRunFast) RunFastSeatsFull(room);
             else LongCardSeatsFull(room);
@@ -157,7 +157,7 @@ namespace GameServer
             room.Kind = kind;
             room.Rules = rules;
             room.Games = games;
-            room.Seats = kind == "RF_QD2" ? 2 : kind.StartsWith("RF_") ? 3 : 4;
+            room.Seats = kind == "RF_QD2" ? 2 : 3;
             room.Owner = owner;
             Rooms[room.Id] = room;
             return room;
@@ -256,7 +256,7 @@ namespace GameServer
 
         /// <summary>
         /// Leaves the room: everyone seated (the leaver too) gets LR with the leaver's id; the
-        /// room ends when no one is left.
+        /// room ends when no client is left (seats without a connection are the stand-in's own).
         /// </summary>
         [Msg("LR")]
         private void LeaveRoom(Conn conn, Message msg)
@@ -270,10 +270,10 @@ namespace GameServer
                 return;
             }
             foreach (Account seated in room.Players)
-                Send(seated.Conn, "LR", leaver);
+                if (seated.Conn != null) Send(seated.Conn, "LR", leaver);
             room.Players.Remove(conn.Account);
             conn.Account.Player.room_idSpecified = false;
-            if (room.Players.Count == 0) Rooms.Remove(room.Id);
+            if (!room.Players.Exists(p => p.Conn != null)) Rooms.Remove(room.Id);
         }
     }
 }

@@ -4,11 +4,12 @@
 // ends with the showdown (RF_SD: each loser pays a point per card left, double with all cards
 // left). RF_CG starts the next hand, RF_BLC sends the table again, RF_RRM asks to dissolve and
 // RF_RE votes (RF_ORE the votes, RF_NRE a refusal); when all agree the room ends with the final
-// showdown. A seat marked RunFastAuto is played by the stand-in: it plays the lowest play that beats
+// showdown. Players who share a host are reminded before the deal (RF_SGC) and continue (RF_CLR). A seat marked RunFastAuto is played by the stand-in: it plays the lowest play that beats
 // the last one (the lowest card when it leads), passes when it has none, and agrees to everything.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 using Net;
 using SolnoVia;
@@ -23,7 +24,7 @@ namespace GameServer
 
     public class RunFastHand
     {
-        public TRunFastState State = TRunFastState.TRunFastStateAction;
+        public TRunFastState State;
         public List<uint>[] Cards;
         public long[] Scores;
         public long[] Last;
@@ -36,6 +37,8 @@ namespace GameServer
         public uint Played;
         public HashSet<int> Continue = new HashSet<int>();
         public HashSet<int> Relieve;
+        /// <summary>Seats still to continue after the shared-host reminder.</summary>
+        public HashSet<int> Limit = new HashSet<int>();
     }
 
     public partial class Server
@@ -48,11 +51,59 @@ namespace GameServer
                     if (account.Player != null && account.Player.pid == pid) account.RunFastAuto = true;
         }
 
+        /// <summary>
+        /// The seats are full: players who share a host (an address) are reminded first (RF_SGC)
+        /// and the hand is dealt once each of them continues (RF_CLR).
+        /// </summary>
         partial void RunFastSeatsFull(Room room)
         {
+            RunFastHand hand = NewHand(room);
+            hand.State = TRunFastState.TRunFastStateCheckStartGame;
+            room.Hand = hand;
+            List<uint> hosts = room.Players.Select(HostOf).ToList();
+            for (int i = 0; i < hosts.Count; i++)
+                if (!room.Players[i].RunFastAuto && hosts.Count(h => h == hosts[i]) > 1) hand.Limit.Add(i);
+            if (hand.Limit.Count == 0) Deal(room, hand);
+            else
+                for (int i = 0; i < hosts.Count; i++) SendLimit(room, hand, i);
+        }
+
+        private static uint HostOf(Account account)
+        {
+            return BitConverter.ToUInt32(((IPEndPoint)account.Conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes(), 0);
+        }
+
+        private void SendLimit(Room room, RunFastHand hand, int seat)
+        {
+            List<uint> hosts = room.Players.Select(HostOf).ToList();
+            MsgRoleHostCount limit = new MsgRoleHostCount();
+            limit.role_state = RunFastPlayer(room, seat, false).state;
+            for (int i = 0; i < hosts.Count; i++)
+                if (hosts.Count(h => h == hosts[i]) > 1)
+                    limit.host_list.Add(new MsgRoleHost { role_id = room.Players[i].Player.pid, host_id = hosts[i] });
+            Send(room.Players[seat].Conn, "RF_SGC", limit);
+        }
+
+        [Msg("RF_CLR")]
+        private void RunFastContinueLimited(Conn conn, Message msg)
+        {
+            Room room = RoomOf(conn.Account);
+            RunFastHand hand = room == null ? null : room.Hand as RunFastHand;
+            if (hand == null || !hand.Limit.Remove(SeatOf(room, conn))) return;
+            SendLimit(room, hand, SeatOf(room, conn));
+            if (hand.Limit.Count == 0) Deal(room, hand);
+        }
+
+        private static RunFastHand NewHand(Room room)
+        {
+            int n = room.Players.Count;
             RunFastHand hand = new RunFastHand();
-            hand.Scores = new long[room.Players.Count];
-            Deal(room, hand);
+            hand.Scores = new long[n];
+            hand.Last = new long[n];
+            hand.Bombs = new uint[n];
+            hand.Passed = new bool[n];
+            hand.Cards = room.Players.Select(p => new List<uint>()).ToArray();
+            return hand;
         }
 
         partial void RunFastRoomInfo(Room room, Account to, MsgRunFastRoom info)
@@ -70,6 +121,7 @@ namespace GameServer
 
         private void Deal(Room room, RunFastHand hand)
         {
+            hand.State = TRunFastState.TRunFastStateAction;
             bool card15 = (room.Rules.special_kind & (uint)TGameSpecialKind.SPECIAL_KIND_FIFTEEN_CARD) != 0;
             List<uint> deck = new List<uint>();
             for (uint color = 0; color <= 0x30; color += 0x10)
@@ -106,6 +158,7 @@ namespace GameServer
             if (hand.Passed[seat]) player.state |= (uint)TRunFastPlayerState.STATE_GUOPAI;
             if (hand.Cards[seat].Count == 1) player.state |= (uint)TRunFastPlayerState.STATE_BAODAN;
             if (hand.Relieve != null && hand.Relieve.Contains(seat)) player.state |= (uint)TRunFastPlayerState.STATE_WAIT_RELIEVE_ROOM;
+            if (hand.Limit.Contains(seat)) player.state |= (uint)TRunFastPlayerState.PLAYER_LIMIT_START;
             player.hand_count = (uint)hand.Cards[seat].Count;
             player.score = hand.Scores[seat];
             player.show_down_score = hand.Last[seat];
@@ -309,7 +362,7 @@ namespace GameServer
 
         private void ShowDown(Room room, RunFastHand hand, int winner)
         {
-            int full = hand.Cards.Max(c => c.Count) > 0 ? (room.Rules.special_kind & (uint)TGameSpecialKind.SPECIAL_KIND_FIFTEEN_CARD) != 0 ? 15 : 16 : 0;
+            int full = (room.Rules.special_kind & (uint)TGameSpecialKind.SPECIAL_KIND_FIFTEEN_CARD) != 0 ? 15 : 16;
             Array.Clear(hand.Last, 0, hand.Last.Length);
             for (int i = 0; i < room.Players.Count; i++)
             {
@@ -355,7 +408,6 @@ namespace GameServer
             if (hand == null || hand.State != TRunFastState.TRunFastStateShowDown) return;
             hand.Continue.Add(SeatOf(room, conn));
             if (hand.Continue.Count < room.Players.Count) return;
-            hand.State = TRunFastState.TRunFastStateAction;
             hand.Lead = -1;
             hand.LastCards.Clear();
             hand.LastType = 0;
@@ -385,13 +437,7 @@ namespace GameServer
             if (hand == null)
             {
                 if (conn.Account != room.Owner) return;
-                hand = new RunFastHand();
-                hand.Scores = new long[room.Players.Count];
-                hand.Last = new long[room.Players.Count];
-                hand.Bombs = new uint[room.Players.Count];
-                hand.Passed = new bool[room.Players.Count];
-                hand.Cards = room.Players.Select(p => new List<uint>()).ToArray();
-                room.Hand = hand;
+                room.Hand = hand = NewHand(room);
                 EndHand(room, hand, true);
                 return;
             }

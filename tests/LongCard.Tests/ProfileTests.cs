@@ -38,6 +38,7 @@ namespace LongCard.Tests
             PlayerGUI gui = Open<PlayerGUI>(EnumUIType.PlayerGUI);
             Host.Until(() => gui.mLabelName.text == player.name, "the name shown");
             Assert.Equal(player.pid.ToString(), gui.mLabelID.text);
+            Host.Until(() => gui.mLabelIP.text == "127.0.0.1", "the address shown after the answer");
             Host.Click(gui.mButtonCloseUI.gameObject);
             Host.Until(() => Host.Screen<PlayerGUI>() == null, "closed");
         }
@@ -71,7 +72,7 @@ namespace LongCard.Tests
         }
 
         [Fact]
-        public void EmptyOrTooLongNameIsRefused()
+        public void EmptyOrTooLongNameOrSignatureIsRefused()
         {
             Host.EnterHall("13800120003");
             PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
@@ -96,6 +97,19 @@ namespace LongCard.Tests
             gui.mLabelInput.text = "abcdefghijkl";
             Host.Click(gui.mButtonOK.gameObject);
             Host.Until(() => data.NAME == "abcdefghijkl", "a name of 12 bytes");
+
+            // The signature has the same checks, with note_max_long 60.
+            ChangeSigNatureGUI sig = Open<ChangeSigNatureGUI>(EnumUIType.ChangeSigNatureGUI);
+            sig.mLabelInput.text = "";
+            Host.Click(sig.mButtonOK.gameObject);
+            Assert.Equal(Msg(16), shown.Last());
+            sig.mLabelInput.text = new string('好', 21);
+            Host.Click(sig.mButtonOK.gameObject);
+            Assert.Equal(Msg(32), shown.Last());
+            Assert.NotNull(Host.Screen<ChangeSigNatureGUI>());
+            sig.mLabelInput.text = new string('好', 20);
+            Host.Click(sig.mButtonOK.gameObject);
+            Host.Until(() => data.SIGNATURE == new string('好', 20), "a signature of 60 bytes");
         }
 
         [Fact]
@@ -129,9 +143,12 @@ namespace LongCard.Tests
             Host.EnterHall("13800120005");
             List<string> shown = Messages();
             BindingPhoneGUI gui = Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
-            gui.mLabelInputPhone.text = "1234";
-            Host.Click(gui.mButtonGetYanZhengMa.gameObject);
-            Assert.Equal(Msg(37), shown.Last());
+            foreach (string phone in new[] { "1234", "12912345678", "139123456789" })
+            {
+                gui.mLabelInputPhone.text = phone;
+                Host.Click(gui.mButtonGetYanZhengMa.gameObject);
+                Assert.Equal(Msg(37), shown.Last());
+            }
             Assert.True(gui.mButtonGetYanZhengMa.isEnabled);
 
             gui.mLabelInputPhone.text = "13912340005";
@@ -190,6 +207,113 @@ namespace LongCard.Tests
             Assert.Equal(0.25f, gui.mSliderSound.value);
             Assert.Equal(3, AudioManager.Instance.LanguageType);
             Assert.Equal(!music, AudioManager.Instance.BackgroundState);
+        }
+
+        [Fact]
+        public void HelpAboutFeedbackAndRulesOpenOnEachTab()
+        {
+            Host.EnterHall("13800120008");
+            string help = ClientConfig.Instance.GetDocString(11).Replace("\\n", "\n");
+            Assert.StartsWith("常见问题", help);
+            GameHelpGUI gui = Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
+            Assert.True(gui.mQidong.activeSelf);
+            Assert.False(gui.mRunfast.activeSelf);
+            Assert.Equal(help, gui.mLabelCommonError.text);
+            Host.Click(gui.mTogRunfast.gameObject);
+            Assert.True(gui.mRunfast.activeSelf);
+            Assert.False(gui.mQidong.activeSelf);
+            Assert.Equal(help, gui.mLabelRunfast.text);
+            Host.Click(gui.mTogQidong.gameObject);
+            Assert.True(gui.mQidong.activeSelf);
+            Host.Click(gui.mButtonReturn.gameObject);
+            Host.Until(() => Host.Screen<GameHelpGUI>() == null, "help closed");
+
+            // The tab kept in SettingModule is the one the help screen opens on.
+            ModuleManager.Instance.GetModule<SettingModule>().TABTPYE = EnumGameHelpTab.NanJingMahjong;
+            gui = Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
+            Assert.True(gui.mRunfast.activeSelf);
+            Assert.False(gui.mQidong.activeSelf);
+            Host.Click(gui.mButtonReturn.gameObject);
+            Host.Until(() => Host.Screen<GameHelpGUI>() == null, "help closed again");
+
+            AboutUsGUI about = Open<AboutUsGUI>(EnumUIType.AboutUsGUI);
+            Assert.Equal(ClientConfig.Instance.GetDocString(3).Replace("\\n", "\n"), about.mLabelAboutUs.text);
+            Host.Click(about.mButtonReturn.gameObject);
+            Host.Until(() => Host.Screen<AboutUsGUI>() == null, "about closed");
+
+            // Feedback: an empty message is refused; a message reaches the server and is thanked for.
+            List<string> shown = Messages();
+            CallQQGUI feedback = Open<CallQQGUI>(EnumUIType.CallQQGUI);
+            Assert.Equal(ClientConfig.Instance.GetDocString(6).Replace("\\n", "\n"), feedback.mLabelContent.text);
+            Host.Click(feedback.mButtonOK.gameObject);
+            Assert.Equal(Msg(47), shown.Last());
+            feedback.mInputContent.value = "房间号输入后没反应";
+            Host.Click(feedback.mButtonOK.gameObject);
+            Host.Until(() => Host.Screen<CallQQGUI>() == null, "the feedback sent");
+            Assert.Equal(Msg(98), shown.Last());
+            Assert.Equal("房间号输入后没反应", Host.Server.Feedback.Last());
+
+            MahJongRuleGUI longCard = Open<MahJongRuleGUI>(EnumUIType.MahJongRuleGUI);
+            Assert.Equal(ClientConfig.Instance.GetDesString("CP_1").Replace("\\n", "\n"), longCard.mLabelDescription.text);
+            Host.Click(longCard.mButtonClose.gameObject);
+            RunFastRuleGUI runFast = Open<RunFastRuleGUI>(EnumUIType.RunFastRuleGUI);
+            Assert.Equal(ClientConfig.Instance.GetDesString("RF_QD").Replace("\\n", "\n"), runFast.mLabelDescription.text);
+            Assert.NotEqual(longCard.mLabelDescription.text, runFast.mLabelDescription.text);
+            Host.Click(runFast.mButtonClose.gameObject);
+            Host.Until(() => Host.Screen<RunFastRuleGUI>() == null && Host.Screen<MahJongRuleGUI>() == null, "rules closed");
+        }
+
+        [Fact]
+        public void AnotherPlayersCardShowsAtTheTableWithTheDistance()
+        {
+            System.Environment.SetEnvironmentVariable("LONGCARD_GPS", "32.0000,120.8600");
+            try
+            {
+                Host.EnterHall("13800120009");
+                PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
+                BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
+                ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/2");
+                Host.Until(() => pack.GetItemCount(5009001) == 2, "the room cards");
+                PrivateRoomModule rooms = ModuleManager.Instance.GetModule<PrivateRoomModule>();
+                rooms.ResetData();
+                rooms.CreateRoom();
+                Host.Until(() => Game.Instance.CurScene is global::LongCard.LongCardGameScenes && !Game.Instance.IsLoading, "the LongCard table");
+                // At the table the program sends the device's place as its signature.
+                Host.Until(() => Host.Server.AccountOf("13800120009").Player.dynamic_msg == "120.86$32", "the location sent");
+
+                using TestClient other = new TestClient("profile-gps-b");
+                other.Send("UDM", new MsgString { str = "120.8600$32.0030" });
+                other.Wait("UDM");
+                other.Send("EPR", new MsgEnterPrivateRoom { room_id = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id });
+                global::LongCard.LongCardSeats seat = null;
+                Host.Until(() => (seat = Host.Screen<global::LongCard.LongCardGameGUI>()?.GetComponentsInChildren<global::LongCard.LongCardSeats>(true).FirstOrDefault(s => s.BindRoleId == other.Player.pid)) != null, "the other player seated");
+
+                // The seat shows the player's WeChat name once its profile is in; a person clicks the head then.
+                Host.Until(() => seat.mRoleInfo.mLabelName.text == "profilegpsb", "the other player's name at the seat");
+                // The row of the distance list is the prefab's art: it carries a GPSItemCell with two labels.
+                GameObject item = Resources.Load<GameObject>("Prefab/GUI/OtherPlayer/OtherPlayerGUI_3").GetComponent<OtherPlayerGUI_3>().mGPSItem;
+                GPSItemCell cell = item.GetComponent<GPSItemCell>() ?? item.AddComponent<GPSItemCell>();
+                cell.mLabelName = NGUITools.AddChild(item, new GameObject("name")).AddComponent<UILabel>();
+                cell.mLabelMiters = NGUITools.AddChild(item, new GameObject("miters")).AddComponent<UILabel>();
+                // The first look asks the server for the player's card; the next one also lists the distances.
+                Host.Click(seat.mRoleInfo.mTextureHead.gameObject);
+                OtherPlayerGUI_3 card = null;
+                Host.Until(() => (card = Host.Screen<OtherPlayerGUI_3>()) != null && card.mObjSelf.activeSelf, "the other player's card");
+                Assert.Equal(other.Player.pid.ToString(), card.mLabelID.text);
+                Assert.Equal("profilegpsb", card.mLabelName.text);
+                Host.Click(card.mSpriteBackGround.gameObject);
+                Host.Until(() => Host.Screen<OtherPlayerGUI_3>() == null, "the card closed");
+
+                Host.Click(seat.mRoleInfo.mTextureHead.gameObject);
+                Host.Until(() => (card = Host.Screen<OtherPlayerGUI_3>()) != null && card.mObjSelf.activeSelf, "the card again");
+                GPSItemCell row = card.mGPSGrid.GetComponentsInChildren<GPSItemCell>().Single();
+                Assert.Equal(data.NAME, row.mLabelName.text);
+                Assert.Equal("334米", row.mLabelMiters.text);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("LONGCARD_GPS", null);
+            }
         }
     }
 }

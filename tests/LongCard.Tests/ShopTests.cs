@@ -174,7 +174,8 @@ namespace LongCard.Tests
         [Fact]
         public void AGmCommandReachesTheServerAndItsAnswerShows()
         {
-            PlayerData player = Hall();
+            string usr = NewUsr();
+            PlayerData player = Hall(usr);
             Gm("AddItem/" + RoomCard + "/3");
             Host.Until(() => Cards() == 3, "the items added");
             long money = player.MONEY;
@@ -182,6 +183,10 @@ namespace LongCard.Tests
             Host.Until(() => player.MONEY == money + 500, "the money added");
             Gm("AddItem/" + RoomCard);
             Assert.True(Shown("命令格式错误"));
+
+            // The next login brings the bag back (SICU).
+            Hall(usr);
+            Host.Until(() => Cards() == 3, "the bag after a new login");
         }
 
         [Fact]

@@ -26,32 +26,81 @@ namespace LongCard.Tests
         }
 
         [Fact]
-        public void TableChatReachesTheOtherPlayer()
+        public void TableChatRoundTrip()
         {
             Host.EnterHall("13800001005");
-            Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCardGameGUI));
             ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/1");
             Host.Until(() => ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(5009001) == 1, "a room card");
             UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
             Host.Until(() => Host.Screen<CreateMahJongPrivateRoomGUI>() != null, "the create screen");
             Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mLongCardComponent.mButtonCreateRoom.gameObject);
-            Host.Until(() => Game.Instance.CurScene is LongCardGameScenes && !Game.Instance.IsLoading, "the table");
-            Host.Frames(20);
+            Host.Until(() => Game.Instance.CurScene is LongCardGameScenes, "the table");
             using (TestClient other = new TestClient("chat-b"))
             {
                 other.Send("EPR", new MsgEnterPrivateRoom { room_id = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id });
                 other.Wait("MJ_GI");
-                Host.Frames(20);
-                LongCardGameGUI table = Host.Screen<LongCardGameGUI>();
-                System.Console.WriteLine("TABLE " + table);
 
-                // The other player's text shows in its seat.
-                MsgChat text = new MsgChat();
-                text.channel_id = 1;
-                text.text = "hello there";
-                other.Send("CR", text);
-                Host.Frames(60);
+                // The other's text and face reach the table's panel notifications with its pid.
+                MsgChat got = null;
+                ControllerHandler text = n => got = (MsgChat)n.Content;
+                MessageController.Instance.AddNotification("TEXT_CHANNEL", text);
+                MessageController.Instance.AddNotification("FACE_CHANNEL", text);
+                other.Send("CR", new MsgChat { channel_id = 1, text = "hello there" });
+                Host.Until(() => got != null, "the other's text");
+                Assert.Equal(other.Player.pid, got.pid);
+                Assert.Equal("hello there", got.text);
+                other.Wait("CR");
+                LongCardSeats seat = System.Array.Find(Host.Screen<LongCardGameGUI>().GetComponentsInChildren<LongCardSeats>(true), x => x.BindRoleId == other.Player.pid);
+                Assert.Equal("hello there", seat.RoleInfo.mChatTextBorder.mLabelText.text);
+                Assert.True(seat.RoleInfo.mChatTextBorder.gameObject.activeSelf);
+                got = null;
+                other.Send("CR", new MsgChat { channel_id = 0, text = "2" });
+                Host.Until(() => got != null && got.channel_id == 0, "the other's face");
+                Assert.Equal("2", got.text);
+                other.Wait("CR");
+                Transform face = seat.RoleInfo.mChatFaceAnimation.transform;
+                Assert.StartsWith("face_2", face.GetChild(face.childCount - 1).name);
+                MessageController.Instance.RemoveNotification("TEXT_CHANNEL", text);
+                MessageController.Instance.RemoveNotification("FACE_CHANNEL", text);
+
+                // The table's chat screen: typed text, an empty one (refused, not sent), a quick phrase, a face.
+                string tip = null;
+                ControllerHandler board = n => tip = (string)n.Content;
+                MessageController.Instance.AddNotification("board_message", board);
+                ChatChannelGUI chat = OpenChat();
+                chat.mInputChat.value = "hi b";
+                Host.Click(chat.mButtonSend.gameObject);
+                MsgChat sent = TestClient.Payload<MsgChat>(other.Wait("CR"));
+                Assert.Equal("hi b", sent.text);
+                Assert.Equal(1u, sent.channel_id);
+                Assert.Equal(Player.PID, sent.pid);
+
+                chat = OpenChat();
+                chat.mInputChat.value = "";
+                Host.Click(chat.mButtonSend.gameObject);
+                Assert.Equal(MessageConfig.Instance.GetString(47), tip);
+                Host.Click(chat.mGridWords.transform.GetChild(0).gameObject);
+                sent = TestClient.Payload<MsgChat>(other.Wait("CR"));
+                Assert.Equal("1", sent.text);
+                // The phrase comes back to this table too and shows as its words in the own seat.
+                LongCardSeats mine = System.Array.Find(Host.Screen<LongCardGameGUI>().GetComponentsInChildren<LongCardSeats>(true), x => x.BindRoleId == Player.PID);
+                Host.Until(() => mine.RoleInfo.mChatTextBorder.mLabelText.text == "快点吧，我等得花儿都谢了", "the phrase in the own seat");
+
+                chat = OpenChat();
+                Host.Click(chat.mGridFace.transform.GetChild(2).gameObject);
+                sent = TestClient.Payload<MsgChat>(other.Wait("CR"));
+                Assert.Equal(0u, sent.channel_id);
+                Assert.Equal("3", sent.text);
+                MessageController.Instance.RemoveNotification("board_message", board);
             }
+        }
+
+        static ChatChannelGUI OpenChat()
+        {
+            UIManager.GetInstance().OpenUI(EnumUIType.GameChatGUI);
+            ChatChannelGUI chat = null;
+            Host.Until(() => (chat = Host.Screen<ChatChannelGUI>()) != null && chat.gameObject.activeInHierarchy, "the chat screen");
+            return chat;
         }
 
         [Fact]
@@ -59,7 +108,7 @@ namespace LongCard.Tests
         {
             Host.EnterHall("13800001001");
             long money = Player.MONEY;
-            Host.Server.PostMail(Player.PID, null, TMailType.MT_System, "Gift", "For you", 500, GameServer.Server.RoomCard, 2);
+            Host.Server.PostMail(Player.PID, 0, TMailType.MT_System, "Gift", "For you", 500, GameServer.Server.RoomCard, 2);
             UIManager.GetInstance().OpenUI(EnumUIType.MailGUI);
             MailCellGUI cell = null;
             Host.Until(() => (cell = Host.Screen<MailCellGUI>()) != null, "mail row");
@@ -78,6 +127,12 @@ namespace LongCard.Tests
             UntilNotified("REFGUI", () => ModuleManager.Instance.GetModule<MailModule>().SendRequestMail());
             Assert.Equal(money + 500, Player.MONEY);
             Assert.Equal(2, ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount((int)GameServer.Server.RoomCard));
+
+            // A room card mailed by another player is taken as soon as the list brings it.
+            using (TestClient friend = new TestClient("mail-b"))
+                Host.Server.PostMail(Player.PID, friend.Player.pid, TMailType.MT_Reward, "Card", "from a friend", 0, GameServer.Server.RoomCard, 1);
+            ModuleManager.Instance.GetModule<MailModule>().SendRequestMail();
+            Host.Until(() => ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount((int)GameServer.Server.RoomCard) == 3, "the friend's card");
         }
 
         [Fact]
@@ -117,7 +172,7 @@ namespace LongCard.Tests
 
             List<ulong> seats = new List<ulong> { Player.PID, 1 };
             ulong record = Host.Server.RecordHand(123456, "CP_1", seats, Hand(Player.PID, 7, 3));
-            Host.Server.RecordHand(123456, "CP_1", seats, Hand(Player.PID, 9, 5));
+            Host.Server.RecordHand(123456, "CP_1", seats, Hand(1, 9, 5));
             Host.Server.RecordHand(654321, "CP_1", new List<ulong> { 1, 2 }, Hand(1, 4, 2));
             UntilNotified("REFRESH_RECORD_INFO", () => UIManager.GetInstance().OpenUI(EnumUIType.HallRecordGUI));
             screen = Host.Screen<HallRecordGUI>();
@@ -129,7 +184,7 @@ namespace LongCard.Tests
 
             ModuleManager.Instance.GetModule<RecordModule>().SendRecordNodeInfo(record, 1);
             Host.Until(() => Game.Instance.CurScene is MahJong.MahJongRecordGameScenes, "playback scene");
-            Assert.Equal(Player.PID, ModuleManager.Instance.GetModule<MahJongModule>().MahJongRoomData.banker_id);
+            Assert.Equal(1ul, ModuleManager.Instance.GetModule<MahJongModule>().MahJongRoomData.banker_id);
             Assert.True(Player.GameRecord);
         }
 

@@ -61,8 +61,9 @@ namespace LongCard.Tests
                         Monitor.PulseAll(mFrames);
                     }
             }
-            catch (IOException)
+            catch (Exception)
             {
+                // The socket closed (Dispose or the server).
             }
         }
 

@@ -24,6 +24,7 @@ namespace LongCard.Tests
             var server = new GameServer.Server();
             server.Start(0, 0);
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.HttpPort);
+            Environment.SetEnvironmentVariable("https_proxy", "http://127.0.0.1:" + server.HttpPort);
             Environment.SetEnvironmentVariable("no_proxy", null);
             return server;
         }

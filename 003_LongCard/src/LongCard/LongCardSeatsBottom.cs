@@ -21,6 +21,10 @@ namespace LongCard
                 aside = mGameScenes.CurrSendCard;
             }
             ShowHandCard(aside, true);
+            if (0 != aside)
+            {
+                ShowAholdCard(aside);
+            }
         }
 
         /// <summary>

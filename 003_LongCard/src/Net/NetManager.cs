@@ -23,11 +23,17 @@ namespace Net
         }
 
         /// <summary>
-        /// A later callback for a name replaces the earlier one (a module loaded twice adds twice).
+        /// Callbacks of different methods share a name, called in the order added (LongCardRemind
+        /// and MahJongRemind both take MJ_SGC); the same method again (a module loaded twice)
+        /// replaces itself.
         /// </summary>
         public void AddCallback(string name, MsgHandler handler)
         {
-            mCallbacks[name] = handler;
+            MsgHandler old;
+            mCallbacks.TryGetValue(name, out old);
+            foreach (Delegate d in old == null ? new Delegate[0] : old.GetInvocationList())
+                if (d.Method == handler.Method) old = (MsgHandler)Delegate.Remove(old, d);
+            mCallbacks[name] = old + handler;
         }
 
         public void SendMsgToServer(string name, ProtoBuf.IExtensible msg = null)

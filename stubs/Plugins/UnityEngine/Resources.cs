@@ -41,7 +41,7 @@ namespace UnityEngine
         static readonly string[] s_Extensions = { ".xml", ".csv", ".txt", ".bytes", ".json" };
         internal static readonly Dictionary<string, Object> s_Cache = new Dictionary<string, Object>();
         static readonly Dictionary<string, List<Type>> s_Behaviours = new Dictionary<string, List<Type>>();
-        const int MaxDepth = 3, MaxNodes = 3000;
+        const int MaxDepth = 5, MaxNodes = 20000;
 
         /// <summary>The Resources folder: environment LONGCARD_RESOURCES, else 003_LongCard/Resources above the program or the current folder.</summary>
         internal static string Root
@@ -105,7 +105,8 @@ namespace UnityEngine
         static Object Make(string path, Type type)
         {
             string name = path.Substring(path.LastIndexOf('/') + 1);
-            if (type == typeof(GameObject)) return BuildPrefab(path, name);
+            // A folder path ("Prefab/Spine/RunFast/") names no asset.
+            if (type == typeof(GameObject)) return name.Length == 0 ? null : BuildPrefab(path, name);
             if (type.IsAbstract || type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null) return null;
             Object blank = (Object)Activator.CreateInstance(type, true);
             blank.name = name;
@@ -135,7 +136,8 @@ namespace UnityEngine
         {
             GameObject go = new GameObject(name, true);
             Type[] types;
-            if (!s_Defined.TryGetValue(path, out types)) types = new[] { FindBehaviour(path, name) };
+            // A prefab under Prefab/Spine/ is a Spine effect: it carries its SkeletonAnimation.
+            if (!s_Defined.TryGetValue(path, out types)) types = new[] { FindBehaviour(path, name) ?? (path.StartsWith("Prefab/Spine/") ? typeof(SkeletonAnimation) : null) };
             foreach (Type t in types)
                 if (t != null)
                 {
@@ -202,6 +204,13 @@ namespace UnityEngine
                                 if (hc is MonoBehaviour) Fill(hc, outer, ref nodes);
                             }
                         f.SetValue(c, blank);
+                    }
+                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && s_Defined.ContainsKey(t.Name + "." + f.Name))
+                    {
+                        // Define("Class.field") on a list: the prefab lists four objects there, as for an array.
+                        System.Collections.IList list = (System.Collections.IList)Activator.CreateInstance(ft);
+                        for (int i = 0; i < 4; i++) list.Add(Blank(ft.GetGenericArguments()[0], f.Name + i, c, outer, ref nodes));
+                        f.SetValue(c, list);
                     }
                     else if (!ft.IsValueType && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
                         f.SetValue(c, Activator.CreateInstance(ft, true));

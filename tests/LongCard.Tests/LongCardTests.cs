@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using SolnoVia;
+using UnityEngine;
+using Xunit;
+using global::LongCard;
+
+namespace LongCard.Tests
+{
+    /// <summary>
+    /// The LongCard table against the stand-in: a room made from the hall by its button, the other
+    /// seats taken by the stand-in's own players (or a second client), the program's player at the
+    /// table's screens.
+    /// </summary>
+    public class LongCardTests
+    {
+        // Deal order: the banker (the program's player, seat 0) 13 cards, seat 1 13, seat 2 13, then
+        // the banker's draw and seat 1's draw, which seat 1 puts out.
+        static readonly uint[] Others = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x06 };
+
+        static List<uint> Deck(uint[] mine, uint myDraw, uint nextOut)
+        {
+            return mine.Concat(Others).Concat(Others).Concat(new[] { myDraw, nextOut }).ToList();
+        }
+
+        static LongCardGameScenes Scene
+        {
+            get { return Game.Instance.CurScene as LongCardGameScenes; }
+        }
+
+        static LongCardGameGUI Table
+        {
+            get { return UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.LongCardPrivateGameGUI); }
+        }
+
+        static ulong Me
+        {
+            get { return ModuleManager.Instance.GetModule<PlayerData>().PID; }
+        }
+
+        static Transform Choices
+        {
+            get { return Table.mUserChoice.mChoiceGrid.transform; }
+        }
+
+        /// <summary>From the hall: creates a LongCard room by its button; the stand-in fills the seats left.</summary>
+        static MsgMahJongRoom SitDown(bool cathectic, List<uint> deck = null, Action<ulong> join = null)
+        {
+            Host.EnterHall("1380000" + new System.Random().Next(1000, 10000));
+            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/3");
+            BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
+            Host.Until(() => pack.GetItemCount(5009001) == 3, "room cards");
+            UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
+            Host.Frames(5);
+            PrivateRoomModule rooms = ModuleManager.Instance.GetModule<PrivateRoomModule>();
+            if (rooms.IsCath != cathectic) rooms.SetCath();
+            Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mLongCardComponent.mButtonCreateRoom.gameObject);
+            Host.Until(() => Scene != null && Table != null, "the LongCard table");
+            MsgMahJongRoom room = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData;
+            if (deck != null) Host.Server.LongCardStack.AddRange(deck);
+            if (join != null) join(room.room_id);
+            Host.Server.FillLongCardSeats(room.room_id);
+            return room;
+        }
+
+        static bool MyTurn()
+        {
+            return Scene.CurrActionUser == Me && Scene.mFSM.State.State == TMahJongState.TMahJongState_Action;
+        }
+
+        static bool Offered()
+        {
+            return Table.mUserChoice.gameObject.activeSelf && Choices.childCount > 0;
+        }
+
+        /// <summary>Puts out a card as a person does: a touch raises it, a second touch plays it.</summary>
+        static uint PlayCard()
+        {
+            LongCardSeats bottom = Table.mSeatsBottom;
+            LongCardHandCardGUI card = bottom.mAholdCard.CardValue != 0 && !bottom.mAholdCard.isAlphaZero() ? bottom.mAholdCard
+                : bottom.GetComponentsInChildren<LongCardHandCardGUI>().First(c => c.CardValue != 0 && !c.isAlphaZero());
+            // The module drops out cards less than 300 ms apart.
+            Thread.Sleep(310);
+            card.MouserEnter();
+            card.MouserEnter();
+            return card.CardValue;
+        }
+
+        [Fact]
+        public void HandRunsFromDealToShowDown()
+        {
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
+            SitDown(false, Deck(mine, 0x09, 0x01));
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Assert.Equal(14, me.HandCard.Count);
+            Assert.Equal(13u, Table.mSeatsBottom.GetHandListCount());
+            Assert.Equal(0x09u, Table.mSeatsBottom.mAholdCard.CardValue);
+
+            Assert.Equal(0x09u, PlayCard());
+            Host.Until(Offered, "the bar offered on seat 1's out card");
+            Assert.Equal(0x09u, me.RiverCard.Single().card);
+            Assert.Equal(1u, Table.mSeatsBottom.GetRiverListCount());
+            Assert.Equal(0x30u, Scene.CurrUserWIK);
+            Assert.Equal(3, Choices.childCount);
+            Host.Click(Choices.GetChild(0).gameObject);
+            Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the bar and its draw");
+            Assert.Equal(0x20u, me.WeaveCard[0].wik);
+            Assert.Equal(0x01u, me.WeaveCard[0].card);
+            Assert.Equal(11, me.HandCard.Count);
+
+            for (int turn = 0; Scene.CurrShowDownData == null && turn < 100; turn++)
+            {
+                Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "a turn");
+                if (Offered())
+                {
+                    Host.Click(Choices.GetChild(0).gameObject);
+                    Host.Frames(2);
+                }
+                else if (MyTurn())
+                {
+                    int river = me.RiverCard.Count;
+                    PlayCard();
+                    Host.Until(() => me.RiverCard.Count == river + 1 || !MyTurn(), "the out card");
+                }
+            }
+            Host.Until(() => Host.Screen<LongCardShowDownGUI>() != null, "the showdown screen", 100);
+            LongCardShowDownRoleCellGUI[] cells = Host.Screen<LongCardShowDownGUI>().mGridParent.GetComponentsInChildren<LongCardShowDownRoleCellGUI>();
+            Assert.Equal(3, cells.Length);
+            Assert.Equal(0, Scene.CurrShowDownData.showdown_list.Sum(s => s.money));
+            Assert.All(cells, c => Assert.Matches(@"^[+-]\d+$", c.mLabelMoney.text));
+
+            // Go on: the next hand is dealt with the next seat as the banker.
+            ulong next = Scene.GetRoleID(1);
+            Host.Click(Host.Screen<LongCardShowDownGUI>().mPlayingContinue.gameObject);
+            Host.Until(() => Scene.CurrBankerId == next && (MyTurn() || Offered()), "the second hand");
+            Assert.Null(Host.Screen<LongCardShowDownGUI>());
+            Assert.Empty(me.WeaveCard);
+            Assert.Empty(me.RiverCard);
+            Assert.InRange(me.HandCard.Count, 13, 14);
+        }
+
+        [Fact]
+        public void OnlyOfferedActionsAreShownAndTaken()
+        {
+            uint[] mine = { 0x01, 0x01, 0x02, 0x04, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18, 0x19 };
+            SitDown(false, Deck(mine, 0x09, 0x01));
+            Host.Until(MyTurn, "the banker's first turn");
+            PlayCard();
+            Host.Until(Offered, "the peng offered");
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Assert.Equal(0x10u, Scene.CurrUserWIK);
+            Assert.Equal(2, Choices.childCount);
+
+            // A bar, which is not offered, changes nothing.
+            ModuleManager.Instance.GetModule<LongCardModule>().SendUserOperate(TMahJongASK.ASK_GANG, 0x01);
+            Host.Frames(10);
+            Assert.Empty(me.WeaveCard);
+            Assert.True(Offered());
+
+            // The last button passes: no meld, the next seat draws.
+            ulong next = Scene.GetRoleID(2);
+            Thread.Sleep(310);
+            Host.Click(Choices.GetChild(Choices.childCount - 1).gameObject);
+            Host.Until(() => !Table.mUserChoice.gameObject.activeSelf && Scene.CurrActionUser != Me, "the pass");
+            Assert.Empty(me.WeaveCard);
+            Assert.Equal(13, me.HandCard.Count);
+        }
+
+        [Fact]
+        public void CathecticIsSetBeforeTheDeal()
+        {
+            SitDown(true);
+            Host.Until(() => Host.Screen<CathecticGUI>() != null, "the cathectic screen");
+            Assert.Null(Scene.CurrShowDownData);
+            Host.Click(Host.Screen<CathecticGUI>().mSpriteOneScore.gameObject);
+            Host.Until(MyTurn, "the deal after everyone's cathectic");
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Assert.Equal(1u, me.GetCathCount);
+            Assert.True(me.IsCathenState());
+            Assert.All(Scene.CurrRoleList.Where(p => p.ID != Me), p => Assert.Equal(0u, p.GetCathCount));
+        }
+
+        [Fact]
+        public void DissolveWithEveryonesVoteShowsTheRoomSettlement()
+        {
+            SitDown(false);
+            Host.Until(MyTurn, "the banker's first turn");
+            Host.Click(LongCardToolslist.Instance.mButtonRecordRoom.gameObject);
+            Host.Until(() => Scene.CurrShowDownData != null, "the room's end");
+            Assert.True(Scene.CurrShowDownData.game_over);
+            Host.Until(() => Host.Screen<LongCardPrivateShowDownGUI>() != null, "the private-room settlement", 600);
+            Assert.Equal(3, Host.Screen<LongCardPrivateShowDownGUI>().mCellGrid.GetComponentsInChildren<LongCardPrivateShowDownCellGUI>().Length);
+        }
+
+        [Fact]
+        public void DissolveRefusedKeepsTheRoom()
+        {
+            using TestClient other = new TestClient("longcard-b" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            Host.Until(MyTurn, "the banker's first turn");
+            Host.Click(LongCardToolslist.Instance.mButtonRecordRoom.gameObject);
+            Host.Until(() => UIManager.GetInstance().IsOPenState(EnumUIType.LongCardDissolveRoomGUI), "the dissolve votes");
+            MsgRoleStateCount votes = TestClient.Payload<MsgRoleStateCount>(other.Wait("MJ_ORE"));
+            Assert.Equal((uint)TMahJongRoleState.STATE_RELIEVE, votes.role_state.Single(s => s.role_id == Me).state);
+            Assert.Equal(0u, votes.role_state.Single(s => s.role_id == other.Player.pid).state);
+
+            other.Send("MJ_RE", new MsgBool { val = false });
+            Host.Until(() => !UIManager.GetInstance().IsOPenState(EnumUIType.LongCardDissolveRoomGUI), "the dialog closed");
+            Assert.Null(Scene.CurrShowDownData);
+            Assert.True(MyTurn());
+            Assert.False(Scene.GetRolePlayer(Me).IsRelieve());
+        }
+
+        /// <summary>Two players on one host: each is reminded and the hand waits for both to go on.</summary>
+        static void AgreeToPlay(TestClient other)
+        {
+            Host.Until(() => Host.Screen<LongCardRemindGUI>() != null, "the same-host reminder");
+            MsgRoleHostCount hosts = TestClient.Payload<MsgRoleHostCount>(other.Wait("MJ_SGC"));
+            Assert.Equal(2, hosts.host_list.Count);
+            Assert.Equal(hosts.host_list[0].host_id, hosts.host_list[1].host_id);
+            Host.Frames(10);
+            Assert.Equal(TMahJongState.TMahJongState_Wait, Scene.mFSM.State.State);
+            Host.Click(Host.Screen<LongCardRemindGUI>().mButtonContiniu.gameObject);
+            other.Send("MJ_CLG");
+        }
+
+        [Fact]
+        public void HandSortsLinesFirstThenByValue()
+        {
+            MsgMahJongPlayer data = new MsgMahJongPlayer();
+            data.player_info = new MsgPlayerInfo();
+            LongCardPlayer player = new LongCardPlayer(data);
+            player.AddHandCard(new List<uint> { 0x25, 0x03, 0x11, 0x03, 0x01 });
+            player.SortHandCardLine.Add(new List<uint> { 0x11, 0x25 });
+            List<global::LongCard.LongCard> sorted = player.SortHandCard();
+            Assert.Equal(new uint[] { 0x11, 0x25, 0x01, 0x03, 0x03 }, sorted.Select(c => c.card));
+            Assert.Equal(new uint[] { 0, 0, 1, 2, 3 }, sorted.Select(c => c.column));
+            Assert.Equal(new uint[] { 0, 1, 0, 0, 0 }, sorted.Select(c => c.row));
+            Assert.Equal(new uint[] { 0x01, 0x03, 0x03 }, player.SortHandCardNormal.Select(c => c.card));
+        }
+    }
+}
