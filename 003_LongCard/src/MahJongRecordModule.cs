@@ -14,12 +14,14 @@ public class MahJongRecordModule : BaseObject
     public void ParseRecordNodeList(MsgRecordNodeList RecordNode)
     {
         // 播放跨越场景切换 (开局节点创建回放场景), 所以节点对象不随场景销毁.
-        if (MahJongRecordNode.Instance == null)
+        // 每局一个新对象: 上一局没放完的节点与计时随旧对象销毁.
+        if (MahJongRecordNode.Instance != null)
         {
-            GameObject obj = new GameObject("MahJongRecordNode");
-            GameObject.DontDestroyOnLoad(obj);
-            obj.AddComponent<MahJongRecordNode>();
+            GameObject.Destroy(MahJongRecordNode.Instance.gameObject);
         }
+        GameObject obj = new GameObject("MahJongRecordNode");
+        GameObject.DontDestroyOnLoad(obj);
+        obj.AddComponent<MahJongRecordNode>();
         MahJongRecordNode.Instance.ParseRecordNodeList(RecordNode);
     }
 }
