@@ -25,12 +25,13 @@ public static class Player
         }
         Resources.Define("Prefab/MainGame", typeof(Game), typeof(WeChatLogin), typeof(GAMETimer.TimerManager));
         // What the RunFast table's prefab fields hold: the card prefabs, the menu background, the
-        // bottom seat the tools work on, the dissolve dialog's player cells.
+        // bottom seat the tools work on, the dissolve dialog's player cells, a room total's cell.
         Resources.Define("RFBaseSeats.mHandCardPrefab", typeof(RunFast.RFCardUIPanel), typeof(BoxCollider));
         Resources.Define("RFBaseSeats.mRiverPrefab", typeof(RunFast.RFCardUIPanel));
         Resources.Define("RFToolsList.mBackGround", typeof(BoxCollider));
         Resources.Define("RFToolsList.mSeatsBottom");
         Resources.Define("RunFastDissolveRoomGUI.mDissList");
+        Resources.Define("RunFastPrivateShowDownGUI.mCellGUIObj", typeof(RunFast.RunFastPrivateShowDownCellGUI));
         // The LongCard table's screen prefab and its menu background.
         Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI));
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));

@@ -4,8 +4,9 @@
 // ends with the showdown (RF_SD: each loser pays a point per card left, double with all cards
 // left). RF_CG starts the next hand, RF_BLC sends the table again, RF_RRM asks to dissolve and
 // RF_RE votes (RF_ORE the votes, RF_NRE a refusal); when all agree the room ends with the final
-// showdown. Players who share a host are reminded before the deal (RF_SGC) and continue (RF_CLR). A seat marked RunFastAuto is played by the stand-in: it plays the lowest play that beats
-// the last one (the lowest card when it leads), passes when it has none, and agrees to everything.
+// showdown. Players who share a host are reminded before the deal (RF_SGC) and continue (RF_CLR).
+// A seat marked RunFastAuto is played by the stand-in: it plays the lowest play that beats the last
+// one (the lowest card when it leads), passes when it has none, and agrees to everything.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,9 @@ namespace GameServer
         public long[] Scores;
         public long[] Last;
         public uint[] Bombs;
+        public long[] Best;
+        public uint[] Wins;
+        public uint[] Losses;
         public bool[] Passed;
         public int Turn;
         public int Lead = -1;
@@ -101,6 +105,9 @@ namespace GameServer
             hand.Scores = new long[n];
             hand.Last = new long[n];
             hand.Bombs = new uint[n];
+            hand.Best = new long[n];
+            hand.Wins = new uint[n];
+            hand.Losses = new uint[n];
             hand.Passed = new bool[n];
             hand.Cards = room.Players.Select(p => new List<uint>()).ToArray();
             return hand;
@@ -135,7 +142,6 @@ namespace GameServer
             int n = room.Players.Count;
             hand.Cards = new List<uint>[n];
             hand.Last = new long[n];
-            hand.Bombs = new uint[n];
             hand.Passed = new bool[n];
             deck = deck.OrderBy(c => mRandom.Next()).ToList();
             for (int i = 0; i < n; i++)
@@ -372,7 +378,12 @@ namespace GameServer
                 hand.Last[winner] += pay;
             }
             for (int i = 0; i < room.Players.Count; i++)
+            {
                 hand.Scores[i] += hand.Last[i];
+                hand.Best[i] = Math.Max(hand.Best[i], hand.Last[i]);
+                if (i == winner) hand.Wins[i]++;
+                else hand.Losses[i]++;
+            }
             hand.Played++;
             EndHand(room, hand, hand.Played >= room.Games);
         }
@@ -390,7 +401,7 @@ namespace GameServer
             {
                 data.player_list.Add(RunFastPlayer(room, i, true));
                 if (over)
-                    data.over_info.Add(new MsgRunFastGameOverInfo { role_id = room.Players[i].Player.pid, max_score = hand.Scores[i], zhadan_count = hand.Bombs[i] });
+                    data.over_info.Add(new MsgRunFastGameOverInfo { role_id = room.Players[i].Player.pid, max_score = hand.Best[i], zhadan_count = hand.Bombs[i], win_count = hand.Wins[i], lose_count = hand.Losses[i] });
             }
             foreach (Account seated in room.Players)
                 Send(seated.Conn, "RF_SD", data);

@@ -65,9 +65,11 @@ namespace LongCard.Tests
             return room;
         }
 
+        /// <summary>The program's player is to put out a card: its turn, a card more than sets of three.</summary>
         static bool MyTurn()
         {
-            return Scene.CurrActionUser == Me && Scene.mFSM.State.State == TMahJongState.TMahJongState_Action;
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            return Scene.CurrActionUser == Me && me != null && me.HandCard.Count % 3 == 2;
         }
 
         static bool Offered()

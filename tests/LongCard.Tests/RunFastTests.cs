@@ -124,6 +124,7 @@ namespace LongCard.Tests
             Assert.False(Host.Server.Rooms.ContainsKey(room));
             Host.Click(Host.Screen<RunFastShowDownGUI>().mButtonContinue.gameObject);
             Host.Until(() => Host.Screen<RunFastPrivateShowDownGUI>() != null, "the room's totals");
+            Assert.Equal(3, Host.Screen<RunFastPrivateShowDownGUI>().mCellGrid.GetComponentsInChildren<RunFastPrivateShowDownCellGUI>().Length);
             Host.Click(Host.Screen<RunFastPrivateShowDownGUI>().mButtonLeaveRoom.gameObject);
             Host.Until(Host.InHall, "the hall");
             b.Dispose();
