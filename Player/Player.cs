@@ -32,7 +32,7 @@ public static class Player
         Resources.Define("RFToolsList.mSeatsBottom");
         Resources.Define("RunFastDissolveRoomGUI.mDissList");
         Resources.Define("RunFastPrivateShowDownGUI.mCellGUIObj", typeof(RunFast.RunFastPrivateShowDownCellGUI));
-        // The LongCard table's screen prefab and its menu background.
+        // What the LongCard table's prefabs hold: the screen, menu, hand cards, showdown and dissolve rows.
         Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI));
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
         Resources.Define("LongCardToolslist.mDirectList");

@@ -537,6 +537,7 @@ public class Game : MonoBehaviour, IGame
         this.LoadModulesData(typeof(PrivateRoomModule));
         this.LoadModulesData(typeof(MahJong.MahJongRemind));
         this.LoadModulesData(typeof(RecordModule));
+        this.LoadModulesData(typeof(BackPackModule));
         this.LoadModulesData(typeof(ShopItemModule));
         this.LoadModulesData(typeof(SendThingsModule));
         this.LoadModulesData(typeof(MahJongRecordModule));

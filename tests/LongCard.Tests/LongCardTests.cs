@@ -46,7 +46,7 @@ namespace LongCard.Tests
         }
 
         /// <summary>From the hall: creates a LongCard room by its button; the stand-in fills the seats left.</summary>
-        static MsgMahJongRoom SitDown(bool cathectic, List<uint> deck = null, Action<ulong> join = null)
+        static MsgMahJongRoom SitDown(bool cathectic, List<uint> deck = null, Action<ulong> join = null, bool fill = true)
         {
             Host.EnterHall("1380000" + new System.Random().Next(1000, 10000));
             ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/3");
@@ -61,7 +61,7 @@ namespace LongCard.Tests
             MsgMahJongRoom room = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData;
             if (deck != null) Host.Server.LongCardStack.AddRange(deck);
             if (join != null) join(room.room_id);
-            Host.Server.FillLongCardSeats(room.room_id);
+            if (fill) Host.Server.FillLongCardSeats(room.room_id);
             return room;
         }
 
@@ -228,6 +228,17 @@ namespace LongCard.Tests
             Assert.Equal(TMahJongState.TMahJongState_Wait, Scene.mFSM.State.State);
             Host.Click(Host.Screen<LongCardRemindGUI>().mButtonContiniu.gameObject);
             other.Send("MJ_CLG");
+        }
+
+        [Fact]
+        public void AnActionBeforeTheFirstBrandIsDropped()
+        {
+            SitDown(false, fill: false);
+            new Notification("MJ_RA", null, new MsgUserAction { id = Me, card = 0x05, sub_money_id = Me }).Send();
+            Host.Frames(5);
+            Assert.Equal(0ul, Scene.CurrActionUser);
+            Assert.Empty(Scene.GetRolePlayer(Me).HandCard);
+            Assert.Equal(TMahJongState.TMahJongState_Wait, Scene.mFSM.State.State);
         }
 
         [Fact]

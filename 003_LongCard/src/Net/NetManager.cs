@@ -24,15 +24,15 @@ namespace Net
 
         /// <summary>
         /// Callbacks of different methods share a name, called in the order added (LongCardRemind
-        /// and MahJongRemind both take MJ_SGC); the same method again (a module loaded twice)
-        /// replaces itself.
+        /// and MahJongRemind both take MJ_SGC); the same method again (a module loaded twice) keeps
+        /// the first, the instance that ModuleManager keeps.
         /// </summary>
         public void AddCallback(string name, MsgHandler handler)
         {
             MsgHandler old;
             mCallbacks.TryGetValue(name, out old);
             foreach (Delegate d in old == null ? new Delegate[0] : old.GetInvocationList())
-                if (d.Method == handler.Method) old = (MsgHandler)Delegate.Remove(old, d);
+                if (d.Method == handler.Method) return;
             mCallbacks[name] = old + handler;
         }
 
