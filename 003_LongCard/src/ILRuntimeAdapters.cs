@@ -1,5 +1,5 @@
-// Stands in for the cross-binding adaptors from ILRuntime's demo that ILRTManager registers: hot-fix
-// classes that derive from MonoBehaviour live on an Adaptor component, and coroutines on IEnumerator.
+// The cross-binding adaptors that ILRTManager registers (the program's own, missing from the tree):
+// hot-fix classes that derive from MonoBehaviour live on an Adaptor component, and coroutines on IEnumerator.
 using System.Collections.Generic;
 using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
