@@ -415,7 +415,7 @@ public class Game : MonoBehaviour, IGame
         scene.FileName = Game.Instance.LoadingSceneFile.FileName;
 
         IsLoading = false;
-        new Notification("GAME_SCENE", this, scene.FileName).Send();
+        new Notification(NotificationNames.GAMESCENE_CHANGECOMPLETE, this, scene.FileName).Send();
     }
     
     private void HandleLoadCompleted(object sender, EventArgs e)

@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// 大厅场景 (LobbyGUI). 大厅的主界面在场景文件里; 载入时关掉上一个场景留下的界面 (Unity 换场景时
 /// 它们随场景销毁) 并告诉签到模块已进大厅, 释放时关掉大厅打开的房间对话框.
@@ -17,13 +15,7 @@ public class MainGameScene : BaseScene
     protected override void OnLoad()
     {
         UIManager.GetInstance().CloseMutexUI();
-        foreach (EnumUIType ui in Enum.GetValues(typeof(EnumUIType)))
-        {
-            if (ui != EnumUIType.UpdateGUI)
-            {
-                UIManager.GetInstance().CloseUI(ui);
-            }
-        }
+        UIManager.GetInstance().CloseGameUI();
         // 签到奖励到了并且进了大厅, 两者都满足时签到界面才打开.
         ModuleManager.Instance.GetModule<SignInModule>().RefreshSignInState(SignInState.EnterHallGUI);
         base.OnLoad();

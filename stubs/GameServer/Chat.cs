@@ -21,8 +21,7 @@ namespace GameServer
             if (room == null)
                 return;
             chat.pid = conn.Account.Player.pid;
-            foreach (Account player in room.Players)
-                if (player.Conn != null) Send(player.Conn, "CR", chat);
+            SendAll(room, "CR", chat);
         }
 
         [Msg("CPMD")]

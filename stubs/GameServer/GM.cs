@@ -30,21 +30,9 @@ namespace GameServer
             MsgUpdateValue command = Read<MsgUpdateValue>(msg);
             if (command.str_0 != "AddItem")
                 return;
-            Dictionary<uint, MsgItem> items;
-            if (!mItems.TryGetValue(conn.Account, out items))
-                mItems[conn.Account] = items = new Dictionary<uint, MsgItem>();
-            MsgItem item;
-            if (!items.TryGetValue((uint)command.ext32_0, out item))
-            {
-                item = new MsgItem();
-                item.item_id = (uint)command.ext32_0;
-                item.template_id = (uint)command.ext32_0;
-                items[item.template_id] = item;
-            }
+            MsgItem item = Item(conn.Account, (uint)command.ext32_0);
             item.num += (uint)command.ext32_1;
-            MsgItemCont cont = new MsgItemCont();
-            cont.msg_item.Add(item);
-            Send(conn, "RefreshItem", cont);
+            SendItems(conn.Account, item);
         }
     }
 }

@@ -99,7 +99,7 @@ namespace GameServer
                 text = LoginAnswer(form["usr"], form.GetValueOrDefault("pwd"));
             }
             else if (cmd == "hl") text = BannerAnswer();
-            else if (cmd == "scroll_img") text = ScrollAnswer(site);
+            else if (cmd == "scroll_img") text = PictureAnswer(site, "scroll", "OpenGUI", ((int)EnumUIType.ShopGUI).ToString());
             else if (cmd == "inform")
             {
                 text = "[{\"view\":\"Notice\",\"text\":\"Welcome to the local game server.\",\"okurl\":\"\"},"
@@ -109,13 +109,15 @@ namespace GameServer
             {
                 text = "[{\"view\":\"NoticeActivity\",\"text\":\"Invite a friend to a private room.\",\"okurl\":\"\"}]";
             }
-            else if (cmd == "activity_img" || cmd == "share_img")
-            {
-                string view = cmd == "activity_img" ? "activity" : "share";
-                text = "[{\"id\":\"1\",\"view\":\"" + view + "\",\"md5\":\"" + Convert.ToHexStringLower(MD5.HashData(Picture))
-                    + "\",\"click\":\"\",\"url\":\"" + site + "/img/" + view + "1.png\",\"param\":\"\",\"opentime\":\"0\",\"closetime\":\"2000000000\"}]";
-            }
+            else if (cmd == "activity_img" || cmd == "share_img") text = PictureAnswer(site, cmd == "activity_img" ? "activity" : "share", "", "");
             return text == null ? null : Encoding.UTF8.GetBytes(text);
+        }
+
+        /// <summary>A picture config (scroll_img: the hall's banner that opens the shop; activity_img, share_img) naming one picture.</summary>
+        private static string PictureAnswer(string site, string view, string click, string param)
+        {
+            return "[{\"id\":\"1\",\"view\":\"" + view + "\",\"md5\":\"" + Convert.ToHexStringLower(MD5.HashData(Picture))
+                + "\",\"click\":\"" + click + "\",\"url\":\"" + site + "/img/" + view + "1.png\",\"param\":\"" + param + "\",\"opentime\":\"0\",\"closetime\":\"2000000000\"}]";
         }
     }
 }

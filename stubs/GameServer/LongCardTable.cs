@@ -95,15 +95,15 @@ namespace GameServer
             room.Hand = hand;
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++)
-                    if (i != j && HostOf(room, i) != 0 && HostOf(room, i) == HostOf(room, j)) hand.Limit[i] = true;
+                    if (i != j && HostOf(room.Players[i]) != 0 && HostOf(room.Players[i]) == HostOf(room.Players[j])) hand.Limit[i] = true;
             if (hand.Limit.Contains(true)) SendHosts(room);
             else StartHand(room);
         }
 
-        private static uint HostOf(Room room, int seat)
+        /// <summary>The address the account connects from, 0 for a seat without a connection.</summary>
+        private static uint HostOf(Account account)
         {
-            Conn conn = room.Players[seat].Conn;
-            return conn == null ? 0 : BitConverter.ToUInt32(((System.Net.IPEndPoint)conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes(), 0);
+            return account.Conn == null ? 0 : BitConverter.ToUInt32(((System.Net.IPEndPoint)account.Conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes(), 0);
         }
 
         private void SendHosts(Room room)
@@ -119,7 +119,7 @@ namespace GameServer
                     if (room.Players[j].Conn == null) continue;
                     MsgRoleHost host = new MsgRoleHost();
                     host.role_id = Pid(room, j);
-                    host.host_id = HostOf(room, j);
+                    host.host_id = HostOf(room.Players[j]);
                     count.host_list.Add(host);
                 }
                 Send(room.Players[i].Conn, "MJ_SGC", count);
@@ -149,12 +149,6 @@ namespace GameServer
             hand.State = TMahJongState.TMahJongState_Cathitic;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
             for (int i = 0; i < 3; i++) if (room.Players[i].Conn == null) Cathectic(room, i, 0);
-        }
-
-        private void SendAll(Room room, string name, object payload)
-        {
-            foreach (Account seated in room.Players)
-                if (seated.Conn != null) Send(seated.Conn, name, payload);
         }
 
         private static ulong Pid(Room room, int seat)

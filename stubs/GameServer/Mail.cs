@@ -110,17 +110,7 @@ namespace GameServer
             }
             if (template > 0 && count > 0)
             {
-                Dictionary<uint, MsgItem> items;
-                if (!mItems.TryGetValue(account, out items))
-                    mItems[account] = items = new Dictionary<uint, MsgItem>();
-                MsgItem item;
-                if (!items.TryGetValue(template, out item))
-                {
-                    item = new MsgItem();
-                    item.item_id = template;
-                    item.template_id = template;
-                    items[template] = item;
-                }
+                MsgItem item = Item(account, template);
                 item.num += count;
                 reward.msg_item.Add(item);
             }

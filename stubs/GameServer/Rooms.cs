@@ -56,9 +56,14 @@ namespace GameServer
         /// <summary>The room cards the account holds.</summary>
         public uint RoomCards(Account account)
         {
-            Dictionary<uint, MsgItem> items;
-            MsgItem item;
-            return mItems.TryGetValue(account, out items) && items.TryGetValue(RoomCard, out item) ? item.num : 0;
+            return Item(account, RoomCard).num;
+        }
+
+        /// <summary>Sends to everyone seated who has a connection.</summary>
+        private void SendAll(Room room, string name, object payload)
+        {
+            foreach (Account seated in room.Players)
+                if (seated.Conn != null) Send(seated.Conn, name, payload);
         }
 
         public void SendError(Conn conn, TErrorType error)
@@ -66,8 +71,8 @@ namespace GameServer
             Send(conn, "ERR", (int)error);
         }
 
-        /// <summary>The room's snapshot for one seat, sent as MJ_GI or RF_GI.</summary>
-        public void SendRoomInfo(Room room, Account to)
+        /// <summary>The room's snapshot for one seat, sent as MJ_GI or RF_GI (or the RunFast name given).</summary>
+        public void SendRoomInfo(Room room, Account to, string name = "RF_GI")
         {
             if (room.IsRunFast)
             {
@@ -82,7 +87,7 @@ namespace GameServer
                     info.player_list.Add(player);
                 }
                 RunFastRoomInfo(room, to, info);
-                Send(to.Conn, "RF_GI", info);
+                Send(to.Conn, name, info);
             }
             else
             {
@@ -127,11 +132,9 @@ namespace GameServer
         {
             if (RoomCards(account) < cards) return false;
             if (cards == 0) return true;
-            MsgItem item = mItems[account][RoomCard];
+            MsgItem item = Item(account, RoomCard);
             item.num -= (uint)cards;
-            MsgItemCont cont = new MsgItemCont();
-            cont.msg_item.Add(item);
-            Send(account.Conn, "RefreshItem", cont);
+            SendItems(account, item);
             return true;
         }
 
@@ -269,8 +272,7 @@ namespace GameServer
                 Send(conn, "LR", leaver);
                 return;
             }
-            foreach (Account seated in room.Players)
-                if (seated.Conn != null) Send(seated.Conn, "LR", leaver);
+            SendAll(room, "LR", leaver);
             room.Players.Remove(conn.Account);
             conn.Account.Player.room_idSpecified = false;
             if (!room.Players.Exists(p => p.Conn != null)) Rooms.Remove(room.Id);

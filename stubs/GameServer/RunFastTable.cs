@@ -10,7 +10,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Threading.Tasks;
 using Net;
 using SolnoVia;
@@ -51,8 +50,10 @@ namespace GameServer
         public void RunFastAutoPlay(ulong pid)
         {
             lock (this)
-                foreach (Account account in mAccounts.Values)
-                    if (account.Player != null && account.Player.pid == pid) account.RunFastAuto = true;
+            {
+                Account account = FindPlayer(pid);
+                if (account != null) account.RunFastAuto = true;
+            }
         }
 
         /// <summary>
@@ -70,11 +71,6 @@ namespace GameServer
             if (hand.Limit.Count == 0) Deal(room, hand);
             else
                 for (int i = 0; i < hosts.Count; i++) SendLimit(room, hand, i);
-        }
-
-        private static uint HostOf(Account account)
-        {
-            return BitConverter.ToUInt32(((IPEndPoint)account.Conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes(), 0);
         }
 
         private void SendLimit(Room room, RunFastHand hand, int seat)
@@ -316,8 +312,7 @@ namespace GameServer
             hand.Lead = seat;
             if (hand.LastType == 10) hand.Bombs[seat]++;
             Array.Clear(hand.Passed, 0, hand.Passed.Length);
-            foreach (Account seated in room.Players)
-                Send(seated.Conn, "RF_OC", OutCard(room, hand, seat, cards));
+            SendAll(room, "RF_OC", OutCard(room, hand, seat, cards));
             if (left.Count == 0) ShowDown(room, hand, seat);
             else NextTurn(room, hand, "RF_RA", seat);
             return true;
@@ -342,8 +337,7 @@ namespace GameServer
                 action.last_out_card.Add(new MsgRunFastCardInfo { card = card });
             for (int i = 0; i < room.Players.Count; i++)
                 action.player_list.Add(RunFastPlayer(room, i, false));
-            foreach (Account seated in room.Players)
-                Send(seated.Conn, name, action);
+            SendAll(room, name, action);
             AutoTurn(room, hand);
         }
 
@@ -403,8 +397,7 @@ namespace GameServer
                 if (over)
                     data.over_info.Add(new MsgRunFastGameOverInfo { role_id = room.Players[i].Player.pid, max_score = hand.Best[i], zhadan_count = hand.Bombs[i], win_count = hand.Wins[i], lose_count = hand.Losses[i] });
             }
-            foreach (Account seated in room.Players)
-                Send(seated.Conn, "RF_SD", data);
+            SendAll(room, "RF_SD", data);
             if (over) Rooms.Remove(room.Id);
             else
                 for (int i = 0; i < room.Players.Count; i++)
@@ -430,13 +423,7 @@ namespace GameServer
         {
             Room room = RoomOf(conn.Account);
             if (room == null || !room.IsRunFast) return;
-            MsgRunFastRoom info = new MsgRunFastRoom();
-            info.room_id = room.Id;
-            info.private_room = room.Rules;
-            for (int i = 0; i < room.Players.Count; i++)
-                info.player_list.Add(new MsgRunFastPlayer());
-            RunFastRoomInfo(room, conn.Account, info);
-            Send(conn, "RF_BLC", info);
+            SendRoomInfo(room, conn.Account, "RF_BLC");
         }
 
         [Msg("RF_RRM")]
@@ -470,8 +457,7 @@ namespace GameServer
             if (!agree)
             {
                 hand.Relieve = null;
-                foreach (Account seated in room.Players)
-                    Send(seated.Conn, "RF_NRE", new MsgInt { value = (long)room.Players[seat].Player.pid });
+                SendAll(room, "RF_NRE", new MsgInt { value = (long)room.Players[seat].Player.pid });
                 return;
             }
             hand.Relieve.Add(seat);
@@ -480,8 +466,7 @@ namespace GameServer
             MsgRoleStateCount votes = new MsgRoleStateCount();
             for (int i = 0; i < room.Players.Count; i++)
                 votes.role_state.Add(new MsgRoleState { role_id = room.Players[i].Player.pid, state = RunFastPlayer(room, i, false).state });
-            foreach (Account seated in room.Players)
-                Send(seated.Conn, "RF_ORE", votes);
+            SendAll(room, "RF_ORE", votes);
             if (hand.Relieve.Count == room.Players.Count) EndHand(room, hand, true);
         }
     }

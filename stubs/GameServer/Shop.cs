@@ -1,7 +1,6 @@
 // Stands in for the game server's shop (SHOP, BSI), bag (SICU, RefreshItem, gifts by TipItem),
-// seven-day sign-in (GR7D), bonus (GB, BM) and missions (SMD, SHARE, MDR), for the hall's banner
-// list (cmd=scroll_img), and for the billing service behind a money purchase (SBUY): the billing
-// stand-in answers unpaid unless a test sets Paid.
+// seven-day sign-in (GR7D), bonus (GB, BM) and missions (SMD, SHARE, MDR), and for the billing
+// service behind a money purchase (SBUY): the billing stand-in answers unpaid unless a test sets Paid.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -66,11 +65,6 @@ namespace GameServer
             return item;
         }
 
-        private Account AccountOf(ulong pid)
-        {
-            return mAccounts.Values.FirstOrDefault(a => a.Player != null && a.Player.pid == pid);
-        }
-
         /// <summary>
         /// The count of an item that the player holds (what its bag shows).
         /// </summary>
@@ -78,7 +72,7 @@ namespace GameServer
         {
             lock (this)
             {
-                Account account = AccountOf(pid);
+                Account account = FindPlayer(pid);
                 return account == null ? 0 : Item(account, template).num;
             }
         }
@@ -126,16 +120,6 @@ namespace GameServer
             Send(conn, "SICU", NetCrC32.crc32(0, bytes, (uint)bytes.Length), cont);
         }
 
-        /// <summary>
-        /// The hall's scrolling banners (cmd=scroll_img): one picture that opens the shop.
-        /// </summary>
-        private string ScrollAnswer(string site)
-        {
-            return "[{\"id\":\"1\",\"view\":\"scroll\",\"md5\":\"" + System.Convert.ToHexStringLower(System.Security.Cryptography.MD5.HashData(Picture))
-                + "\",\"click\":\"OpenGUI\",\"url\":\"" + site + "/img/scroll1.png\",\"param\":\"" + (int)EnumUIType.ShopGUI
-                + "\",\"opentime\":\"0\",\"closetime\":\"2000000000\"}]";
-        }
-
         [Msg("SICU")]
         private void Bag(Conn conn, Message msg)
         {
@@ -167,7 +151,7 @@ namespace GameServer
         {
             lock (this)
             {
-                Account account = AccountOf(pid);
+                Account account = FindPlayer(pid);
                 (uint cards, long money) goods;
                 if (!Paid || account == null || !Goods.TryGetValue(goodsId, out goods))
                     return false;
@@ -211,7 +195,7 @@ namespace GameServer
         private void Gift(Conn conn, Message msg)
         {
             MsgTipItem tip = Read<MsgTipItem>(msg);
-            List<Account> receivers = tip.rec_pids.Select(AccountOf).Where(a => a != null).ToList();
+            List<Account> receivers = tip.rec_pids.Select(FindPlayer).Where(a => a != null).ToList();
             MsgItem item = Item(conn.Account, tip.template_id);
             uint count = tip.count * (uint)receivers.Count;
             if (receivers.Count == 0 || item.num < count || count == 0)

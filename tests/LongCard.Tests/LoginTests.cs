@@ -134,8 +134,7 @@ namespace LongCard.Tests
 
         static UpdateGUI LoginScreen()
         {
-            LoginModule login = null;
-            Host.Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            Host.UntilLogin();
             UpdateGUI update = Host.Screen<UpdateGUI>();
             Host.Until(() => update.mWeChatLoginButton.alpha == 1, "the login button");
             return update;

@@ -49,9 +49,7 @@ namespace LongCard.Tests
         static MsgMahJongRoom SitDown(bool cathectic, List<uint> deck = null, Action<ulong> join = null, bool fill = true)
         {
             Host.EnterHall("1380000" + new System.Random().Next(1000, 10000));
-            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/3");
-            BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
-            Host.Until(() => pack.GetItemCount(5009001) == 3, "room cards");
+            Host.AddRoomCards(3);
             UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
             Host.Frames(5);
             PrivateRoomModule rooms = ModuleManager.Instance.GetModule<PrivateRoomModule>();

@@ -9,22 +9,6 @@ namespace LongCard.Tests
     // Issue 12: the profile, a new name, head and signature, phone binding, settings, help and rules.
     public class ProfileTests
     {
-        /// <summary>The messages the program shows ("board_message") from now on.</summary>
-        static List<string> Messages()
-        {
-            var shown = new List<string>();
-            MessageController.Instance.AddNotification("board_message", n => shown.Add(n.Content as string));
-            return shown;
-        }
-
-        static T Open<T>(EnumUIType type) where T : Component
-        {
-            UIManager.GetInstance().OpenUI(type);
-            T screen = null;
-            Host.Until(() => (screen = Host.Screen<T>()) != null, type.ToString());
-            return screen;
-        }
-
         static string Msg(int id)
         {
             return MessageConfig.Instance.GetString(id);
@@ -35,7 +19,7 @@ namespace LongCard.Tests
         {
             Host.EnterHall("13800120001");
             MsgPlayerInfo player = Host.Server.AccountOf("13800120001").Player;
-            PlayerGUI gui = Open<PlayerGUI>(EnumUIType.PlayerGUI);
+            PlayerGUI gui = Host.Open<PlayerGUI>(EnumUIType.PlayerGUI);
             Host.Until(() => gui.mLabelName.text == player.name, "the name shown");
             Assert.Equal(player.pid.ToString(), gui.mLabelID.text);
             Host.Until(() => gui.mLabelIP.text == "127.0.0.1", "the address shown after the answer");
@@ -48,23 +32,23 @@ namespace LongCard.Tests
         {
             Host.EnterHall("13800120002");
             PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
-            ChangeNameGUI name = Open<ChangeNameGUI>(EnumUIType.ChangeNameGUI);
+            ChangeNameGUI name = Host.Open<ChangeNameGUI>(EnumUIType.ChangeNameGUI);
             name.mLabelInput.text = "新名字";
             Host.Click(name.mButtonOK.gameObject);
             Host.Until(() => data.NAME == "新名字", "the new name");
             Assert.Null(Host.Screen<ChangeNameGUI>());
             Assert.Equal("新名字", Host.Server.AccountOf("13800120002").Player.name);
 
-            ChangeHeadGUI head = Open<ChangeHeadGUI>(EnumUIType.ChangeHeadGUI);
+            ChangeHeadGUI head = Host.Open<ChangeHeadGUI>(EnumUIType.ChangeHeadGUI);
             Host.Click(head.mTables[0].transform.GetChild(2).gameObject);
             Host.Click(head.mButtonOK.gameObject);
             Host.Until(() => data.PORTRAITID == 2, "the new head");
-            head = Open<ChangeHeadGUI>(EnumUIType.ChangeHeadGUI);
+            head = Host.Open<ChangeHeadGUI>(EnumUIType.ChangeHeadGUI);
             Assert.True(head.mTables[0].transform.GetChild(2).GetComponent<TextureChangeHeadCell>().mToggleCheck.value);
             Host.Click(head.mButtonReturn.gameObject);
 
-            List<string> shown = Messages();
-            ChangeSigNatureGUI sig = Open<ChangeSigNatureGUI>(EnumUIType.ChangeSigNatureGUI);
+            List<string> shown = Host.Messages();
+            ChangeSigNatureGUI sig = Host.Open<ChangeSigNatureGUI>(EnumUIType.ChangeSigNatureGUI);
             sig.mLabelInput.text = "今天手气好";
             Host.Click(sig.mButtonOK.gameObject);
             Host.Until(() => data.SIGNATURE == "今天手气好", "the new signature");
@@ -77,8 +61,8 @@ namespace LongCard.Tests
             Host.EnterHall("13800120003");
             PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
             string before = data.NAME;
-            List<string> shown = Messages();
-            ChangeNameGUI gui = Open<ChangeNameGUI>(EnumUIType.ChangeNameGUI);
+            List<string> shown = Host.Messages();
+            ChangeNameGUI gui = Host.Open<ChangeNameGUI>(EnumUIType.ChangeNameGUI);
             gui.mLabelInput.text = "";
             Host.Click(gui.mButtonOK.gameObject);
             Assert.Equal(Msg(16), shown.Last());
@@ -99,7 +83,7 @@ namespace LongCard.Tests
             Host.Until(() => data.NAME == "abcdefghijkl", "a name of 12 bytes");
 
             // The signature has the same checks, with note_max_long 60.
-            ChangeSigNatureGUI sig = Open<ChangeSigNatureGUI>(EnumUIType.ChangeSigNatureGUI);
+            ChangeSigNatureGUI sig = Host.Open<ChangeSigNatureGUI>(EnumUIType.ChangeSigNatureGUI);
             sig.mLabelInput.text = "";
             Host.Click(sig.mButtonOK.gameObject);
             Assert.Equal(Msg(16), shown.Last());
@@ -117,8 +101,8 @@ namespace LongCard.Tests
         {
             Host.EnterHall("13800120004");
             GameServer.Account account = Host.Server.AccountOf("13800120004");
-            List<string> shown = Messages();
-            BindingPhoneGUI gui = Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
+            List<string> shown = Host.Messages();
+            BindingPhoneGUI gui = Host.Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
             gui.mLabelInputPhone.text = "13912340004";
             Host.Click(gui.mButtonGetYanZhengMa.gameObject);
             Host.Until(() => !gui.mButtonGetYanZhengMa.isEnabled, "the code sent");
@@ -141,8 +125,8 @@ namespace LongCard.Tests
         public void BindingRefusesBadInputAndASecondBinding()
         {
             Host.EnterHall("13800120005");
-            List<string> shown = Messages();
-            BindingPhoneGUI gui = Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
+            List<string> shown = Host.Messages();
+            BindingPhoneGUI gui = Host.Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
             foreach (string phone in new[] { "1234", "12912345678", "139123456789" })
             {
                 gui.mLabelInputPhone.text = phone;
@@ -169,7 +153,7 @@ namespace LongCard.Tests
             Host.Until(() => Host.Screen<BindingPhoneGUI>() == null, "the phone bound");
 
             // The account is bound now: a second binding is refused with the program's message.
-            gui = Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
+            gui = Host.Open<BindingPhoneGUI>(EnumUIType.BindingPhoneGUI);
             gui.mLabelInputPhone.text = "13912340006";
             Host.Click(gui.mButtonGetYanZhengMa.gameObject);
             Host.Until(() => Host.Server.SmsSent("13912340006") != null, "the second code sent");
@@ -185,7 +169,7 @@ namespace LongCard.Tests
         public void SettingsAreKeptAcrossARestart()
         {
             string data = Host.EnterHall("13800120007");
-            SettingGUI gui = Open<SettingGUI>(EnumUIType.SettingGUI);
+            SettingGUI gui = Host.Open<SettingGUI>(EnumUIType.SettingGUI);
             bool music = gui.mToggleMusic.value, sound = gui.mToggleSoundEffict.value;
             Host.Click(gui.mToggleMusic.gameObject);
             Host.Click(gui.mToggleSoundEffict.gameObject);
@@ -195,11 +179,10 @@ namespace LongCard.Tests
             Host.Until(() => Host.Screen<SettingGUI>() == null, "closed");
 
             Host.Restart(data);
-            LoginModule login = null;
-            Host.Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            LoginModule login = Host.UntilLogin();
             login.PhoneAccount(GameConfig.Instance.GetGameUrl().login_url, "13800120007", "123456");
             Host.Until(Host.InHall, "the hall again");
-            gui = Open<SettingGUI>(EnumUIType.SettingGUI);
+            gui = Host.Open<SettingGUI>(EnumUIType.SettingGUI);
             Assert.Equal(!music, gui.mToggleMusic.value);
             Assert.Equal(!sound, gui.mToggleSoundEffict.value);
             Assert.True(gui.mToggleHaiMen.value);
@@ -215,7 +198,7 @@ namespace LongCard.Tests
             Host.EnterHall("13800120008");
             string help = ClientConfig.Instance.GetDocString(11).Replace("\\n", "\n");
             Assert.StartsWith("常见问题", help);
-            GameHelpGUI gui = Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
+            GameHelpGUI gui = Host.Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
             Assert.True(gui.mQidong.activeSelf);
             Assert.False(gui.mRunfast.activeSelf);
             Assert.Equal(help, gui.mLabelCommonError.text);
@@ -230,20 +213,20 @@ namespace LongCard.Tests
 
             // The tab kept in SettingModule is the one the help screen opens on.
             ModuleManager.Instance.GetModule<SettingModule>().TABTPYE = EnumGameHelpTab.NanJingMahjong;
-            gui = Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
+            gui = Host.Open<GameHelpGUI>(EnumUIType.GameHelpGUI);
             Assert.True(gui.mRunfast.activeSelf);
             Assert.False(gui.mQidong.activeSelf);
             Host.Click(gui.mButtonReturn.gameObject);
             Host.Until(() => Host.Screen<GameHelpGUI>() == null, "help closed again");
 
-            AboutUsGUI about = Open<AboutUsGUI>(EnumUIType.AboutUsGUI);
+            AboutUsGUI about = Host.Open<AboutUsGUI>(EnumUIType.AboutUsGUI);
             Assert.Equal(ClientConfig.Instance.GetDocString(3).Replace("\\n", "\n"), about.mLabelAboutUs.text);
             Host.Click(about.mButtonReturn.gameObject);
             Host.Until(() => Host.Screen<AboutUsGUI>() == null, "about closed");
 
             // Feedback: an empty message is refused; a message reaches the server and is thanked for.
-            List<string> shown = Messages();
-            CallQQGUI feedback = Open<CallQQGUI>(EnumUIType.CallQQGUI);
+            List<string> shown = Host.Messages();
+            CallQQGUI feedback = Host.Open<CallQQGUI>(EnumUIType.CallQQGUI);
             Assert.Equal(ClientConfig.Instance.GetDocString(6).Replace("\\n", "\n"), feedback.mLabelContent.text);
             Host.Click(feedback.mButtonOK.gameObject);
             Assert.Equal(Msg(47), shown.Last());
@@ -253,10 +236,10 @@ namespace LongCard.Tests
             Assert.Equal(Msg(98), shown.Last());
             Assert.Equal("房间号输入后没反应", Host.Server.Feedback.Last());
 
-            MahJongRuleGUI longCard = Open<MahJongRuleGUI>(EnumUIType.MahJongRuleGUI);
+            MahJongRuleGUI longCard = Host.Open<MahJongRuleGUI>(EnumUIType.MahJongRuleGUI);
             Assert.Equal(ClientConfig.Instance.GetDesString("CP_1").Replace("\\n", "\n"), longCard.mLabelDescription.text);
             Host.Click(longCard.mButtonClose.gameObject);
-            RunFastRuleGUI runFast = Open<RunFastRuleGUI>(EnumUIType.RunFastRuleGUI);
+            RunFastRuleGUI runFast = Host.Open<RunFastRuleGUI>(EnumUIType.RunFastRuleGUI);
             Assert.Equal(ClientConfig.Instance.GetDesString("RF_QD").Replace("\\n", "\n"), runFast.mLabelDescription.text);
             Assert.NotEqual(longCard.mLabelDescription.text, runFast.mLabelDescription.text);
             Host.Click(runFast.mButtonClose.gameObject);
@@ -271,9 +254,7 @@ namespace LongCard.Tests
             {
                 Host.EnterHall("13800120009");
                 PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
-                BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
-                ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/2");
-                Host.Until(() => pack.GetItemCount(5009001) == 2, "the room cards");
+                Host.AddRoomCards(2);
                 PrivateRoomModule rooms = ModuleManager.Instance.GetModule<PrivateRoomModule>();
                 rooms.ResetData();
                 rooms.CreateRoom();

@@ -109,10 +109,8 @@ namespace LongCard.Tests
         public void AHandPlayedAtTheTableIsKeptAndPlayedBack()
         {
             Host.EnterHall("13800009102");
-            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/1");
-            Host.Until(() => ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(5009001) == 1, "a room card");
-            UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
-            Host.Until(() => Host.Screen<CreateMahJongPrivateRoomGUI>() != null, "the create screen");
+            Host.AddRoomCards(1);
+            Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI);
             // No cathectic: the hand is dealt at once.
             PrivateRoomModule rooms = ModuleManager.Instance.GetModule<PrivateRoomModule>();
             if (rooms.IsCath) rooms.SetCath();

@@ -15,21 +15,13 @@ namespace LongCard.Tests
         static string HallWithCards(string usr, int cards)
         {
             string data = Host.EnterHall(usr);
-            BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
-            if (cards > 0)
-            {
-                ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/" + RoomCard + "/" + cards);
-                Host.Until(() => pack.GetItemCount(RoomCard) == cards, "the room cards");
-            }
+            if (cards > 0) Host.AddRoomCards(cards);
             return data;
         }
 
         static CreateMahJongPrivateRoomGUI OpenCreate()
         {
-            UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
-            CreateMahJongPrivateRoomGUI create = null;
-            Host.Until(() => (create = Host.Screen<CreateMahJongPrivateRoomGUI>()) != null, "the create-room screen");
-            return create;
+            return Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI);
         }
 
         /// <summary>Types the number on the join keypad (its ten keys are the prefab's art: key i is child i).</summary>
@@ -44,13 +36,6 @@ namespace LongCard.Tests
             foreach (char digit in number.ToString("D6"))
                 Host.Click(join.mNumberKeys.transform.GetChild(digit - '0').gameObject);
             return join;
-        }
-
-        static List<string> Tips()
-        {
-            List<string> tips = new List<string>();
-            MessageController.Instance.AddNotification("board_message", n => tips.Add((string)n.Content));
-            return tips;
         }
 
         static ulong CreateByClient(TestClient client, string kind, uint consume)
@@ -136,8 +121,7 @@ namespace LongCard.Tests
             Host.Until(() => Game.Instance.CurScene is global::LongCard.LongCardGameScenes, "the LongCard table");
             ulong number = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id;
             Host.Restart(data);
-            LoginModule login = null;
-            Host.Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            LoginModule login = Host.UntilLogin();
             login.PhoneAccount(GameConfig.Instance.GetGameUrl().login_url, "13800000606", "123456");
             Host.Until(() => Game.Instance.CurScene is global::LongCard.LongCardGameScenes && !Game.Instance.IsLoading, "the table again");
             Assert.Equal(number, ((global::LongCard.LongCardGameScenes)Game.Instance.CurScene).CurrRoomId);
@@ -173,7 +157,7 @@ namespace LongCard.Tests
             other.Send("EPR", new MsgEnterPrivateRoom { room_id = full });
             other.Wait("RF_GI");
             HallWithCards("13800000604", 0);
-            List<string> tips = Tips();
+            List<string> tips = Host.Messages();
 
             JoinPrivateRoomGUI join = TypeRoomNumber(full);
             Host.Until(() => tips.Contains("房间人数已满"), "the full-room message");
@@ -191,7 +175,7 @@ namespace LongCard.Tests
         public void CreatingWithoutRoomCardsOpensTheCardShop()
         {
             HallWithCards("13800000605", 0);
-            List<string> tips = Tips();
+            List<string> tips = Host.Messages();
             Host.Click(OpenCreate().mLongCardComponent.mButtonCreateRoom.gameObject);
             Host.Until(() => tips.Contains("房卡不足"), "the no-cards message");
             Assert.True(UIManager.GetInstance().IsOPenState(EnumUIType.BuyRoomCardGUI));

@@ -12,9 +12,7 @@ namespace LongCard.Tests
         static RunFastGameScene Table(string usr, out TestClient b, out TestClient c, bool cPlays = false)
         {
             Host.EnterHall(usr);
-            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/3");
-            BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
-            Host.Until(() => pack.GetItemCount(5009001) == 3, "room cards");
+            Host.AddRoomCards(3);
             UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
             Host.Frames(5);
             Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mComponent.mButtonCreateRoom.gameObject);

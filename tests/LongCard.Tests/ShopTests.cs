@@ -34,14 +34,6 @@ namespace LongCard.Tests
             lock (Messages) return Messages.Contains(text);
         }
 
-        static T Open<T>(EnumUIType type) where T : BaseUI
-        {
-            UIManager.GetInstance().OpenUI(type);
-            T screen = null;
-            Host.Until(() => (screen = Host.Screen<T>()) != null, type.ToString());
-            return screen;
-        }
-
         static int Cards()
         {
             return ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(RoomCard);
@@ -50,7 +42,7 @@ namespace LongCard.Tests
         /// <summary>A GM command typed in the GM screen and sent by its OK button.</summary>
         static void Gm(string command)
         {
-            GMGUI gm = Open<GMGUI>(EnumUIType.GMGUI);
+            GMGUI gm = Host.Open<GMGUI>(EnumUIType.GMGUI);
             gm.mInputCommand.value = command;
             Host.Click(gm.mButtonOK.gameObject);
         }
@@ -198,7 +190,7 @@ namespace LongCard.Tests
             {
                 Hall();
                 // What ShowLog's button opens.
-                DebugGUI debug = Open<DebugGUI>(EnumUIType.DebugGUI);
+                DebugGUI debug = Host.Open<DebugGUI>(EnumUIType.DebugGUI);
                 Assert.Contains("接收玩家登录信息.", debug.mLabelLog.text);
             }
             finally

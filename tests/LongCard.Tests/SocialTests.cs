@@ -29,11 +29,8 @@ namespace LongCard.Tests
         public void TableChatRoundTrip()
         {
             Host.EnterHall("13800001005");
-            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/5009001/1");
-            Host.Until(() => ModuleManager.Instance.GetModule<BackPackModule>().GetItemCount(5009001) == 1, "a room card");
-            UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
-            Host.Until(() => Host.Screen<CreateMahJongPrivateRoomGUI>() != null, "the create screen");
-            Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mLongCardComponent.mButtonCreateRoom.gameObject);
+            Host.AddRoomCards(1);
+            Host.Click(Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI).mLongCardComponent.mButtonCreateRoom.gameObject);
             Host.Until(() => Game.Instance.CurScene is LongCardGameScenes, "the table");
             using (TestClient other = new TestClient("chat-b"))
             {
@@ -163,9 +160,7 @@ namespace LongCard.Tests
         public void RecordListAndAHandPlayedBack()
         {
             Host.EnterHall("13800001003");
-            UIManager.GetInstance().OpenUI(EnumUIType.HallRecordGUI);
-            HallRecordGUI screen = null;
-            Host.Until(() => (screen = Host.Screen<HallRecordGUI>()) != null, "record screen");
+            HallRecordGUI screen = Host.Open<HallRecordGUI>(EnumUIType.HallRecordGUI);
             UntilNotified("REFRESH_RECORD_INFO", () => { });
             Assert.Equal(0, screen.mRecordGrid.transform.childCount);
             UIManager.GetInstance().CloseUI(EnumUIType.HallRecordGUI);

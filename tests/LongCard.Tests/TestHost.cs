@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -74,13 +75,20 @@ namespace LongCard.Tests
         public static string EnterHall(string usr = null)
         {
             string data = Start();
-            LoginModule login = null;
-            Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            LoginModule login = UntilLogin();
             string url = GameConfig.Instance.GetGameUrl().login_url;
             if (usr == null) login.GuestAccount(url);
             else login.PhoneAccount(url, usr, "123456");
             UntilHall();
             return data;
+        }
+
+        /// <summary>Runs frames until the login screen is up (the account check done); returns the login module.</summary>
+        public static LoginModule UntilLogin()
+        {
+            LoginModule login = null;
+            Until(() => (login = ModuleManager.Instance.GetModule<LoginModule>()) != null && login.LoginState == GameLoginState.CHECKDBACC, "the login screen");
+            return login;
         }
 
         /// <summary>
@@ -124,6 +132,31 @@ namespace LongCard.Tests
         public static T Screen<T>() where T : Component
         {
             return UnityEngine.Object.FindObjectOfType<T>();
+        }
+
+        /// <summary>Opens the screen of that type and runs frames until it is up.</summary>
+        public static T Open<T>(EnumUIType type) where T : Component
+        {
+            UIManager.GetInstance().OpenUI(type);
+            T screen = null;
+            Until(() => (screen = Screen<T>()) != null, type.ToString());
+            return screen;
+        }
+
+        /// <summary>The messages the program shows ("board_message") from now on.</summary>
+        public static List<string> Messages()
+        {
+            var shown = new List<string>();
+            MessageController.Instance.AddNotification("board_message", n => shown.Add(n.Content as string));
+            return shown;
+        }
+
+        /// <summary>Gives the player (who has none) that many room cards by the program's GM command.</summary>
+        public static void AddRoomCards(int cards)
+        {
+            BackPackModule pack = ModuleManager.Instance.GetModule<BackPackModule>();
+            ModuleManager.Instance.GetModule<GMModule>().IWantAddSomeThings("AddItem/" + GameServer.Server.RoomCard + "/" + cards);
+            Until(() => pack.GetItemCount((int)GameServer.Server.RoomCard) == cards, "the room cards");
         }
     }
 }

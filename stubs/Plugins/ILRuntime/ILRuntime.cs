@@ -1,7 +1,7 @@
 // Stands in for ILRuntime, the IL interpreter that runs the hot-fix assembly, and for the parts of
 // Mono.Cecil it brings: the calls ILRTManager makes. Here the hot-fix assembly is loaded into the
 // real runtime (Assembly.Load) and its methods are called by reflection, so nothing is interpreted:
-// delegate, adaptor and CLR-redirection registrations are kept but nothing needs them.
+// delegate, adaptor and CLR-redirection registrations are taken and dropped, as nothing needs them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -120,24 +120,19 @@ namespace ILRuntime.Runtime.Enviorment
 
     public class DelegateManager
     {
-        readonly List<Type> m_Delegates = new List<Type>();
-        readonly Dictionary<Type, Func<Delegate, Delegate>> m_Convertors = new Dictionary<Type, Func<Delegate, Delegate>>();
+        public void RegisterMethodDelegate<T1>() { }
+        public void RegisterMethodDelegate<T1, T2>() { }
+        public void RegisterMethodDelegate<T1, T2, T3, T4>() { }
+        public void RegisterFunctionDelegate<TResult>() { }
+        public void RegisterFunctionDelegate<T1, TResult>() { }
+        public void RegisterFunctionDelegate<T1, T2, TResult>() { }
 
-        public void RegisterMethodDelegate<T1>() { m_Delegates.Add(typeof(Action<T1>)); }
-        public void RegisterMethodDelegate<T1, T2>() { m_Delegates.Add(typeof(Action<T1, T2>)); }
-        public void RegisterMethodDelegate<T1, T2, T3, T4>() { m_Delegates.Add(typeof(Action<T1, T2, T3, T4>)); }
-        public void RegisterFunctionDelegate<TResult>() { m_Delegates.Add(typeof(Func<TResult>)); }
-        public void RegisterFunctionDelegate<T1, TResult>() { m_Delegates.Add(typeof(Func<T1, TResult>)); }
-        public void RegisterFunctionDelegate<T1, T2, TResult>() { m_Delegates.Add(typeof(Func<T1, T2, TResult>)); }
-
-        public void RegisterDelegateConvertor<T>(Func<Delegate, Delegate> action) { m_Convertors[typeof(T)] = action; }
+        public void RegisterDelegateConvertor<T>(Func<Delegate, Delegate> action) { }
     }
 
     public class AppDomain
     {
         readonly Dictionary<string, IType> m_Types = new Dictionary<string, IType>();
-        readonly Dictionary<Type, CrossBindingAdaptor> m_Adaptors = new Dictionary<Type, CrossBindingAdaptor>();
-        readonly Dictionary<MethodBase, CLRRedirectionDelegate> m_Redirections = new Dictionary<MethodBase, CLRRedirectionDelegate>();
 
         public AppDomain()
         {
@@ -160,12 +155,9 @@ namespace ILRuntime.Runtime.Enviorment
                 m_Types[t.FullName] = new ILType(t);
         }
 
-        public void RegisterCrossBindingAdaptor(CrossBindingAdaptor adaptor) { m_Adaptors[adaptor.BaseCLRType] = adaptor; }
+        public void RegisterCrossBindingAdaptor(CrossBindingAdaptor adaptor) { }
 
-        public void RegisterCLRMethodRedirection(MethodBase mi, CLRRedirectionDelegate func)
-        {
-            if (mi != null) m_Redirections[mi] = func;
-        }
+        public void RegisterCLRMethodRedirection(MethodBase mi, CLRRedirectionDelegate func) { }
 
         /// <summary>Calls the method of that name on the loaded type; null when either is missing.</summary>
         public object Invoke(string type, string method, object instance, params object[] p)

@@ -104,9 +104,6 @@ namespace UnityEngine
             DestroyAll();
         }
 
-        public static void ApplicationFocus(bool focus) { SendToAll("OnApplicationFocus", focus); }
-        public static void ApplicationPause(bool pause) { SendToAll("OnApplicationPause", pause); }
-
         /// <summary>Destroys every object and clears all engine state so that a test can start over.</summary>
         public static void Reset()
         {
@@ -142,7 +139,7 @@ namespace UnityEngine
                 if (b.m_OnEnableCalled && !b.m_Destroyed)
                 {
                     MethodInfo m = FindMessage(b.GetType(), message);
-                    if (m != null) Call(b, m, m.GetParameters().Length == 1 ? new[] { arg } : null);
+                    if (m != null) Call(b, m, arg);
                 }
         }
 
@@ -167,20 +164,17 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Calls a behaviour's method; an exception is logged and the loop goes on.</summary>
-        internal static object Call(MonoBehaviour b, MethodInfo m, object[] args)
+        /// <summary>Calls a behaviour's method (with arg if it takes one); an exception is logged and the loop goes on.</summary>
+        internal static void Call(MonoBehaviour b, MethodInfo m, object arg)
         {
             try
             {
-                if (m.GetParameters().Length == 1 && args == null) args = new object[1];
-                object result = m.Invoke(b, BindingFlags.DoNotWrapExceptions, null, args, null);
+                object result = m.Invoke(b, BindingFlags.DoNotWrapExceptions, null, m.GetParameters().Length == 1 ? new[] { arg } : null, null);
                 if (result is IEnumerator && m.Name == "Start") b.StartCoroutine((IEnumerator)result);
-                return result;
             }
             catch (Exception e)
             {
                 Debug.LogException(e);
-                return null;
             }
         }
 
@@ -240,7 +234,8 @@ namespace UnityEngine
             if (obj == null) return;
             GameObject go = obj as GameObject;
             Component comp = obj as Component;
-            if ((go ?? (comp != null ? comp.gameObject : null)) is GameObject owner && owner.m_Asset && !allowDestroyingAssets)
+            GameObject owner = Object.GameObjectOf(obj);
+            if (owner != null && owner.m_Asset && !allowDestroyingAssets)
             {
                 Debug.LogError("Destroying assets is not permitted to avoid data loss.");
                 return;

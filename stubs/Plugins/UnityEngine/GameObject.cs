@@ -198,7 +198,7 @@ namespace UnityEngine
                 MethodInfo m = EngineLoop.FindMessage(b.GetType(), methodName);
                 if (m == null) continue;
                 any = true;
-                EngineLoop.Call(b, m, m.GetParameters().Length == 1 ? new[] { value } : null);
+                EngineLoop.Call(b, m, value);
             }
             return any;
         }

@@ -54,9 +54,12 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject go = target as GameObject ?? (target is Component ? ((Component)target).gameObject : null);
+            GameObject go = GameObjectOf(target);
             if (go != null) go.transform.root.gameObject.m_DontDestroy = true;
         }
+
+        /// <summary>The object itself, or the object a component is on.</summary>
+        internal static GameObject GameObjectOf(Object o) { return o as GameObject ?? (o is Component ? ((Component)o).gameObject : null); }
 
         public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 
@@ -102,7 +105,7 @@ namespace UnityEngine
         internal static Object Clone(Object original, Transform parent, bool worldStays, Vector3? position, Quaternion? rotation)
         {
             if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
-            GameObject src = original as GameObject ?? (original is Component ? ((Component)original).gameObject : null);
+            GameObject src = Object.GameObjectOf(original);
             if (src == null)
             {
                 Object o = original.CloneShallow();

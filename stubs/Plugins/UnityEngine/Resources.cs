@@ -16,13 +16,13 @@ namespace UnityEngine
 
         public byte[] bytes { get { return m_Bytes; } }
 
-        public string text
+        public string text { get { return Decode(m_Bytes); } }
+
+        /// <summary>UTF-8 text, without a byte order mark.</summary>
+        internal static string Decode(byte[] b)
         {
-            get
-            {
-                int skip = m_Bytes.Length >= 3 && m_Bytes[0] == 0xEF && m_Bytes[1] == 0xBB && m_Bytes[2] == 0xBF ? 3 : 0;
-                return Encoding.UTF8.GetString(m_Bytes, skip, m_Bytes.Length - skip);
-            }
+            int skip = b.Length >= 3 && b[0] == 0xEF && b[1] == 0xBB && b[2] == 0xBF ? 3 : 0;
+            return Encoding.UTF8.GetString(b, skip, b.Length - skip);
         }
 
         public override string ToString() { return text; }
@@ -107,6 +107,12 @@ namespace UnityEngine
             string name = path.Substring(path.LastIndexOf('/') + 1);
             // A folder path ("Prefab/Spine/RunFast/") names no asset.
             if (type == typeof(GameObject)) return name.Length == 0 ? null : BuildPrefab(path, name);
+            return NewAsset(type, name);
+        }
+
+        /// <summary>A blank asset of that type (null if the type cannot be made).</summary>
+        static Object NewAsset(Type type, string name)
+        {
             if (type.IsAbstract || type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null) return null;
             Object blank = (Object)Activator.CreateInstance(type, true);
             blank.name = name;
@@ -236,13 +242,7 @@ namespace UnityEngine
             Component back = outer.FindLast(o => type.IsInstanceOfType(o));
             if (back != null) return back;
             if (type.IsAbstract || type == typeof(Object)) return null;
-            if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
-            {
-                if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null) return null;
-                Object asset = (Object)Activator.CreateInstance(type, true);
-                asset.name = name;
-                return asset;
-            }
+            if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type)) return NewAsset(type, name);
             if (outer.Count > MaxDepth || ++nodes > MaxNodes) return null;
             GameObject child = new GameObject(name, true);
             child.transform.m_Parent = owner.transform;

@@ -73,15 +73,7 @@ namespace UnityEngine
         public string error { get { return m_Done ? m_Error : null; } }
         public byte[] bytes { get { return m_Done ? m_Bytes : new byte[0]; } }
 
-        public string text
-        {
-            get
-            {
-                byte[] b = bytes;
-                int skip = b.Length >= 3 && b[0] == 0xEF && b[1] == 0xBB && b[2] == 0xBF ? 3 : 0;
-                return Encoding.UTF8.GetString(b, skip, b.Length - skip);
-            }
-        }
+        public string text { get { return TextAsset.Decode(bytes); } }
 
         public Texture2D texture
         {
