@@ -1,8 +1,11 @@
 // Stands in for the game's web side (the server list, the login URL, the notice, invite and
 // picture configs): a small HTTP/1.1 server that answers origin-form requests and the proxy-form
-// ones ("GET http://host/path HTTP/1.1") that come through http_proxy, for any host.
+// ones ("GET http://host/path HTTP/1.1") that come through http_proxy, for any host, and the
+// CONNECT tunnels that https_proxy opens (their TLS ends here, see WeChat.cs).
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
@@ -20,15 +23,18 @@ namespace GameServer
         {
             try
             {
-                NetworkStream stream = new NetworkStream(socket);
-                StringBuilder head = new StringBuilder();
-                while (head.Length < 4 || head.ToString(head.Length - 4, 4) != "\r\n\r\n")
+                Stream stream = new NetworkStream(socket);
+                string[] lines = ReadHead(stream);
+                string scheme = "http";
+                if (lines[0].StartsWith("CONNECT "))
                 {
-                    int b = stream.ReadByte();
-                    if (b < 0) throw new Exception("closed");
-                    head.Append((char)b);
+                    stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n"));
+                    SslStream tls = new SslStream(stream);
+                    tls.AuthenticateAsServer(mCertificate);
+                    stream = tls;
+                    scheme = "https";
+                    lines = ReadHead(stream);
                 }
-                string[] lines = head.ToString().Split("\r\n");
                 string[] request = lines[0].Split(' ');
                 string host = "";
                 int length = 0;
@@ -42,7 +48,7 @@ namespace GameServer
                 }
                 byte[] body = new byte[length];
                 stream.ReadExactly(body);
-                Uri uri = new Uri(request[1].StartsWith("http://") ? request[1] : "http://" + host + request[1]);
+                Uri uri = new Uri(request[1].StartsWith("http://") ? request[1] : scheme + "://" + host + request[1]);
                 Dictionary<string, string> form = new Dictionary<string, string>();
                 foreach (string pair in (uri.Query.TrimStart('?') + "&" + Encoding.UTF8.GetString(body)).Split('&'))
                 {
@@ -64,6 +70,18 @@ namespace GameServer
             socket.Close();
         }
 
+        private static string[] ReadHead(Stream stream)
+        {
+            StringBuilder head = new StringBuilder();
+            while (head.Length < 4 || head.ToString(head.Length - 4, 4) != "\r\n\r\n")
+            {
+                int b = stream.ReadByte();
+                if (b < 0) throw new Exception("closed");
+                head.Append((char)b);
+            }
+            return head.ToString().Split("\r\n");
+        }
+
         private static string Unescape(string text)
         {
             return Uri.UnescapeDataString(text.Replace('+', ' '));
@@ -75,6 +93,7 @@ namespace GameServer
         private byte[] Answer(Uri uri, Dictionary<string, string> form, ref string type)
         {
             if (uri.Host == UpdateHost) return UpdateAnswer(uri);
+            if (uri.Host == WeChatHost && uri.AbsolutePath == "/sns/userinfo") return Encoding.UTF8.GetBytes(UserInfoAnswer(form));
             string site = "http://" + uri.Authority;
             string cmd;
             form.TryGetValue("cmd", out cmd);
@@ -96,7 +115,7 @@ namespace GameServer
             }
             else if (cmd == "login" && form.ContainsKey("usr"))
             {
-                text = LoginAnswer(form["usr"], form.GetValueOrDefault("pwd"));
+                text = LoginAnswer(form);
             }
             else if (cmd == "hl") text = BannerAnswer();
             else if (cmd == "scroll_img") text = PictureAnswer(site, "scroll", "OpenGUI", ((int)EnumUIType.ShopGUI).ToString());

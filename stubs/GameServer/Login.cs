@@ -1,5 +1,6 @@
 // Stands in for the game server: accounts, login, session and the player. An account is made
-// by its first login on the web side and has no player until CT_PLY.
+// by its first login on the web side and has no player until CT_PLY; a WeChat account is named by
+// its openid.
 using System;
 using System.Collections.Generic;
 using Net;
@@ -11,6 +12,7 @@ namespace GameServer
     {
         public string Usr;
         public string Pwd;
+        public bool WeChat;
         public ulong Session;
         public int Seed;
         public MsgPlayerInfo Player;
@@ -34,10 +36,18 @@ namespace GameServer
         /// <summary>
         /// The login URL's answer: "token:..." to send with LOGIN, "fz2:" and the time the ban
         /// ends for a banned account, or "Login Error." for a password other than the account's
-        /// first (a phone account's first login sets it).
+        /// first (a phone account's first login sets it), or a WeChat login (login_type 2) whose
+        /// access token WeChat's API (WeChat.cs) does not know for that openid.
         /// </summary>
-        private string LoginAnswer(string usr, string pwd)
+        private string LoginAnswer(Dictionary<string, string> form)
         {
+            string usr = form["usr"], pwd = form.GetValueOrDefault("pwd");
+            bool wechat = form.GetValueOrDefault("login_type") == ((int)LoginType.WeixinName).ToString();
+            if (wechat)
+            {
+                usr = form.GetValueOrDefault("openid");
+                if (cn.sharesdk.unity3d.ShareSDK.UserInfo(form.GetValueOrDefault("login_token"), usr) == null) return "Login Error.";
+            }
             lock (this)
             {
                 if (mBanned.Contains(usr))
@@ -50,6 +60,7 @@ namespace GameServer
                     account = new Account();
                     account.Usr = usr;
                     account.Pwd = pwd;
+                    account.WeChat = wechat;
                     mAccounts[usr] = account;
                 }
                 else if (account.Pwd != pwd)
@@ -88,6 +99,7 @@ namespace GameServer
         private void SyncData(Conn conn, Message msg)
         {
             Send(conn, "SyncTime", Now());
+            RecordAddress(conn);
             PlayerOnline(conn);
             if (conn.Account.Player == null)
                 Send(conn, "PLY_NULL");
@@ -110,6 +122,7 @@ namespace GameServer
                 player.create_time = (uint)Now();
                 account.Player = player;
             }
+            RecordAddress(conn);
             PlayerOnline(conn);
             Send(conn, "LPLY", account.Player);
         }

@@ -1,6 +1,6 @@
 // Stands in for the game server's player side: the player's own data (RSPI, DRKPI), name, head,
 // sex and signature (RN, RHP, RS, UDM; the client's location travels as the signature), other
-// players (ROPI, LK), experience (GiveExp: EXP, LVUP), the WeChat profile URL, and phone binding:
+// players (ROPI, LK), experience (GiveExp: EXP, LVUP), the WeChat profile URL (WeChat accounts), and phone binding:
 // the SMS URL "sends" a 4-digit code (kept here, SmsSent reads it), BMCA trades the right code for
 // a token, sms_bind binds the phone with that token, sms_bind_check tells whether it is bound;
 // the retmsg URL keeps the player's feedback.
@@ -52,12 +52,19 @@ namespace GameServer
             return null;
         }
 
+        /// <summary>Keeps the address the player connects from (at login, and when he asks his own data).</summary>
+        private void RecordAddress(Conn conn)
+        {
+            if (conn.Account.Player == null) return;
+            byte[] ip = ((System.Net.IPEndPoint)conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes();
+            conn.Account.Player.last_ip = (uint)(ip[0] << 24 | ip[1] << 16 | ip[2] << 8 | ip[3]);
+        }
+
         /// <summary>The answer carries the address the player connects from.</summary>
         [Msg("RSPI")]
         private void AskPlayer(Conn conn, Message msg)
         {
-            byte[] ip = ((System.Net.IPEndPoint)conn.Socket.RemoteEndPoint).Address.MapToIPv4().GetAddressBytes();
-            conn.Account.Player.last_ip = (uint)(ip[0] << 24 | ip[1] << 16 | ip[2] << 8 | ip[3]);
+            RecordAddress(conn);
             Send(conn, "RSPI", conn.Account.Player);
         }
 
@@ -152,7 +159,7 @@ namespace GameServer
                 Account account;
                 if (path.EndsWith("/wechat_info"))
                 {
-                    if (!mAccounts.TryGetValue(form.GetValueOrDefault("openid", ""), out account) || account.Player == null)
+                    if (!mAccounts.TryGetValue(form.GetValueOrDefault("openid", ""), out account) || !account.WeChat || account.Player == null)
                         return "{\"errcode\":40003}";
                     return "{\"nickname\":\"" + account.Player.name + "\",\"sex\":" + account.Player.sex + ",\"headimgurl\":\"" + site + "/head/" + account.Player.pid + ".png\"}";
                 }

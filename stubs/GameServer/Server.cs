@@ -66,6 +66,7 @@ namespace GameServer
             mTcp.Start();
             mHttp = new TcpListener(IPAddress.Loopback, httpPort);
             mHttp.Start();
+            MakeCertificate();
             Accept(mTcp, Serve);
             Accept(mHttp, ServeHttp);
         }

@@ -33,24 +33,25 @@ namespace LongCard.Tests
         }
 
         [Fact]
-        public void WeChatLoginIsKeptForNextStart()
+        public void NewWeChatUserReachesHallAndIsKeptForNextStart()
         {
-            string data = Host.EnterHall();
-            ulong pid = ModuleManager.Instance.GetModule<PlayerData>().PID;
-            Host.Restart(data);
+            string data = Host.Start();
             UpdateGUI update = LoginScreen();
             Hashtable user = new Hashtable();
-            user["token"] = "wx-token";
             user["openID"] = "wx-openid";
-            user["userName"] = "wx";
+            user["userName"] = "微信玩家";
             ShareSDK.Instance.SetAuthInfo(PlatformType.WeChat, user);
             Host.Click(update.mWeChatLoginButton.gameObject);
+            // A new account: the player is made with the nickname that WeChat's API answers the issued token.
             Host.UntilHall();
+            PlayerData player = ModuleManager.Instance.GetModule<PlayerData>();
+            ulong pid = player.PID;
+            Assert.Equal("微信玩家", player.NAME);
             // The next start has no sign-in: the account comes from the local database.
             Host.Restart(data);
             Host.UntilHall();
             Assert.Equal(pid, ModuleManager.Instance.GetModule<PlayerData>().PID);
-            Assert.Equal("wx-token", db.UnityDBCS.GetInstance().GetLoginTable().Acc);
+            Assert.Equal((int)PlatformType.WeChat, db.UnityDBCS.GetInstance().GetLoginTable().ChannelID);
         }
 
         [Fact]

@@ -38,6 +38,11 @@ namespace LongCard.Tests
             Host.Until(() => data.NAME == "新名字", "the new name");
             Assert.Null(Host.Screen<ChangeNameGUI>());
             Assert.Equal("新名字", Host.Server.AccountOf("13800120002").Player.name);
+            // Not a WeChat account: the profile screen shows the new name, not a WeChat profile's.
+            PlayerGUI info = Host.Open<PlayerGUI>(EnumUIType.PlayerGUI);
+            Host.Frames(30);
+            Assert.Equal("新名字", info.mLabelName.text);
+            Host.Click(info.mButtonCloseUI.gameObject);
 
             ChangeHeadGUI head = Host.Open<ChangeHeadGUI>(EnumUIType.ChangeHeadGUI);
             Host.Click(head.mTables[0].transform.GetChild(2).gameObject);
@@ -282,6 +287,8 @@ namespace LongCard.Tests
                 Host.Until(() => (card = Host.Screen<OtherPlayerGUI_3>()) != null && card.mObjSelf.activeSelf, "the other player's card");
                 Assert.Equal(other.Player.pid.ToString(), card.mLabelID.text);
                 Assert.Equal("profilegpsb", card.mLabelName.text);
+                // The address the other player logged in from.
+                Assert.Equal("127.0.0.1", card.mLabelIP.text);
                 Host.Click(card.mSpriteBackGround.gameObject);
                 Host.Until(() => Host.Screen<OtherPlayerGUI_3>() == null, "the card closed");
 

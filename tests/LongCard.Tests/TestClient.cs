@@ -12,8 +12,8 @@ namespace LongCard.Tests
 {
     /// <summary>
     /// A second player beside the program: a raw client of the stand-in's TCP side (Net.Message
-    /// frames), logged in as a guest of its own with a player made. Frames it receives are kept
-    /// until a test takes them with Wait.
+    /// frames), logged in through WeChat as a user of its own (openid and nickname usr, the token the
+    /// sign-in issues) with a player made. Frames it receives are kept until a test takes them with Wait.
     /// </summary>
     public sealed class TestClient : IDisposable
     {
@@ -29,7 +29,11 @@ namespace LongCard.Tests
         {
             string answer;
             using (HttpClient http = new HttpClient(new HttpClientHandler { UseProxy = false }))
-                answer = http.GetStringAsync("http://127.0.0.1:" + Host.Server.HttpPort + "/www/login?cmd=login&usr=" + Uri.EscapeDataString(usr)).Result;
+            {
+                string token = cn.sharesdk.unity3d.ShareSDK.IssueToken(new System.Collections.Hashtable { { "openID", usr }, { "userName", usr } });
+                answer = http.GetStringAsync("http://127.0.0.1:" + Host.Server.HttpPort + "/www/login?cmd=login&login_type=2&usr=" + Uri.EscapeDataString(usr)
+                    + "&openid=" + Uri.EscapeDataString(usr) + "&login_token=" + token).Result;
+            }
             mSocket.Connect("127.0.0.1", Host.Server.TcpPort);
             Thread reader = new Thread(Read);
             reader.IsBackground = true;

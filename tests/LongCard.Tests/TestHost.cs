@@ -26,6 +26,7 @@ namespace LongCard.Tests
             server.Start(0, 0);
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.HttpPort);
             Environment.SetEnvironmentVariable("https_proxy", "http://127.0.0.1:" + server.HttpPort);
+            Environment.SetEnvironmentVariable("SSL_CERT_FILE", server.CertFile);
             Environment.SetEnvironmentVariable("no_proxy", null);
             return server;
         }

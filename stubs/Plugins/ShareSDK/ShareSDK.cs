@@ -1,8 +1,11 @@
 // Stands in for ShareSDK (cn.sharesdk.unity3d), the sharing and WeChat/QQ sign-in service, which is
 // not rebuilt. A share is logged and answered Cancel. A sign-in is answered Cancel unless a test has
-// given the user who signs in with SetAuthInfo. Answers come at once through the handlers.
+// given the user who signs in with SetAuthInfo; it issues that user an access token, which WeChat's
+// web API stand-in (stubs/GameServer) reads back with UserInfo. Answers come at once through the handlers.
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Text;
 using UnityEngine;
 
 /// <summary>Global, as LoginModule names it without the namespace. The login table stores Account and
@@ -63,7 +66,7 @@ namespace cn.sharesdk.unity3d
         readonly HashSet<PlatformType> m_Authorized = new HashSet<PlatformType>();
         int m_ReqID;
 
-        /// <summary>For a test: the user (token, userName, userIcon, openID, userGender) who signs in on that platform; null for none.</summary>
+        /// <summary>For a test: the user (userName, userIcon, openID, userGender) who signs in on that platform; null for none.</summary>
         public void SetAuthInfo(PlatformType platform, Hashtable user)
         {
             if (user == null) m_Users.Remove(platform);
@@ -73,7 +76,11 @@ namespace cn.sharesdk.unity3d
         public int Authorize(PlatformType platform)
         {
             bool known = m_Users.ContainsKey(platform);
-            if (known) m_Authorized.Add(platform);
+            if (known)
+            {
+                m_Authorized.Add(platform);
+                m_Users[platform]["token"] = IssueToken(m_Users[platform]);
+            }
             Debug.Log("ShareSDK: authorize " + platform + (known ? " signed in" : " cancelled, no sign-in service here"));
             return Answer(authHandler, known ? ResponseState.Success : ResponseState.Cancel, platform, known ? m_Users[platform] : new Hashtable());
         }
@@ -85,6 +92,32 @@ namespace cn.sharesdk.unity3d
         public Hashtable GetAuthInfo(PlatformType platform)
         {
             return IsAuthorized(platform) ? new Hashtable(m_Users[platform]) : new Hashtable();
+        }
+
+        /// <summary>The access token that a sign-in issues to the user: it carries the user's profile.</summary>
+        public static string IssueToken(Hashtable user)
+        {
+            Hashtable info = new Hashtable();
+            info["openid"] = user["openID"];
+            info["nickname"] = user["userName"];
+            info["sex"] = 0;
+            info["headimgurl"] = user["userIcon"] ?? "";
+            return Convert.ToHexString(Encoding.UTF8.GetBytes(MiniJSON.jsonEncode(info)));
+        }
+
+        /// <summary>The profile (WeChat's /sns/userinfo JSON) that an access token issued here carries for that openid; else null.</summary>
+        public static string UserInfo(string token, string openID)
+        {
+            try
+            {
+                string info = Encoding.UTF8.GetString(Convert.FromHexString(token ?? ""));
+                Hashtable user = MiniJSON.jsonDecode(info) as Hashtable;
+                return user != null && openID != null && openID.Equals(user["openid"]) ? info : null;
+            }
+            catch (FormatException)
+            {
+                return null;
+            }
         }
 
         public int ShareContent(PlatformType platform, ShareContent content)

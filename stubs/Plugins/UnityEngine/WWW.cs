@@ -1,10 +1,15 @@
-// Stands in for the Unity engine: WWW (requests over HttpClient, which honours http_proxy) and WWWForm.
+// Stands in for the Unity engine: WWW (requests over HttpClient, which honours http_proxy and
+// https_proxy, and also trusts the certificates in the file SSL_CERT_FILE names, read at each
+// request, as a process reads it only at its start) and WWWForm.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -13,7 +18,7 @@ namespace UnityEngine
 {
     public class WWW : CustomYieldInstruction, IDisposable
     {
-        static readonly HttpClient s_Client = new HttpClient();
+        static readonly HttpClient s_Client = new HttpClient(new HttpClientHandler { ServerCertificateCustomValidationCallback = Trusted });
         readonly string m_Url;
         readonly CancellationTokenSource m_Cancel = new CancellationTokenSource();
         volatile bool m_Done;
@@ -63,6 +68,15 @@ namespace UnityEngine
             {
                 m_Done = true;
             }
+        }
+
+        static bool Trusted(HttpRequestMessage request, X509Certificate2 cert, X509Chain chain, SslPolicyErrors errors)
+        {
+            string file = Environment.GetEnvironmentVariable("SSL_CERT_FILE");
+            if (errors != SslPolicyErrors.RemoteCertificateChainErrors || !File.Exists(file)) return errors == SslPolicyErrors.None;
+            X509Certificate2Collection trusted = new X509Certificate2Collection();
+            trusted.ImportFromPemFile(file);
+            return trusted.Any(c => c.Thumbprint == cert.Thumbprint);
         }
 
         public string url { get { return m_Url; } }
