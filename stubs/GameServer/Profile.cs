@@ -1,9 +1,9 @@
 // Stands in for the game server's player side: the player's own data (RSPI, DRKPI), name, head,
 // sex and signature (RN, RHP, RS, UDM; the client's location travels as the signature), other
-// players (ROPI, LK), experience (GiveExp: EXP, LVUP), the WeChat profile URL (WeChat accounts), and phone binding:
-// the SMS URL "sends" a 4-digit code (kept here, SmsSent reads it), BMCA trades the right code for
-// a token, sms_bind binds the phone with that token, sms_bind_check tells whether it is bound;
-// the retmsg URL keeps the player's feedback.
+// players (ROPI, LK), experience (GiveExp: EXP, LVUP), the WeChat profile URL (of WeChat accounts
+// only), and phone binding: the SMS URL "sends" a 4-digit code (kept here, SmsSent reads it), BMCA
+// trades the right code for a token, sms_bind binds the phone with that token, sms_bind_check tells
+// whether it is bound; the retmsg URL keeps the player's feedback.
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -19,7 +19,7 @@ namespace GameServer
                 else if (args[i] == "--ban") server.Ban(args[i + 1]);
             }
             server.Start(tcp, http);
-            Console.WriteLine("game server: tcp 127.0.0.1:" + server.TcpPort + ", http 127.0.0.1:" + server.HttpPort);
+            Console.WriteLine("game server: tcp 127.0.0.1:" + server.TcpPort + ", http 127.0.0.1:" + server.HttpPort + ", certificate " + server.CertFile);
             Thread.Sleep(Timeout.Infinite);
         }
     }
