@@ -23,7 +23,7 @@ public static class Player
                 Environment.SetEnvironmentVariable("LONGCARD_RSA_KEY", rsa.ToXmlString(true));
             }
         }
-        Resources.Define("Prefab/MainGame", typeof(Game), typeof(WeChatLogin), typeof(GAMETimer.TimerManager));
+        Resources.Define("Prefab/MainGame", typeof(Game), typeof(WeChatLogin), typeof(GAMETimer.TimerManager), typeof(UnityCrash));
         // What the RunFast table's prefab fields hold: the card prefabs, the menu background, the
         // bottom seat the tools work on, the dissolve dialog's player cells, a room total's cell.
         Resources.Define("RFBaseSeats.mHandCardPrefab", typeof(RunFast.RFCardUIPanel), typeof(BoxCollider));
@@ -46,6 +46,20 @@ public static class Player
         // The hall record screen's row prefab, and its hands screen's (a label: the hand's number).
         Resources.Define("HallRecordGUI.mRecordCellObj", typeof(HallRecordCellGUI));
         Resources.Define("HallRecordNodeGUI.mNodeCellObj", typeof(UILabel));
+        // What the hall's screens hold: a label and a stamp per sign-in day (the seven rows of
+        // SignInSevenProtoType), the join keypad's ten keys (key i is child i), the distance row's cell,
+        // the marquee row's text border, the shop cell's label, the room challenge screen's script
+        // (its class is spelled RoomeChallengeMissionGUI).
+        Resources.Define("SignInGUI.mListLabelMoney", 7);
+        Resources.Define("SignInGUI.mListSpriteIsGet", 7);
+        Resources.Define("JoinPrivateRoomGUI.mNumberKeys", 10);
+        Resources.Define("OtherPlayerGUI_3.mGPSItem", typeof(GPSItemCell));
+        Resources.Define("PaoMaDengTextCell.mLabelContent", typeof(PaoMaDengTextBorder));
+        Resources.Define("ShopGUI.mShopItem", typeof(UILabel));
+        Resources.Define("Prefab/GUI/MahJong/RoomChallengeMissionGUI", typeof(RoomeChallengeMissionGUI));
+        // The LongCard table's same-address reminder: a host group per seat, a row per player.
+        Resources.Define("LongCardRemindGUI.mHostGUI", 3);
+        Resources.Define("LongCardRemindGUI.mCellPrefab", typeof(LongCard.LongCardRemindGUICellGUI));
         EngineLoop.LevelLoaded = LoadScene;
         LoadScene("GameStart");
     }

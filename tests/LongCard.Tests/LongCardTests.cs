@@ -222,6 +222,9 @@ namespace LongCard.Tests
             MsgRoleHostCount hosts = TestClient.Payload<MsgRoleHostCount>(other.Wait("MJ_SGC"));
             Assert.Equal(2, hosts.host_list.Count);
             Assert.Equal(hosts.host_list[0].host_id, hosts.host_list[1].host_id);
+            // One host group lists both players by name.
+            LongCardRemindGUICellGUI[] rows = Host.Screen<LongCardRemindGUI>().mHostGUI[0].mGrid.GetComponentsInChildren<LongCardRemindGUICellGUI>();
+            Assert.Equal(new[] { Scene.GetRolePlayer(Me).PlayerInfo.name, Scene.GetRolePlayer(other.Player.pid).PlayerInfo.name }, rows.Select(r => r.mLabelName.text));
             Host.Frames(10);
             Assert.Equal(TMahJongState.TMahJongState_Wait, Scene.mFSM.State.State);
             Host.Click(Host.Screen<LongCardRemindGUI>().mButtonContiniu.gameObject);

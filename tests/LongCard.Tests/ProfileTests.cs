@@ -271,11 +271,6 @@ namespace LongCard.Tests
 
                 // The seat shows the player's WeChat name once its profile is in; a person clicks the head then.
                 Host.Until(() => seat.mRoleInfo.mLabelName.text == "profilegpsb", "the other player's name at the seat");
-                // The row of the distance list is the prefab's art: it carries a GPSItemCell with two labels.
-                GameObject item = Resources.Load<GameObject>("Prefab/GUI/OtherPlayer/OtherPlayerGUI_3").GetComponent<OtherPlayerGUI_3>().mGPSItem;
-                GPSItemCell cell = item.GetComponent<GPSItemCell>() ?? item.AddComponent<GPSItemCell>();
-                cell.mLabelName = NGUITools.AddChild(item, new GameObject("name")).AddComponent<UILabel>();
-                cell.mLabelMiters = NGUITools.AddChild(item, new GameObject("miters")).AddComponent<UILabel>();
                 // The first look asks the server for the player's card; the next one also lists the distances.
                 Host.Click(seat.mRoleInfo.mTextureHead.gameObject);
                 OtherPlayerGUI_3 card = null;

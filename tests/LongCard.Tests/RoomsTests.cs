@@ -24,11 +24,9 @@ namespace LongCard.Tests
             return Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI);
         }
 
-        /// <summary>Types the number on the join keypad (its ten keys are the prefab's art: key i is child i).</summary>
+        /// <summary>Types the number on the join keypad (key i is child i).</summary>
         static JoinPrivateRoomGUI TypeRoomNumber(ulong number)
         {
-            GameObject keys = Resources.Load<GameObject>("Prefab/GUI/PrivateRoom/JoinPrivateRoomGUI").GetComponent<JoinPrivateRoomGUI>().mNumberKeys;
-            for (int i = keys.transform.childCount; i < 10; i++) new GameObject("Key" + i).transform.SetParent(keys.transform);
             UIManager.GetInstance().OpenUI(EnumUIType.JoinPrivateRoomGUI);
             JoinPrivateRoomGUI join = null;
             Host.Until(() => (join = Host.Screen<JoinPrivateRoomGUI>()) != null, "the join keypad");

@@ -54,7 +54,10 @@ namespace LongCard.Tests
             PlayerData player = Hall(usr);
             Assert.Equal(1UL, player.SIGNINCOUNT);
             Assert.Equal(100L, player.MONEY);
-            Assert.NotNull(Host.Screen<SignInGUI>());
+            SignInGUI signIn = Host.Screen<SignInGUI>();
+            Assert.Equal(new[] { "100", "200", "300", "400", "500", "600", "700" }, signIn.mListLabelMoney.ConvertAll(l => l.text));
+            Host.Click(signIn.mButtonClosePanel.gameObject);
+            Host.Until(() => Host.Screen<SignInGUI>() == null, "the sign-in screen closed");
 
             player = Hall(usr);
             Host.Frames(30);
@@ -73,6 +76,7 @@ namespace LongCard.Tests
             ShopCurrencyModule currency = ModuleManager.Instance.GetModule<ShopCurrencyModule>();
             Assert.Equal(new List<uint> { 1001, 1002 }, currency.ShopDiamonlist);
             Assert.Equal(new List<uint> { 2001 }, currency.ShopMoneylist);
+            Assert.Equal("房卡x10 10元", shop.mGridShop.transform.GetChild(0).GetComponentInChildren<UILabel>().text);
 
             Host.Click(shop.mGridShop.transform.GetChild(0).gameObject);
             ShopPayGUI pay = null;
@@ -152,6 +156,11 @@ namespace LongCard.Tests
             new Notification("SHARE", this, 13001001).Send();
             Host.Until(() => Shown("领奖失败"), "a second reward refused");
             Assert.Equal(money + 200, player.MONEY);
+
+            // The room challenge panel (as its hall button opens it) gives way to the room mission panel.
+            RoomeChallengeMissionGUI challenge = Host.Open<RoomeChallengeMissionGUI>(EnumUIType.RoomeChallengeMissionGUI);
+            Host.Click(challenge.mSpriteBG.gameObject);
+            Host.Until(() => UIManager.GetInstance().IsOPenState(EnumUIType.RoomMissionGUI) && Host.Screen<RoomeChallengeMissionGUI>() == null, "the room mission panel");
         }
 
         [Fact]

@@ -157,6 +157,18 @@ namespace LongCard.Tests
         }
 
         [Fact]
+        public void AMarqueeArrivingWhileItsScreenIsOpenIsListed()
+        {
+            Host.EnterHall("13800001710");
+            PaoMaDengGUI screen = Host.Open<PaoMaDengGUI>(EnumUIType.PaoMaDengGUI);
+            Host.Server.Announce("server up");
+            PaoMaDengTextCell row = null;
+            Host.Until(() => (row = screen.mTabelShow.GetComponentInChildren<PaoMaDengTextCell>()) != null, "the marquee's row");
+            Assert.Equal("[u]系统[u]: ", row.mLabelName.text);
+            Assert.Equal("server up", row.mLabelContent.text);
+        }
+
+        [Fact]
         public void RecordListAndAHandPlayedBack()
         {
             Host.EnterHall("13800001003");

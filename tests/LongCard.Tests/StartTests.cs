@@ -26,6 +26,21 @@ namespace LongCard.Tests
         }
 
         [Fact]
+        public void AnExceptionInAScriptReachesTheCrashReporter()
+        {
+            Host.Start();
+            string reported = null;
+            Application.logMessageReceived += (text, stack, type) =>
+            {
+                if (text.StartsWith("Bugly LogException: ")) reported = text;
+            };
+            // Nothing is served as the hot-fix, so its load throws in a coroutine; the engine logs that.
+            Host.Until(() => reported != null, "the crash report", 1200);
+            Assert.Contains("NullReferenceException", reported);
+            Assert.Contains("ILRTManager.LoadHotFixAssembly", reported);
+        }
+
+        [Fact]
         public void OpenUIByTypeLoadsScreen()
         {
             Host.Start();

@@ -1,5 +1,6 @@
 // Stands in for the Bugly crash-report agent (BuglyAgent): the service is not rebuilt. Logs go to
-// the engine log; once the exception handler is on, unhandled exceptions are logged too.
+// the engine log; once the exception handler is on, the exceptions that the program logs (the
+// engine's log callback, as the agent hooks it) and unhandled ones are reported there too.
 using System;
 using UnityEngine;
 
@@ -32,9 +33,16 @@ public static class BuglyAgent
 
     public static void EnableExceptionHandler()
     {
+        Application.logMessageReceived -= OnLogMessage;
+        Application.logMessageReceived += OnLogMessage;
         if (s_Handling) return;
         s_Handling = true;
         AppDomain.CurrentDomain.UnhandledException += (sender, e) => PrintLog(LogSeverity.LogException, "{0}", e.ExceptionObject);
+    }
+
+    static void OnLogMessage(string condition, string stackTrace, LogType type)
+    {
+        if (type == LogType.Exception) PrintLog(LogSeverity.LogException, "{0}", condition);
     }
 
     public static void SetScene(int sceneId) { DebugLog("Bugly", "scene {0}", sceneId); }

@@ -138,6 +138,11 @@ namespace UnityEngine
         /// <summary>Stand-in only: what a saved prefab holds that its name does not tell (the program's script on it).</summary>
         public static void Define(string path, params Type[] behaviours) { s_Defined[path] = behaviours; }
 
+        static readonly Dictionary<string, int> s_Counts = new Dictionary<string, int>();
+
+        /// <summary>Stand-in only: a list or array field ("Class.field") that holds count objects, or a GameObject field with count children.</summary>
+        public static void Define(string path, int count, params Type[] behaviours) { Define(path, behaviours); s_Counts[path] = count; }
+
         static GameObject BuildPrefab(string path, string name)
         {
             GameObject go = new GameObject(name, true);
@@ -185,14 +190,17 @@ namespace UnityEngine
                 {
                     if (!Cloner.IsSerialized(f)) continue;
                     object value = f.GetValue(c);
-                    if (value != null && !(value is Object && (Object)value == null)) continue;
+                    int count;
+                    bool counted = s_Counts.TryGetValue(t.Name + "." + f.Name, out count);
+                    // A counted list that the class starts empty is filled as well.
+                    if (value != null && !(value is Object && (Object)value == null) && !(counted && value is System.Collections.IList && ((System.Collections.IList)value).Count == 0)) continue;
                     Type ft = f.FieldType;
                     if (ft == typeof(string)) f.SetValue(c, "");
                     else if (ft.IsArray)
                     {
                         Type e = ft.GetElementType();
                         bool objects = typeof(Object).IsAssignableFrom(e);
-                        Array arr = Array.CreateInstance(e, objects ? 4 : 0);
+                        Array arr = Array.CreateInstance(e, objects ? (counted ? count : 4) : 0);
                         for (int i = 0; i < arr.Length; i++) arr.SetValue(Blank(e, f.Name + i, c, outer, ref nodes), i);
                         f.SetValue(c, arr);
                     }
@@ -201,21 +209,30 @@ namespace UnityEngine
                         Type[] held;
                         bool defined = s_Defined.TryGetValue(t.Name + "." + f.Name, out held);
                         // Define("Class.field") with no scripts: the field points at what an enclosing component holds in its field of that name.
-                        Object blank = defined && held.Length == 0 ? Enclosing(f, outer, ref nodes) : Blank(ft, f.Name, c, outer, ref nodes);
-                        // A prefab field: Define("Class.field", scripts) tells what that prefab holds.
-                        if (blank is GameObject && defined)
+                        Object blank = defined && held.Length == 0 && !counted ? Enclosing(f, outer, ref nodes) : Blank(ft, f.Name, c, outer, ref nodes);
+                        // Define("Class.field", count): a GameObject field holds that many blank children.
+                        if (blank is GameObject && counted)
+                            for (int i = 0; i < count; i++) Blank(typeof(GameObject), f.Name + i, ((GameObject)blank).transform, outer, ref nodes);
+                        // A prefab field or a component field: Define("Class.field", scripts) tells what its object holds
+                        // (a field of the component's type on them points back at it).
+                        else if ((blank is GameObject || blank is Component) && defined)
+                        {
+                            Component own = blank as Component;
+                            if (own != null) outer.Add(own);
                             foreach (Type h in held)
                             {
-                                Component hc = ((GameObject)blank).AddComponent(h);
+                                Component hc = Object.GameObjectOf(blank).AddComponent(h);
                                 if (hc is MonoBehaviour) Fill(hc, outer, ref nodes);
                             }
+                            if (own != null) outer.RemoveAt(outer.Count - 1);
+                        }
                         f.SetValue(c, blank);
                     }
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && s_Defined.ContainsKey(t.Name + "." + f.Name))
                     {
-                        // Define("Class.field") on a list: the prefab lists four objects there, as for an array.
+                        // Define("Class.field") on a list: the prefab lists four objects there (or the count defined), as for an array.
                         System.Collections.IList list = (System.Collections.IList)Activator.CreateInstance(ft);
-                        for (int i = 0; i < 4; i++) list.Add(Blank(ft.GetGenericArguments()[0], f.Name + i, c, outer, ref nodes));
+                        for (int i = 0; i < (counted ? count : 4); i++) list.Add(Blank(ft.GetGenericArguments()[0], f.Name + i, c, outer, ref nodes));
                         f.SetValue(c, list);
                     }
                     else if (!ft.IsValueType && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
