@@ -141,7 +141,7 @@ namespace UnityEngine
         static readonly Dictionary<string, int> s_Counts = new Dictionary<string, int>();
 
         /// <summary>Stand-in only: a list or array field ("Class.field") that holds count objects, or a GameObject field with count children.</summary>
-        public static void Define(string path, int count, params Type[] behaviours) { Define(path, behaviours); s_Counts[path] = count; }
+        public static void Define(string path, int count) { Define(path); s_Counts[path] = count; }
 
         static GameObject BuildPrefab(string path, string name)
         {
