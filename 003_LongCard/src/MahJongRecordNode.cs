@@ -16,6 +16,9 @@ public class MahJongRecordNode : MonoBehaviour
 {
     private const string RECORD_FAST_FORWARD_NOTIFY = "MJ_RD_FD";
     private const string USER_OUT_CARD_NOTIFY = "MJ_OC";
+    private const string USER_SEND_CARD_NOTIFY = "MJ_RA";
+    private const string USER_TOUCH_CARD_NOTIFY = "MJ_TC";
+    private const string USER_BAR_CARD_NOTIFY = "MJ_BC";
 
     private const int RECORD_CMD_PLAYER_LINE_STATE = 0;
     private const int RECORD_CMD_GAME_START = 1;
@@ -180,9 +183,28 @@ public class MahJongRecordNode : MonoBehaviour
 
     void ParseUserSendCard(MsgRecordNodeList Node)
     {
+        if (Node == null)
+            return;
 
+        if (Node.card_value.Count <= 0)
+            return;
 
+        var MahJongGameScenes = Game.Instance.CurScene as MahJongRecordGameScenes;
+        if (MahJongGameScenes == null)
+            return;
 
+        var SendCardPlayer = MahJongGameScenes.GetRolePlayer(Node.action_id);
+        if (SendCardPlayer == null)
+            return;
+
+        // The card drawn joins the hand; the scene then takes the player as the one to act.
+        SendCardPlayer.HandCard.Add(new MahJongCard(Node.card_value[0]));
+
+        MsgUserAction Action = new MsgUserAction();
+        Action.id = Node.action_id;
+        Action.card = Node.card_value[0];
+        Notification notify = new Notification(USER_SEND_CARD_NOTIFY, this, Action);
+        notify.Send();
     }
 
     void ParseOperateChoice(MsgRecordNodeList Node)
@@ -206,6 +228,15 @@ public class MahJongRecordNode : MonoBehaviour
         if (OutCardPlayer == null)
             return;
 
+        // The meld as the table broadcasts it: the scene adds it and takes its cards from the hand.
+        MsgCardData CardData = new MsgCardData();
+        CardData.card = Node.card_value[0];
+        CardData.wik = Node.action_wik;
+        CardData.srcid = Node.action_id;
+        CardData.tarid = Node.target_id;
+        bool Bar = (Node.action_wik & (uint)TMahJongASK.ASK_GANG) != 0;
+        Notification notify = new Notification(Bar ? USER_BAR_CARD_NOTIFY : USER_TOUCH_CARD_NOTIFY, this, CardData);
+        notify.Send();
     }
 
 

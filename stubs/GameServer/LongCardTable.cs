@@ -249,6 +249,7 @@ namespace GameServer
                 card = hand.Wall[0];
                 hand.Wall.RemoveAt(0);
                 hand.Hands[seat].Add(card);
+                RecordOut(room, seat, card, 3);
             }
             hand.Turn = seat;
             hand.Claim = -1;
@@ -379,6 +380,7 @@ namespace GameServer
             data.srcid = Pid(room, seat);
             data.tarid = from;
             hand.Weaves[seat].Add(data);
+            RecordOut(room, seat, card, 2, wik, from);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;

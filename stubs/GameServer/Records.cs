@@ -2,7 +2,7 @@
 // hand a MsgRecordNodeList whose next_node are the hand's events in order. SFR answers the
 // records that the player sat in (MsgFightingRecordCount); SFR_NODE (MsgUpdateValue: id the
 // record, ext32_0 the hand's index) answers that hand. The LongCard table records its hands as it
-// plays them (RecordStart at the deal, RecordOut for each card out, RecordEnd at the showdown).
+// plays them (RecordStart at the deal, RecordOut for each draw, meld and card out, RecordEnd at the showdown).
 using System.Collections.Generic;
 using Net;
 using SolnoVia;
@@ -47,7 +47,7 @@ namespace GameServer
             }
         }
 
-        /// <summary>LongCard hands being played, by room: the start, then each card out (the table calls these).</summary>
+        /// <summary>LongCard hands being played, by room: the start, then each draw, meld and card out (the table calls these).</summary>
         private Dictionary<ulong, MsgRecordNodeList> mRecording = new Dictionary<ulong, MsgRecordNodeList>();
 
         private void RecordStart(Room room)
@@ -67,14 +67,17 @@ namespace GameServer
             mRecording[room.Id].next_node.Add(start);
         }
 
-        private void RecordOut(Room room, int seat, uint card)
+        /// <summary>A card out (cmd 4); cmd 3 is a draw, cmd 2 a meld (wik, and the seat whose card it took).</summary>
+        private void RecordOut(Room room, int seat, uint card, uint cmd = 4, uint wik = 0, ulong from = 0)
         {
             MsgRecordNodeList record;
             if (!mRecording.TryGetValue(room.Id, out record)) return;
             MsgRecordNodeList outCard = new MsgRecordNodeList();
-            outCard.cmd_id = 4;
+            outCard.cmd_id = cmd;
             outCard.action_id = room.Players[seat].Player.pid;
             outCard.card_value.Add(card);
+            outCard.action_wik = wik;
+            outCard.target_id = from;
             record.next_node.Add(outCard);
         }
 
@@ -94,7 +97,7 @@ namespace GameServer
         {
             MsgRecordRoleInfo role = new MsgRecordRoleInfo();
             role.id = room.Players[seat].Player.pid;
-            role.usename = room.Players[seat].Player.username;
+            role.usename = room.Players[seat].Player.name;
             role.score = score;
             return role;
         }

@@ -25,12 +25,13 @@ namespace LongCard.Tests
             get { return Game.Instance.CurScene as MahJongRecordGameScenes; }
         }
 
-        /// <summary>The hall's record screen, the room's row, then the hand's row (index).</summary>
-        static void ChooseHand(int index, int hands)
+        /// <summary>The hall's record screen, the room's row, then the hand's row (index); returns the room's row text.</summary>
+        static string ChooseHand(int index, int hands)
         {
             UIManager.GetInstance().OpenUI(EnumUIType.HallRecordGUI);
             HallRecordCellGUI cell = null;
             Host.Until(() => Host.Screen<HallRecordGUI>() != null && (cell = Host.Screen<HallRecordGUI>().mRecordGrid.GetComponentInChildren<HallRecordCellGUI>()) != null, "the room's record");
+            string row = cell.mLabelContent.text;
             Host.Click(cell.gameObject);
             Host.Until(() => Host.Screen<HallRecordNodeGUI>() != null, "the room's hands");
             Transform rows = Host.Screen<HallRecordNodeGUI>().mNodeGrid.transform;
@@ -38,6 +39,7 @@ namespace LongCard.Tests
             Assert.Equal((index + 1).ToString(), rows.GetChild(index).GetComponent<UILabel>().text);
             Host.Click(rows.GetChild(index).gameObject);
             Host.Until(() => Playback != null && !Game.Instance.IsLoading && Host.Screen<MahJongPrivateRecordGUI>() != null, "the playback");
+            return row;
         }
 
         /// <summary>A hand: the start (banker, each player's cards), then the cards put out, in turn.</summary>
@@ -117,15 +119,25 @@ namespace LongCard.Tests
             Host.Click(Host.Screen<CreateMahJongPrivateRoomGUI>().mLongCardComponent.mButtonCreateRoom.gameObject);
             Host.Until(() => Table != null && UIManager.GetInstance().IsOPenState(EnumUIType.LongCardPrivateGameGUI), "the table");
             ulong room = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id;
+            // I hold three 0x01 and draw 0x09; seat 1 draws the fourth 0x01 and puts it out, I bar it and draw.
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
+            uint[] others = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x06 };
+            Host.Server.LongCardStack.AddRange(mine.Concat(others).Concat(others).Concat(new uint[] { 0x09, 0x01 }));
             Host.Server.FillLongCardSeats(room);
             Host.Until(() => Table.CurrActionUser == Me && Table.mFSM.State.State == TMahJongState.TMahJongState_Action, "my first turn");
-            uint card = Table.GetRolePlayer(Me).HandCard[0].card;
-            ModuleManager.Instance.GetModule<LongCardModule>().SendOutCard(card, 0, 0);
-            Host.Until(() => Table.GetRolePlayer(Me).RiverCard.Count == 1, "my card out");
+            ModuleManager.Instance.GetModule<LongCardModule>().SendOutCard(0x09, 0, 0);
+            Transform choices = UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.LongCardPrivateGameGUI).mUserChoice.mChoiceGrid.transform;
+            Host.Until(() => choices.gameObject.activeInHierarchy && choices.childCount > 0, "the bar offered");
+            Host.Click(choices.GetChild(0).gameObject);
+            Host.Until(() => Table.GetRolePlayer(Me).WeaveCard.Count == 1 && Table.GetRolePlayer(Me).HandCard.Count == 11, "the bar and its draw");
+            string[] names = Table.CurrRoleList.Select(p => p.PlayerInfo.name).ToArray();
             Host.Click(LongCardToolslist.Instance.mButtonRecordRoom.gameObject);
             Host.Until(() => Table.CurrShowDownData != null, "the room's end");
+            Dictionary<ulong, uint[]> hands = Table.CurrShowDownData.showdown_list.ToDictionary(d => d.roleid, d => d.hand_card.OrderBy(c => c).ToArray());
+            Assert.Equal(new[] { 11, 13, 13 }, hands.Values.Select(h => h.Length));
 
-            ChooseHand(0, 1);
+            string row = ChooseHand(0, 1);
+            Assert.All(names, n => Assert.Contains(n + " ", row));
             Assert.Equal(3, Playback.CurrRoleList.Count);
             Assert.Equal(13, Playback.GetRolePlayer(Me).HandCard.Count);
             Assert.Equal(Me, Playback.CurrBankerId);
@@ -133,9 +145,16 @@ namespace LongCard.Tests
             Host.Click(screen.mButtonPause.gameObject);
             Host.Click(screen.mButtonNext.gameObject);
             Assert.Equal(Me, Playback.CurrActionUser);
-            Assert.Equal(card, Playback.CurrOutCard.card);
+            Assert.Equal(14, Playback.GetRolePlayer(Me).HandCard.Count);
+            Host.Click(screen.mButtonNext.gameObject);
+            Assert.Equal(0x09u, Playback.CurrOutCard.card);
             Host.Frames(1);
             Assert.Equal(room.ToString(), screen.mToolistRecord.mLableRoomID.text);
+
+            // To the end: each player's hand is the hand at the table's end.
+            for (int i = 0; i < 5; i++) Host.Click(screen.mButtonNext.gameObject);
+            foreach (var hand in hands)
+                Assert.Equal(hand.Value, Playback.GetRolePlayer(hand.Key).HandCard.Select(c => c.card).OrderBy(c => c));
         }
     }
 }
