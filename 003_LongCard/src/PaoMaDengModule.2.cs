@@ -159,7 +159,11 @@ public class PaoMaDengModule : BaseObject
 
     public void Judgecheck(string info)
     {
-
+        // A word the filter masked with '*' keeps the text from going out.
+        if (!JudgeSensitivity(new string[] { "*" }, info))
+        {
+            SendMsgChatContent(info);
+        }
     }
 
     //包含列表中的敏感字符

@@ -140,7 +140,17 @@ namespace LongCard.Tests
             PaoMaDengDate played = null;
             ControllerHandler play = n => played = (PaoMaDengDate)n.Content;
             MessageController.Instance.AddNotification("PMDPLAY", play);
-            marquee.SendMsgChatContent("hi all");
+            PaoMaDengGUI screen = Host.Open<PaoMaDengGUI>(EnumUIType.PaoMaDengGUI);
+            using (TestClient other = new TestClient("marquee-b"))
+            {
+                // Typed and sent with OK, then a quick phrase: both reach another player online.
+                screen.mInputText.value = "hi all";
+                Host.Click(screen.mButtonOK.gameObject);
+                Assert.Equal(Player.NAME + ":hi all", TestClient.Payload<MsgChat>(other.Wait("CPMD")).text);
+                Host.Click(screen.mGridSend.GetComponentInChildren<PaoMaDengQuickCell>().mButtonSendFace.gameObject);
+                Assert.Equal(Player.NAME + ":" + ChatConfig.Instance.GetPaoMaDengString(0).content, TestClient.Payload<MsgChat>(other.Wait("CPMD")).text);
+            }
+            Host.Click(screen.mSpriteBackGround.gameObject);
             Host.Until(() => played != null, "player's marquee");
             Assert.Equal(Player.NAME + ":hi all", played.content);
             Host.Server.Announce("server up");
