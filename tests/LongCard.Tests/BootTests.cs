@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Security.Cryptography;
 using System.Text;
 using MahJongApp.Update.Define;
@@ -43,6 +45,29 @@ namespace LongCard.Tests
         }
 
         static string Md5(byte[] data) { return Convert.ToHexStringLower(MD5.HashData(data)); }
+
+        /// <summary>A hot-fix assembly: HotFix_Project.EnterHotFix.StartGame puts a HotFix.Driver on a new object "HotFix".</summary>
+        static byte[] HotFix()
+        {
+            PersistedAssemblyBuilder assembly = new PersistedAssemblyBuilder(new AssemblyName("hotfix_project"), typeof(object).Assembly);
+            ModuleBuilder module = assembly.DefineDynamicModule("hotfix_project");
+            TypeBuilder driver = module.DefineType("HotFix.Driver", TypeAttributes.Public, typeof(MonoBehaviour));
+            driver.DefineDefaultConstructor(MethodAttributes.Public);
+            driver.CreateType();
+            TypeBuilder enter = module.DefineType("HotFix_Project.EnterHotFix", TypeAttributes.Public | TypeAttributes.Abstract | TypeAttributes.Sealed);
+            ILGenerator il = enter.DefineMethod("StartGame", MethodAttributes.Public | MethodAttributes.Static).GetILGenerator();
+            il.Emit(OpCodes.Ldstr, "HotFix");
+            il.Emit(OpCodes.Newobj, typeof(GameObject).GetConstructor(new[] { typeof(string) }));
+            il.Emit(OpCodes.Ldtoken, driver);
+            il.Emit(OpCodes.Call, typeof(Type).GetMethod("GetTypeFromHandle"));
+            il.Emit(OpCodes.Callvirt, typeof(GameObject).GetMethod("AddComponent", new[] { typeof(Type) }));
+            il.Emit(OpCodes.Pop);
+            il.Emit(OpCodes.Ret);
+            enter.CreateType();
+            MemoryStream dll = new MemoryStream();
+            assembly.Save(dll);
+            return dll.ToArray();
+        }
 
         /// <summary>Starts (data null) or restarts the program and runs it until the update states reach the loading of the code.</summary>
         static string Boot(string data)
@@ -114,6 +139,16 @@ namespace LongCard.Tests
             Boot(data);
             Assert.Equal(1, Downloaded());
             Assert.Equal(new[] { "AssetBundle/AssetBundle.gz|" + Md5(gz) }, Recorded(data));
+        }
+
+        [Fact]
+        public void AServedHotFixIsLoadedAndStarted()
+        {
+            Serve("AssetBundle/AssetBundle.gz", Gzip("AssetBundleManifest"));
+            Serve("AssetBundle/updatescripts/hotfix_project", HotFix());
+            Boot(null);
+            Host.Until(() => GameObject.Find("HotFix") != null, "the hot-fix started");
+            Assert.Equal("HotFix.Driver", GameObject.Find("HotFix").GetComponent<MonoBehaviour>().GetType().FullName);
         }
 
         [Fact]

@@ -257,15 +257,23 @@ namespace UnityEngine
 
     public class AssetBundle : Object
     {
-        /// <summary>No bundles are built for this program: a missing file gives null, as in Unity; a present one holds nothing.</summary>
-        public static AssetBundle LoadFromFile(string path) { return File.Exists(path) ? new AssetBundle { name = Path.GetFileName(path) } : null; }
+        string m_Path;
+
+        /// <summary>No bundles are built for this program: a missing file gives null, as in Unity; a present one
+        /// hands over its file as the TextAsset asked for, or a manifest asked for, and holds nothing else.</summary>
+        public static AssetBundle LoadFromFile(string path) { return File.Exists(path) ? new AssetBundle { name = Path.GetFileName(path), m_Path = path } : null; }
 
         public Object LoadAsset(string name) { return null; }
-        public Object LoadAsset(string name, Type type) { return null; }
-        public T LoadAsset<T>(string name) where T : Object { return null; }
+        public Object LoadAsset(string name, Type type)
+        {
+            if (type == typeof(TextAsset)) return new TextAsset(File.ReadAllBytes(m_Path));
+            return type == typeof(AssetBundleManifest) ? new AssetBundleManifest() : null;
+        }
+        public T LoadAsset<T>(string name) where T : Object { return LoadAsset(name, typeof(T)) as T; }
         public void Unload(bool unloadAllLoadedObjects) { }
     }
 
+    /// <summary>No bundle depends on another here.</summary>
     public class AssetBundleManifest : Object
     {
         public string[] GetDirectDependencies(string assetBundleName) { return new string[0]; }
