@@ -33,10 +33,15 @@ public static class Player
         Resources.Define("RunFastDissolveRoomGUI.mDissList");
         Resources.Define("RunFastPrivateShowDownGUI.mCellGUIObj", typeof(RunFast.RunFastPrivateShowDownCellGUI));
         // What the LongCard table's prefabs hold: the screen, menu, hand cards, showdown and dissolve rows.
-        Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI));
+        Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI), typeof(GameChatPanel), typeof(MahJong.ChatAnimationGUI));
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
         Resources.Define("LongCardToolslist.mDirectList");
-        Resources.Define("LongCardSeats.mHandCardPrefab", typeof(LongCard.LongCardHandCardGUI));
+        Resources.Define("LongCardSeats.mHandCardPrefab", typeof(LongCard.LongCardHandCardGUI), typeof(BoxCollider));
+        // The bottom seat picks its hand cards by touch (nothing picked yet); a card, the drawn one too, has a collider;
+        // the table holds the chat panel (chat button, press to speak) and the voice animation.
+        Resources.Define("LongCardGameGUI.mSeatsBottom", typeof(LongCardPickItem));
+        Resources.Define("LongCardPickItem.mLastObj");
+        Resources.Define("LongCardSeats.mAholdCard", typeof(BoxCollider));
         Resources.Define("LongCardShowDownGUI.mShowDonwRoleCell", typeof(LongCard.LongCardShowDownRoleCellGUI));
         Resources.Define("LongCardPrivateShowDownGUI.mCellGUIObj", typeof(LongCard.LongCardPrivateShowDownCellGUI));
         Resources.Define("LongCardDissolveRoomGUI.mDissList");

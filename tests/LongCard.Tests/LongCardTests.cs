@@ -83,8 +83,9 @@ namespace LongCard.Tests
                 : bottom.GetComponentsInChildren<LongCardHandCardGUI>().First(c => c.CardValue != 0 && !c.isAlphaZero());
             // The module drops out cards less than 300 ms apart.
             Thread.Sleep(310);
-            card.MouserEnter();
-            card.MouserEnter();
+            // Touch is off while the hand is dealt: the first tap that takes raises the card.
+            Host.Until(() => { HedgehogTeam.EasyTouch.EasyTouch.Tap(card.gameObject); return card.IsHandCardUP(); }, "the card raised by a tap");
+            HedgehogTeam.EasyTouch.EasyTouch.Tap(card.gameObject);
             return card.CardValue;
         }
 
@@ -110,6 +111,7 @@ namespace LongCard.Tests
             Assert.Equal(0x20u, me.WeaveCard[0].wik);
             Assert.Equal(0x01u, me.WeaveCard[0].card);
             Assert.Equal(11, me.HandCard.Count);
+            Assert.Contains(Table.mSeatsBottom.mTouchOrBar, g => g.gameObject.activeSelf);
 
             for (int turn = 0; Scene.CurrShowDownData == null && turn < 100; turn++)
             {
@@ -140,6 +142,8 @@ namespace LongCard.Tests
             Assert.Empty(me.WeaveCard);
             Assert.Empty(me.RiverCard);
             Assert.InRange(me.HandCard.Count, 13, 14);
+            // The table no longer shows hand 1's meld.
+            Assert.DoesNotContain(Table.mSeatsBottom.mTouchOrBar, g => g.gameObject.activeSelf);
         }
 
         [Fact]

@@ -1120,6 +1120,8 @@ namespace LongCard
         private void NotifiSendCardFinish(Notification notify)
         {
             mSeatsBottom.ArrangeHandCard(mGameScenes);
+            // Touch, off from the game's start and through the deal (MJ_ST_TO false), is on again once the hand is dealt.
+            new Notification("MJ_ST_TO", this, true).Send();
         }
         #endregion
         #region 加入河牌

@@ -1028,6 +1028,12 @@ namespace LongCard
             {
                 return;
             }
+            // The bottom seat's pick list holds the cards a touch can raise or play: the drawn card and each new card.
+            LongCardPickItem pick = GetComponent<LongCardPickItem>();
+            if (null != pick)
+            {
+                pick.AddPickItem(mAholdCard.gameObject);
+            }
             // If InitHandCard exceeds MaxHandNum, the loop stops at MaxHandNum and the extra slot
             // is left to the drawn card. ShowAholdCard(0) keeps that slot hidden.
             for (int index = 0; index < LongCardGlobal.InitHandCard; index++)
@@ -1051,6 +1057,10 @@ namespace LongCard
                 handCard.RefreshPosition();
                 handCard.RefreshCardState(false);
                 mHandCardList.Add(handCard);
+                if (null != pick)
+                {
+                    pick.AddPickItem(hand);
+                }
                 
             }
         }

@@ -1,6 +1,6 @@
 // Stands in for EasyTouch (HedgehogTeam.EasyTouch), the touch-gesture library: the gesture events
 // the project subscribes to and the switch it turns. No touch screen drives it here, so the events
-// are raised only by Raise, which a test calls in place of a finger.
+// are raised only by Raise or Tap, which a test calls in place of a finger.
 namespace HedgehogTeam.EasyTouch
 {
     public class Gesture
@@ -35,6 +35,15 @@ namespace HedgehogTeam.EasyTouch
         static bool s_Enabled = true;
 
         public static void SetEnabled(bool enable) { s_Enabled = enable; }
+
+        /// <summary>Stand-in only: a finger's tap on the object, as UICamera.Notify is a click: the object is the one
+        /// under the finger (UICamera.Raycast hits its collider) while the touch starts, is down and comes up.</summary>
+        public static void Tap(UnityEngine.GameObject go)
+        {
+            UICamera.hoveredObject = go;
+            foreach (string e in new[] { "On_TouchStart", "On_TouchDown", "On_TouchUp" }) Raise(e, new Gesture());
+            UICamera.hoveredObject = null;
+        }
 
         /// <summary>Raises the event of that name ("On_TouchStart", ...) while touch is enabled.</summary>
         public static void Raise(string eventName, Gesture gesture)

@@ -203,10 +203,12 @@ namespace UnityEngine
                         // Define("Class.field") with no scripts: the field points at what an enclosing component holds in its field of that name.
                         Object blank = defined && held.Length == 0 ? Enclosing(f, outer, ref nodes) : Blank(ft, f.Name, c, outer, ref nodes);
                         // A prefab field: Define("Class.field", scripts) tells what that prefab holds.
-                        if (blank is GameObject && defined)
+                        // On a component field, Define("Class.field", scripts) tells what that component's object holds besides.
+                        GameObject holder = blank is Component && defined ? ((Component)blank).gameObject : blank as GameObject;
+                        if (holder != null && defined)
                             foreach (Type h in held)
                             {
-                                Component hc = ((GameObject)blank).AddComponent(h);
+                                Component hc = holder.AddComponent(h);
                                 if (hc is MonoBehaviour) Fill(hc, outer, ref nodes);
                             }
                         f.SetValue(c, blank);
