@@ -37,10 +37,7 @@ namespace LongCard.Tests
         /// <summary>A finger's tap on the card, as EasyTouch reports it.</summary>
         static void Tap(GameObject card)
         {
-            UICamera.hoveredObject = card;
-            foreach (string e in new[] { "On_TouchStart", "On_TouchDown", "On_TouchUp" })
-                HedgehogTeam.EasyTouch.EasyTouch.Raise(e, new HedgehogTeam.EasyTouch.Gesture());
-            UICamera.hoveredObject = null;
+            HedgehogTeam.EasyTouch.EasyTouch.Tap(card);
         }
 
         [Fact]

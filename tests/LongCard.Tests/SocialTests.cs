@@ -89,12 +89,21 @@ namespace LongCard.Tests
                 Assert.Equal(0u, sent.channel_id);
                 Assert.Equal("3", sent.text);
                 MessageController.Instance.RemoveNotification("board_message", board);
+
+                // Pressing to speak records while held (the voice bar runs) and ends the recording on release.
+                ChatModule voice = ModuleManager.Instance.GetModule<ChatModule>();
+                GameObject speak = Host.Screen<GameChatPanel>().mButtonChatSpeak.gameObject;
+                UICamera.Notify(speak, "OnPress", true);
+                Assert.True(voice.GetIsSpeak());
+                Assert.NotNull(Host.Screen<MahJong.ChatBar>().GetComponent<TweenScale>());
+                UICamera.Notify(speak, "OnPress", false);
+                Assert.False(voice.GetIsSpeak());
             }
         }
 
         static ChatChannelGUI OpenChat()
         {
-            UIManager.GetInstance().OpenUI(EnumUIType.GameChatGUI);
+            Host.Click(Host.Screen<GameChatPanel>().mButtonChatPanel.gameObject);
             ChatChannelGUI chat = null;
             Host.Until(() => (chat = Host.Screen<ChatChannelGUI>()) != null && chat.gameObject.activeInHierarchy, "the chat screen");
             return chat;
