@@ -37,8 +37,8 @@ public static class Player
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
         Resources.Define("LongCardToolslist.mDirectList");
         Resources.Define("LongCardSeats.mHandCardPrefab", typeof(LongCard.LongCardHandCardGUI), typeof(BoxCollider));
-        // The bottom seat picks its hand cards by touch (nothing picked yet); a card, the drawn one too, has a collider;
-        // the table holds the chat panel (chat button, press to speak) and the voice animation.
+        // The table's screen holds its chat panel (chat button, press to speak) and voice animation too (above). The
+        // bottom seat picks its hand cards by touch (nothing picked yet); a card, the drawn one too, has a collider.
         Resources.Define("LongCardGameGUI.mSeatsBottom", typeof(LongCardPickItem));
         Resources.Define("LongCardPickItem.mLastObj");
         Resources.Define("LongCardSeats.mAholdCard", typeof(BoxCollider));
