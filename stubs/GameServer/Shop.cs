@@ -26,10 +26,13 @@ namespace GameServer
 
         /// <summary>
         /// The store's goods bought with coins (DataTable/StoreItemPrototype): price, item given, count.
+        /// The room card, then the gifts that a player sends from another player's card.
         /// </summary>
         private static readonly Dictionary<uint, (long price, uint item, uint count)> Store = new Dictionary<uint, (long, uint, uint)>
         {
-            { 5001001, (6, 3001001, 1) },
+            { 3001001, (6, RoomCard, 1) },
+            { 3001002, (10, 5001001, 1) }, { 3001003, (10, 5001002, 1) }, { 3001004, (20, 5001004, 1) },
+            { 3001005, (50, 5012001, 1) }, { 3001006, (100, 5012003, 1) }, { 3001007, (200, 5012004, 1) },
         };
 
         /// <summary>
@@ -189,7 +192,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A gift: one item leaves the sender's bag and reaches each receiver's.
+        /// A gift: one item leaves the sender's bag and reaches each receiver's. An item the sender
+        /// lacks is bought with coins from the store row that the gift names (store_id).
         /// </summary>
         [Msg("TipItem")]
         private void Gift(Conn conn, Message msg)
@@ -198,13 +202,27 @@ namespace GameServer
             List<Account> receivers = tip.rec_pids.Select(FindPlayer).Where(a => a != null).ToList();
             MsgItem item = Item(conn.Account, tip.template_id);
             uint count = tip.count * (uint)receivers.Count;
-            if (receivers.Count == 0 || item.num < count || count == 0)
+            (long price, uint item, uint count) goods;
+            long cost = item.num < count && Store.TryGetValue(tip.store_id, out goods) && goods.item == tip.template_id ? goods.price * count : 0;
+            if (receivers.Count == 0 || count == 0 || (cost == 0 && item.num < count) || conn.Account.Player.money < cost)
             {
                 SendError(conn, TErrorType.CONVERTIBILITY_ERROR_ITEM_ZERO);
                 return;
             }
-            item.num -= count;
-            SendItems(conn.Account, item);
+            if (cost > 0)
+            {
+                conn.Account.Player.money -= cost;
+                MsgStoreBuyItemInfo info = new MsgStoreBuyItemInfo();
+                info.money = (ulong)conn.Account.Player.money;
+                info.rmb = conn.Account.Player.rmb;
+                info.vip_time = conn.Account.Player.vip_time;
+                Send(conn, "BSI", info);
+            }
+            else
+            {
+                item.num -= count;
+                SendItems(conn.Account, item);
+            }
             MsgTipItemUpdate update = new MsgTipItemUpdate();
             update.send_pid = conn.Account.Player.pid;
             update.rec_pids.AddRange(tip.rec_pids);
