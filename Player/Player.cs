@@ -46,6 +46,8 @@ public static class Player
         // The hall record screen's row prefab, and its hands screen's (a label: the hand's number).
         Resources.Define("HallRecordGUI.mRecordCellObj", typeof(HallRecordCellGUI));
         Resources.Define("HallRecordNodeGUI.mNodeCellObj", typeof(UILabel));
+        // A gift button on another player's card (one per gift row of the store): its sprite is the gift's icon.
+        Resources.Define("Prefab/GUI/OtherPlayer/ButtonInteractPropCell", typeof(UISprite));
         EngineLoop.LevelLoaded = LoadScene;
         LoadScene("GameStart");
     }

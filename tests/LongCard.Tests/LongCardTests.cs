@@ -192,7 +192,26 @@ namespace LongCard.Tests
             Host.Until(() => Scene.CurrShowDownData != null, "the room's end");
             Assert.True(Scene.CurrShowDownData.game_over);
             Host.Until(() => Host.Screen<LongCardPrivateShowDownGUI>() != null, "the private-room settlement", 600);
-            Assert.Equal(3, Host.Screen<LongCardPrivateShowDownGUI>().mCellGrid.GetComponentsInChildren<LongCardPrivateShowDownCellGUI>().Length);
+            LongCardPrivateShowDownGUI totals = Host.Screen<LongCardPrivateShowDownGUI>();
+            Assert.Equal(3, totals.mCellGrid.GetComponentsInChildren<LongCardPrivateShowDownCellGUI>().Length);
+            Assert.Equal("房主支付", totals.mLablePayType.text);
+
+            // The totals' share button, then WeChat in the share screen: a picture of the screen reaches the share service.
+            var shared = new List<string>();
+            Application.LogCallback log = (text, stack, type) => { if (text.StartsWith("ShareSDK: share to WeChat ")) shared.Add(text); };
+            Application.logMessageReceived += log;
+            try
+            {
+                Host.Click(totals.mButtonFlaunt.gameObject);
+                ShareGUI share = null;
+                Host.Until(() => (share = Host.Screen<ShareGUI>()) != null, "the share screen");
+                Host.Click(share.mButtonWechat.gameObject);
+                Host.Until(() => shared.Count == 1, "the share sent");
+            }
+            finally
+            {
+                Application.logMessageReceived -= log;
+            }
         }
 
         [Fact]

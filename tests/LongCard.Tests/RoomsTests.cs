@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using SolnoVia;
 using UnityEngine;
 using Xunit;
@@ -181,6 +182,14 @@ namespace LongCard.Tests
             Assert.True(UIManager.GetInstance().IsOPenState(EnumUIType.BuyRoomCardGUI));
             Assert.True(Host.InHall());
             Assert.DoesNotContain(Host.Server.Rooms.Values, r => r.Players.Exists(p => p.Usr == "13800000605"));
+
+            // The card shop's two copy buttons copy the contact after the "：" of their labels.
+            BuyRoomCardGUI shop = null;
+            Host.Until(() => (shop = Host.Screen<BuyRoomCardGUI>()) != null, "the card shop");
+            Assert.EndsWith("：longcard_kefu", shop.mLabelbuyCard.text);
+            Host.Click(shop.mButtonCopybuyCard.gameObject);
+            Host.Click(shop.mButtonCopyjiameng.gameObject);
+            Assert.Equal(2, tips.Count(t => t == "复制成功!"));
         }
     }
 }

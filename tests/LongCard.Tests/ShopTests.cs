@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -99,18 +100,53 @@ namespace LongCard.Tests
         }
 
         [Fact]
-        public void AStoreItemIsBoughtWithCoins()
+        public void ARoomCardBoughtWithCoinsCreatesARoom()
         {
             PlayerData player = Hall();
             ShopItemModule store = ModuleManager.Instance.GetModule<ShopItemModule>();
-            BackPackModule bag = ModuleManager.Instance.GetModule<BackPackModule>();
             long money = player.MONEY;
-            store.BuyItemID = 5001001;
+            // The store's coin goods (no screen of the program lists them): the room card.
+            Assert.Equal(new List<int> { 3001001 }, store.GetItemList());
+            store.BuyItemID = 3001001;
             store.InitBuyItem();
             Assert.True(store.LimitBuyItem());
             store.SendBuyItemInfo();
-            Host.Until(() => player.MONEY == money - 6 && bag.GetItemCount(3001001) == 1, "the item bought");
-            Assert.True(Shown("购买roomcardx1, 花费6金币"));
+            Host.Until(() => player.MONEY == money - 6 && Cards() == 1, "the card bought");
+            Assert.True(Shown("购买房卡x1, 花费6金币"));
+
+            CreateMahJongPrivateRoomGUI create = Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI);
+            Assert.Equal("1", create.mLabelCardNumber.text);
+            Host.Click(create.mLongCardComponent.mButtonCreateRoom.gameObject);
+            Host.Until(() => Game.Instance.CurScene is global::LongCard.LongCardGameScenes && !Game.Instance.IsLoading, "the LongCard table");
+            Host.Until(() => Cards() == 0, "the card charged");
+        }
+
+        [Fact]
+        public void AGiftFromAnotherPlayersCardReachesHimForCoins()
+        {
+            PlayerData player = Hall();
+            Host.AddRoomCards(1);
+            Host.Click(Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI).mLongCardComponent.mButtonCreateRoom.gameObject);
+            Host.Until(() => Game.Instance.CurScene is global::LongCard.LongCardGameScenes && !Game.Instance.IsLoading, "the LongCard table");
+            string usr = "gift-b" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using TestClient other = new TestClient(usr);
+            other.Send("EPR", new SolnoVia.MsgEnterPrivateRoom { room_id = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id });
+            global::LongCard.LongCardSeats seat = null;
+            Host.Until(() => (seat = Host.Screen<global::LongCard.LongCardGameGUI>()?.GetComponentsInChildren<global::LongCard.LongCardSeats>(true).FirstOrDefault(s => s.BindRoleId == other.Player.pid)) != null, "the other player seated");
+            Host.Until(() => seat.mRoleInfo.mLabelName.text == usr.Replace("-", ""), "the other player's name at the seat");
+
+            // A person clicks the other player's head; his card offers the store's gifts.
+            Host.Click(seat.mRoleInfo.mTextureHead.gameObject);
+            OtherPlayerGUI_3 card = null;
+            Host.Until(() => (card = Host.Screen<OtherPlayerGUI_3>()) != null && card.mObjSelf.activeSelf, "the other player's card");
+            Assert.Equal(6, card.mGridInteractProp.transform.childCount);
+            Assert.Equal("gift_xianhua", card.mGridInteractProp.transform.GetChild(0).GetComponent<UISprite>().spriteName);
+            long money = player.MONEY;
+            Host.Click(card.mGridInteractProp.transform.GetChild(0).gameObject);
+            SolnoVia.MsgTipItemUpdate gift = TestClient.Payload<SolnoVia.MsgTipItemUpdate>(other.Wait("TipItem"));
+            Assert.Equal((ulong)player.PID, gift.send_pid);
+            Assert.Equal(5001001u, gift.template_id);
+            Host.Until(() => player.MONEY == money - 10, "the gift paid in coins");
         }
 
         [Fact]

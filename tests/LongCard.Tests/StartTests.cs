@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -48,6 +53,35 @@ namespace LongCard.Tests
             Assert.EndsWith("/www/login", GameConfig.Instance.GetGameUrl().login_url);
             PlayerModule player = ModuleManager.Instance.GetModule<PlayerModule>();
             Assert.Equal(100, player.GetExpLimit(1));
+        }
+
+        /// <summary>
+        /// Each message the code reads by number (or through MessageConfig's enums), each share and item it
+        /// names has its row in the shipped data files: a missing one shows "未知" or skips the job.
+        /// </summary>
+        [Fact]
+        public void EveryIdTheCodeNamesHasItsRow()
+        {
+            Host.Start();
+            Host.Until(() => ModuleManager.Instance.GetModule<PlayerModule>() != null, "the modules");
+            string root = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "003_LongCard", "src"))) root = Path.GetDirectoryName(root);
+            string code = string.Join("\n", Directory.GetFiles(Path.Combine(root, "003_LongCard", "src"), "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
+            var missing = new List<string>();
+            // The argument's numbers (after the '?' of a choice), or the enum member that it names.
+            foreach (Match m in Regex.Matches(code, @"(?:MessageConfig\.Instance\.GetString|NoticeRefreshLoadingText)\(((?:[^()]|\([^()]*\))*)\)"))
+            {
+                string arg = m.Groups[1].Value;
+                Match named = Regex.Match(arg, @"MessageConfig\.(ID|Message)\.(\w+)");
+                IEnumerable<int> ids = named.Success ? new[] { (int)Enum.Parse(typeof(MessageConfig).GetNestedType(named.Groups[1].Value), named.Groups[2].Value) }
+                    : Regex.Matches(arg.Substring(arg.IndexOf('?') + 1), @"\b\d+\b").Select(n => int.Parse(n.Value));
+                missing.AddRange(ids.Where(id => MessageConfig.Instance.GetString(id) == "未知").Select(id => "message " + id));
+            }
+            foreach (Match m in Regex.Matches(code, @"(?:CurrentShareID = |ShareGUI\()(\d{7,})"))
+                if (PrototypeManager.GetInstance().GetPrototype<SharePrototype>(int.Parse(m.Groups[1].Value)) == null) missing.Add("share " + m.Groups[1].Value);
+            foreach (Match m in Regex.Matches(code, @"(?:itemID == |RefreshCardNumber\()(\d+)"))
+                if (PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(int.Parse(m.Groups[1].Value)) == null) missing.Add("item " + m.Groups[1].Value);
+            Assert.Empty(missing.Distinct());
         }
     }
 }
