@@ -56,7 +56,7 @@ namespace LongCard.Tests
         }
 
         /// <summary>
-        /// Each message the code reads by number (or through MessageConfig's enums), each share and item it
+        /// Each message the code reads by number (or through MessageConfig's enums), each share, item and sound it
         /// names has its row in the shipped data files: a missing one shows "未知" or skips the job.
         /// </summary>
         [Fact]
@@ -77,10 +77,17 @@ namespace LongCard.Tests
                     : Regex.Matches(arg.Substring(arg.IndexOf('?') + 1), @"\b\d+\b").Select(n => int.Parse(n.Value));
                 missing.AddRange(ids.Where(id => MessageConfig.Instance.GetString(id) == "未知").Select(id => "message " + id));
             }
-            foreach (Match m in Regex.Matches(code, @"(?:CurrentShareID = |ShareGUI\()(\d{7,})"))
-                if (PrototypeManager.GetInstance().GetPrototype<SharePrototype>(int.Parse(m.Groups[1].Value)) == null) missing.Add("share " + m.Groups[1].Value);
-            foreach (Match m in Regex.Matches(code, @"(?:itemID == |RefreshCardNumber\()(\d+)"))
-                if (PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(int.Parse(m.Groups[1].Value)) == null) missing.Add("item " + m.Groups[1].Value);
+            PrototypeManager rows = PrototypeManager.GetInstance();
+            var tables = new (string kind, string pattern, Func<int, bool> has)[]
+            {
+                ("share", @"(?:CurrentShareID = |ShareGUI\()\d{7,}", id => rows.GetPrototype<SharePrototype>(id) != null),
+                ("item", @"(?:itemID == |RefreshCardNumber\()\d{7,}", id => rows.GetPrototype<ItemPrototype>(id) != null),
+                ("audio", @"PlayGameAudio\([^;]*", id => rows.GetPrototype<AudioPrototype>(id) != null),
+            };
+            foreach (var table in tables)
+                foreach (Match m in Regex.Matches(code, table.pattern))
+                    foreach (Match n in Regex.Matches(m.Value, @"\d{7,}"))
+                        if (!table.has(int.Parse(n.Value))) missing.Add(table.kind + " " + n.Value);
             Assert.Empty(missing.Distinct());
         }
     }
