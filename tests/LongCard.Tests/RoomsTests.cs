@@ -20,6 +20,14 @@ namespace LongCard.Tests
             return data;
         }
 
+        /// <summary>What reaches the share stand-in (WeChat) from now on.</summary>
+        static List<string> Shares()
+        {
+            var shared = new List<string>();
+            Application.logMessageReceived += (text, stack, type) => { if (text.StartsWith("ShareSDK: share to WeChat ")) shared.Add(text); };
+            return shared;
+        }
+
         static CreateMahJongPrivateRoomGUI OpenCreate()
         {
             return Host.Open<CreateMahJongPrivateRoomGUI>(EnumUIType.CreateMahJongPrivateRoomGUI);
@@ -67,6 +75,10 @@ namespace LongCard.Tests
             Assert.Equal(info.room_id, ((global::LongCard.LongCardGameScenes)Game.Instance.CurScene).CurrRoomId);
             Host.Until(() => global::LongCard.LongCardToolslist.Instance != null, "the table's tools");
             Assert.Equal("房号: " + info.room_id.ToString("D6"), global::LongCard.LongCardToolslist.Instance.mLabelRoomNumber.text);
+            // The invite button shares the room by its number.
+            List<string> shared = Shares();
+            Host.Click(global::LongCard.LongCardToolslist.Instance.mButtonInvateWeChatFriend.gameObject);
+            Assert.Contains(shared, text => text.Contains(info.room_id.ToString("D6")));
             Assert.Equal(16, room.Games);
             Assert.Equal((uint)(TGameSpecialKind.GAME_SP_DuanCha_11 | TGameSpecialKind.GAME_SP_ChaDaDiao_4), room.Rules.special_kind);
             Host.Until(() => pack.GetItemCount(RoomCard) == 1, "16 hands charged 2 cards");
@@ -106,6 +118,9 @@ namespace LongCard.Tests
             Assert.Equal("RF_QD2", info.private_room.room_type);
             Assert.Equal((uint)TGameSpecialKind.SPECIAL_KIND_LAI_ZI, info.private_room.special_kind);
             Assert.Equal("房号: " + info.room_id.ToString("D6"), table.mToolsList.mLabelRoomNumber.text);
+            List<string> shared = Shares();
+            Host.Click(table.mToolsList.mButtonInvote.gameObject);
+            Assert.Contains(shared, text => text.Contains(info.room_id.ToString("D6")));
             Host.Until(() => pack.GetItemCount(RoomCard) == 0, "the card charged");
 
             using TestClient second = new TestClient("rooms-rf-b");
