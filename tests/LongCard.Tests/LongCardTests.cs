@@ -198,20 +198,12 @@ namespace LongCard.Tests
 
             // The totals' share button, then WeChat in the share screen: a picture of the screen reaches the share service.
             var shared = new List<string>();
-            Application.LogCallback log = (text, stack, type) => { if (text.StartsWith("ShareSDK: share to WeChat ")) shared.Add(text); };
-            Application.logMessageReceived += log;
-            try
-            {
-                Host.Click(totals.mButtonFlaunt.gameObject);
-                ShareGUI share = null;
-                Host.Until(() => (share = Host.Screen<ShareGUI>()) != null, "the share screen");
-                Host.Click(share.mButtonWechat.gameObject);
-                Host.Until(() => shared.Count == 1, "the share sent");
-            }
-            finally
-            {
-                Application.logMessageReceived -= log;
-            }
+            Application.logMessageReceived += (text, stack, type) => { if (text.StartsWith("ShareSDK: share to WeChat ")) shared.Add(text); };
+            Host.Click(totals.mButtonFlaunt.gameObject);
+            ShareGUI share = null;
+            Host.Until(() => (share = Host.Screen<ShareGUI>()) != null, "the share screen");
+            Host.Click(share.mButtonWechat.gameObject);
+            Host.Until(() => shared.Count == 1, "the share sent");
         }
 
         [Fact]
