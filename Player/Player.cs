@@ -65,6 +65,8 @@ public static class Player
         // The LongCard table's same-address reminder: a host group per seat, a row per player.
         Resources.Define("LongCardRemindGUI.mHostGUI", 3);
         Resources.Define("LongCardRemindGUI.mCellPrefab", typeof(LongCard.LongCardRemindGUICellGUI));
+        // A gift button on another player's card (one per gift row of the store): its sprite is the gift's icon.
+        Resources.Define("Prefab/GUI/OtherPlayer/ButtonInteractPropCell", typeof(UISprite));
         EngineLoop.LevelLoaded = LoadScene;
         LoadScene("GameStart");
     }

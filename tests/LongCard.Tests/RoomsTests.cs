@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using SolnoVia;
 using UnityEngine;
 using Xunit;
@@ -17,6 +18,14 @@ namespace LongCard.Tests
             string data = Host.EnterHall(usr);
             if (cards > 0) Host.AddRoomCards(cards);
             return data;
+        }
+
+        /// <summary>What reaches the share stand-in (WeChat) from now on.</summary>
+        static List<string> Shares()
+        {
+            var shared = new List<string>();
+            Application.logMessageReceived += (text, stack, type) => { if (text.StartsWith("ShareSDK: share to WeChat ")) shared.Add(text); };
+            return shared;
         }
 
         static CreateMahJongPrivateRoomGUI OpenCreate()
@@ -64,6 +73,10 @@ namespace LongCard.Tests
             Assert.Equal(info.room_id, ((global::LongCard.LongCardGameScenes)Game.Instance.CurScene).CurrRoomId);
             Host.Until(() => global::LongCard.LongCardToolslist.Instance != null, "the table's tools");
             Assert.Equal("房号: " + info.room_id.ToString("D6"), global::LongCard.LongCardToolslist.Instance.mLabelRoomNumber.text);
+            // The invite button shares the room by its number.
+            List<string> shared = Shares();
+            Host.Click(global::LongCard.LongCardToolslist.Instance.mButtonInvateWeChatFriend.gameObject);
+            Assert.Contains(shared, text => text.Contains(info.room_id.ToString("D6")));
             Assert.Equal(16, room.Games);
             Assert.Equal((uint)(TGameSpecialKind.GAME_SP_DuanCha_11 | TGameSpecialKind.GAME_SP_ChaDaDiao_4), room.Rules.special_kind);
             Host.Until(() => pack.GetItemCount(RoomCard) == 1, "16 hands charged 2 cards");
@@ -103,6 +116,9 @@ namespace LongCard.Tests
             Assert.Equal("RF_QD2", info.private_room.room_type);
             Assert.Equal((uint)TGameSpecialKind.SPECIAL_KIND_LAI_ZI, info.private_room.special_kind);
             Assert.Equal("房号: " + info.room_id.ToString("D6"), table.mToolsList.mLabelRoomNumber.text);
+            List<string> shared = Shares();
+            Host.Click(table.mToolsList.mButtonInvote.gameObject);
+            Assert.Contains(shared, text => text.Contains(info.room_id.ToString("D6")));
             Host.Until(() => pack.GetItemCount(RoomCard) == 0, "the card charged");
 
             using TestClient second = new TestClient("rooms-rf-b");
@@ -179,6 +195,14 @@ namespace LongCard.Tests
             Assert.True(UIManager.GetInstance().IsOPenState(EnumUIType.BuyRoomCardGUI));
             Assert.True(Host.InHall());
             Assert.DoesNotContain(Host.Server.Rooms.Values, r => r.Players.Exists(p => p.Usr == "13800000605"));
+
+            // The card shop's two copy buttons copy the contact after the "：" of their labels.
+            BuyRoomCardGUI shop = null;
+            Host.Until(() => (shop = Host.Screen<BuyRoomCardGUI>()) != null, "the card shop");
+            Assert.EndsWith("：longcard_kefu", shop.mLabelbuyCard.text);
+            Host.Click(shop.mButtonCopybuyCard.gameObject);
+            Host.Click(shop.mButtonCopyjiameng.gameObject);
+            Assert.Equal(2, tips.Count(t => t == "复制成功!"));
         }
     }
 }
