@@ -72,12 +72,14 @@ namespace GameServer
                 Console.WriteLine("LOGIN: unknown token");
                 return;
             }
+            bool back = account.Conn == null && account.Session != 0;
             mSessions.Remove(account.Session);
             account.Session = (ulong)mRandom.NextInt64(1, long.MaxValue);
             account.Seed = mRandom.Next();
             mSessions[account.Session] = account;
             conn.Account = account;
             account.Conn = conn;
+            if (back) SeatOnline(account, true);
             MsgSetSession session = new MsgSetSession();
             session.seed = (uint)account.Seed;
             session.session = account.Session;

@@ -65,6 +65,7 @@ namespace GameServer
         {
             room.Seats = 3;
             LongCardHand hand = room.Hand as LongCardHand;
+            for (int i = 0; i < info.player_list.Count; i++) info.player_list[i].state = RoleState(room, i);
             if (hand == null) return;
             int seat = room.Players.IndexOf(to);
             info.room_state = hand.State;
@@ -77,7 +78,6 @@ namespace GameServer
             {
                 MsgMahJongPlayer player = info.player_list[i];
                 player.CathCount = hand.Cath[i];
-                player.state = (hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[i] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0);
                 if (hand.Hands[i] == null) continue;
                 player.hand_num = (uint)hand.Hands[i].Count;
                 player.river_card.AddRange(hand.Rivers[i]);
@@ -464,8 +464,13 @@ namespace GameServer
             Room room;
             int seat;
             LongCardHand hand = HandOf(conn, out room, out seat);
-            if (hand == null) return;
-            if (!vote.val)
+            if (hand != null) Relieve(room, seat, vote.val);
+        }
+
+        private void Relieve(Room room, int seat, bool yes)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            if (!yes)
             {
                 Array.Clear(hand.Relieve, 0, 3);
                 MsgInt who = new MsgInt();
@@ -485,6 +490,72 @@ namespace GameServer
             }
             SendAll(room, "MJ_ORE", states);
             if (hand.Relieve.All(r => r)) ShowDown(room, -1, -1, true);
+        }
+
+        /// <summary>
+        /// RRM before the hand starts: the owner's ends the room (each seat gets LR with its own
+        /// id), anyone else's leaves it (LR with the leaver's id to everyone). Later it is a yes
+        /// to dissolving (MJ_RE).
+        /// </summary>
+        [Msg("RRM")]
+        private void LongCardDissolve(Conn conn, Message msg)
+        {
+            Room room = RoomOf(conn.Account);
+            if (room == null || room.IsRunFast) return;
+            LongCardHand hand = room.Hand as LongCardHand;
+            if (hand != null && hand.State != TMahJongState.TMahJongState_Wait)
+            {
+                Relieve(room, room.Players.IndexOf(conn.Account), true);
+                return;
+            }
+            room.Hand = null;
+            if (conn.Account != room.Owner)
+            {
+                LeaveRoom(conn, msg);
+                return;
+            }
+            foreach (Account seated in room.Players)
+            {
+                seated.Player.room_idSpecified = false;
+                MsgInt leaver = new MsgInt();
+                leaver.value = (long)seated.Player.pid;
+                if (seated.Conn != null) Send(seated.Conn, "LR", leaver);
+            }
+            Rooms.Remove(room.Id);
+        }
+
+        /// <summary>The table as it is now, as the refresh button and a regained focus ask for it.</summary>
+        [Msg("MJ_RG")]
+        private void LongCardRefresh(Conn conn, Message msg)
+        {
+            Room room = RoomOf(conn.Account);
+            if (room != null && !room.IsRunFast) SendRoomInfo(room, conn.Account, "MJ_RG");
+        }
+
+        /// <summary>A seat's state bits as the client reads them (dissolve vote, cathectic, offline).</summary>
+        private static uint RoleState(Room room, int seat)
+        {
+            LongCardHand hand = room.Hand as LongCardHand;
+            Account account = room.Players[seat];
+            uint state = account.Conn == null && account.Session != 0 ? (uint)TMahJongRoleState.STATE_OFFLINE : 0;
+            if (hand == null) return state;
+            return state | (hand.Relieve[seat] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[seat] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0);
+        }
+
+        /// <summary>A seated player went offline or came back: everyone at the table gets the seats' states (MJ_RS).</summary>
+        partial void SeatOnline(Account account, bool online)
+        {
+            Room room = RoomOf(account);
+            if (room == null || room.IsRunFast) return;
+            MsgRoleStateCount states = new MsgRoleStateCount();
+            for (int i = 0; i < room.Players.Count; i++)
+            {
+                MsgRoleState state = new MsgRoleState();
+                state.role_id = Pid(room, i);
+                state.state = RoleState(room, i);
+                states.role_state.Add(state);
+            }
+            SendAll(room, "MJ_RS", states);
         }
 
         /// <summary>Four sets (three alike or three in a row of one suit) and a pair.</summary>

@@ -71,7 +71,7 @@ namespace GameServer
             Send(conn, "ERR", (int)error);
         }
 
-        /// <summary>The room's snapshot for one seat, sent as MJ_GI or RF_GI (or the RunFast name given).</summary>
+        /// <summary>The room's snapshot for one seat, sent as MJ_GI or RF_GI (or the name given).</summary>
         public void SendRoomInfo(Room room, Account to, string name = "RF_GI")
         {
             if (room.IsRunFast)
@@ -106,7 +106,7 @@ namespace GameServer
                     info.player_list.Add(player);
                 }
                 LongCardRoomInfo(room, to, info);
-                Send(to.Conn, "MJ_GI", info);
+                Send(to.Conn, name == "RF_GI" ? "MJ_GI" : name, info);
             }
         }
 

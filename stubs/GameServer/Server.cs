@@ -107,8 +107,10 @@ namespace GameServer
                         Account account;
                         if (mSessions.TryGetValue(session, out account) && account.Seed == seed)
                         {
+                            bool back = account.Conn == null;
                             conn.Account = account;
                             account.Conn = conn;
+                            if (back) SeatOnline(account, true);
                         }
                         Action<Conn, Message> handler;
                         if (!mHandlers.TryGetValue(msg.Name, out handler))
@@ -125,6 +127,15 @@ namespace GameServer
                 Console.WriteLine("connection: " + e.Message);
             }
             socket.Close();
+            // The account's last connection closed: it is offline until it connects again.
+            lock (this)
+            {
+                if (conn.Account != null && conn.Account.Conn == conn)
+                {
+                    conn.Account.Conn = null;
+                    SeatOnline(conn.Account, false);
+                }
+            }
         }
 
         /// <summary>
@@ -158,6 +169,9 @@ namespace GameServer
                 Console.WriteLine("send " + name + ": " + e.Message);
             }
         }
+
+        /// <summary>The account went offline or came back (the table it sits at tells the others).</summary>
+        partial void SeatOnline(Account account, bool online);
 
         private static T Read<T>(Message msg)
         {

@@ -253,5 +253,58 @@ namespace LongCard.Tests
             Assert.Equal(new uint[] { 0, 1, 0, 0, 0 }, sorted.Select(c => c.row));
             Assert.Equal(new uint[] { 0x01, 0x03, 0x03 }, player.SortHandCardNormal.Select(c => c.card));
         }
+
+        [Fact]
+        public void DissolveBeforeTheStartEndsTheRoom()
+        {
+            MsgMahJongRoom room = SitDown(false, fill: false);
+            Host.Click(LongCardToolslist.Instance.mButtonDissroom.gameObject);
+            Host.Until(Host.InHall, "back in the hall");
+            Assert.False(Host.Server.Rooms.ContainsKey(room.room_id));
+        }
+
+        [Fact]
+        public void TheRemindersLeaveReturnsToTheHall()
+        {
+            using TestClient other = new TestClient("longcard-l" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            MsgMahJongRoom room = SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            Host.Until(() => Host.Screen<LongCardRemindGUI>() != null, "the same-host reminder");
+            Host.Click(Host.Screen<LongCardRemindGUI>().mButtonLeaveRoom.gameObject);
+            Host.Until(Host.InHall, "back in the hall");
+            Assert.Equal((long)other.Player.pid, TestClient.Payload<MsgInt>(other.Wait("LR")).value);
+            Assert.False(Host.Server.Rooms.ContainsKey(room.room_id));
+        }
+
+        [Fact]
+        public void RefreshBringsTheTableBackAsItIs()
+        {
+            SitDown(false);
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardModule module = ModuleManager.Instance.GetModule<LongCardModule>();
+            MsgMahJongRoom before = module.MahJongRoomData;
+            List<uint> hand = Scene.GetRolePlayer(Me).HandCard.Select(c => c.card).OrderBy(c => c).ToList();
+            Host.Click(LongCardToolslist.Instance.mButtonRefresh.gameObject);
+            Assert.True(module.FocusState);
+            Host.Until(() => !module.FocusState, "the table's data again");
+            Assert.NotSame(before, module.MahJongRoomData);
+            Assert.Equal(hand, module.MahJongRoomData.hand_card.OrderBy(c => c));
+            Assert.Equal(hand, Scene.GetRolePlayer(Me).HandCard.Select(c => c.card).OrderBy(c => c));
+            Assert.True(MyTurn());
+        }
+
+        [Fact]
+        public void AnotherPlayerGoingOfflineShowsAtHisSeat()
+        {
+            TestClient other = new TestClient("longcard-o" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardSeats seat = new LongCardSeats[] { Table.mSeatsLeft, Table.mSeatsRight, Table.mSeatsTop }.First(s => s.BindRoleId == other.Player.pid);
+            Assert.True(seat.RoleInfo.mOnlineObject.activeSelf);
+            other.Dispose();
+            Host.Until(() => !seat.RoleInfo.mOnlineObject.activeSelf, "the seat shown offline");
+            Assert.False(Scene.GetRolePlayer(other.Player.pid).IsOnline());
+            Assert.True(Scene.GetRolePlayer(Me).IsOnline());
+        }
     }
 }
