@@ -40,6 +40,13 @@ public static class Player
         Resources.Define("LongCardShowDownGUI.mShowDonwRoleCell", typeof(LongCard.LongCardShowDownRoleCellGUI));
         Resources.Define("LongCardPrivateShowDownGUI.mCellGUIObj", typeof(LongCard.LongCardPrivateShowDownCellGUI));
         Resources.Define("LongCardDissolveRoomGUI.mDissList");
+        // The flower panel (the prefab's name is spelled so) and its seat grids and flower card.
+        Resources.Define("Prefab/GUI/MahJong/MahJongFowerCardGUI", typeof(LongCardFlowerCardGUI));
+        Resources.Define("LongCardFlowerCardGUI.mBottomSeatsGrid");
+        Resources.Define("LongCardFlowerCardGUI.mRightSeatsGrid");
+        Resources.Define("LongCardFlowerCardGUI.mTopSeatsGrid");
+        Resources.Define("LongCardFlowerCardGUI.mLeftSeatsGrid");
+        Resources.Define("LongCardFlowerCardGUI.mFlowerCardObj", typeof(MahJongFlowerCardCell));
         // The create-room screen's round-count option prefab (one per GameCreateRoomCost row).
         Resources.Define("CreatLongCardRoomGUI.mSpriteInningNumberObj", typeof(JushuCell), typeof(UIToggle));
         Resources.Define("CreateRunFastPrivateRoomCompoment.mSpriteInningNumberObj", typeof(JushuCell), typeof(UIToggle));

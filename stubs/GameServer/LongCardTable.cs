@@ -1,6 +1,8 @@
 // Stands in for the game server's LongCard table (room type CP_1): three seats, a shuffled deck of
-// the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each), thirteen cards each, a draw and
-// an out card per turn, peng / bar / hu on an out card, bar / hu on a draw, the showdown (MJ_SD),
+// the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each) and the eight flowers (0x41-0x48),
+// thirteen cards each, a flower mended from the wall at the deal and on a draw (MJ_MF), a draw and
+// an out card per turn, peng / bar / hu on an out card and eat for the next seat (MJ_EC), bar / hu
+// on a draw, listen once a hand waits on a card (MJ_LN), the showdown (MJ_SD),
 // the cathectic (MJ_CA) and dissolving the room by votes (MJ_RE). A seat with no connection (the
 // stand-in's own, see FillLongCardSeats) plays by a plain rule: it bets nothing, claims nothing,
 // wins when it can, otherwise puts out the card it drew, and agrees to a dissolve.
@@ -14,12 +16,14 @@ namespace GameServer
 {
     public class LongCardHand
     {
-        public const uint Peng = 0x10, Bar = 0x20, Hu = 0x80;
+        public const uint Eat = 0x07, Peng = 0x10, Bar = 0x20, Hu = 0x80;
         public TMahJongState State = TMahJongState.TMahJongState_Wait;
         public List<uint> Wall = new List<uint>();
         public List<uint>[] Hands = new List<uint>[3];
         public List<uint>[] Rivers = new List<uint>[3];
         public List<MsgCardData>[] Weaves = new List<MsgCardData>[3];
+        public List<uint>[] Flowers = new List<uint>[3];
+        public bool[] Listen = new bool[3];
         public long[] Money = new long[3];
         public long[] Total = new long[3];
         public uint[] Cath = new uint[3];
@@ -80,6 +84,8 @@ namespace GameServer
                 player.CathCount = hand.Cath[i];
                 if (hand.Hands[i] == null) continue;
                 player.hand_num = (uint)hand.Hands[i].Count;
+                player.flower_num = (uint)hand.Flowers[i].Count;
+                player.flower_bar.AddRange(hand.Flowers[i]);
                 player.river_card.AddRange(hand.Rivers[i]);
                 player.weave_card.AddRange(hand.Weaves[i]);
             }
@@ -195,6 +201,7 @@ namespace GameServer
             for (uint suit = 0; suit < 3; suit++)
                 for (uint v = 1; v <= 9; v++)
                     for (int n = 0; n < 4; n++) hand.Wall.Add(suit * 0x10 + v);
+            for (uint flower = 0x41; flower <= 0x48; flower++) hand.Wall.Add(flower);
             for (int i = hand.Wall.Count - 1; i > 0; i--)
             {
                 int j = mRandom.Next(i + 1);
@@ -223,6 +230,8 @@ namespace GameServer
                 hand.Hands[i].Sort();
                 hand.Rivers[i] = new List<uint>();
                 hand.Weaves[i] = new List<MsgCardData>();
+                hand.Flowers[i] = new List<uint>();
+                hand.Listen[i] = false;
                 hand.Money[i] = 0;
                 hand.Ready[i] = false;
             }
@@ -230,6 +239,7 @@ namespace GameServer
             hand.Turn = hand.Banker;
             hand.State = TMahJongState.TMahJongState_FirstBrand;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
+            for (int i = 0; i < 3; i++) MendFlowers(room, (hand.Banker + i) % 3);
             hand.State = TMahJongState.TMahJongState_Action;
             Draw(room, hand.Banker);
         }
@@ -248,6 +258,12 @@ namespace GameServer
             {
                 card = hand.Wall[0];
                 hand.Wall.RemoveAt(0);
+                if (IsFlower(card))
+                {
+                    DrawFlower(room, seat, card);
+                    Draw(room, seat);
+                    return;
+                }
                 hand.Hands[seat].Add(card);
             }
             hand.Turn = seat;
@@ -273,6 +289,99 @@ namespace GameServer
             else OutCard(room, seat, draw ? card : hand.Hands[seat][hand.Hands[seat].Count - 1]);
         }
 
+        private static bool IsFlower(uint card)
+        {
+            return card >= 0x41 && card <= 0x48;
+        }
+
+        /// <summary>The seat's flowers go aside, each replaced from the wall (MJ_MF to everyone); nothing when it holds none.</summary>
+        private void MendFlowers(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            List<uint> cards = hand.Hands[seat];
+            if (!cards.Any(IsFlower)) return;
+            while (cards.Any(IsFlower) && hand.Wall.Count > 0)
+            {
+                uint flower = cards.First(IsFlower);
+                cards.Remove(flower);
+                hand.Flowers[seat].Add(flower);
+                cards.Add(hand.Wall[0]);
+                hand.Wall.RemoveAt(0);
+            }
+            cards.Sort();
+            SendMend(room, seat);
+        }
+
+        private void SendMend(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgMendFlower mend = new MsgMendFlower();
+                mend.id = Pid(room, seat);
+                mend.hand_num = (uint)hand.Hands[seat].Count;
+                mend.flower_card.AddRange(hand.Flowers[seat]);
+                mend.surplus_hand_num = (uint)hand.Wall.Count;
+                if (seated == room.Players[seat]) mend.handcard.AddRange(hand.Hands[seat]);
+                Send(seated.Conn, "MJ_MF", mend);
+            }
+        }
+
+        /// <summary>A flower drawn: everyone sees it drawn (MJ_RA with the seat's flowers) and put aside (MJ_MF).</summary>
+        private void DrawFlower(Room room, int seat, uint flower)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            hand.Flowers[seat].Add(flower);
+            hand.Turn = seat;
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgUserAction action = new MsgUserAction();
+                action.id = Pid(room, seat);
+                action.room_state = TMahJongState.TMahJongState_Action;
+                action.card = flower;
+                action.sub_money_id = Pid(room, seat);
+                action.surplus_hand_num = (uint)hand.Wall.Count;
+                ListenList flowers = new ListenList();
+                flowers.hu_card.AddRange(hand.Flowers[seat]);
+                action.listen_card.Add(flowers);
+                Send(seated.Conn, "MJ_RA", action);
+            }
+            SendMend(room, seat);
+        }
+
+        /// <summary>The eat shapes (ASK_LEFT / CENTER / RIGHT) that the cards allow on the card.</summary>
+        private static uint EatShapes(List<uint> cards, uint card)
+        {
+            uint v = card & 0xF;
+            if (card > 0x29) return 0;
+            return (v <= 7 && cards.Contains(card + 1) && cards.Contains(card + 2) ? 1u : 0)
+                | (v >= 2 && v <= 8 && cards.Contains(card - 1) && cards.Contains(card + 1) ? 2u : 0)
+                | (v >= 3 && cards.Contains(card - 2) && cards.Contains(card - 1) ? 4u : 0);
+        }
+
+        /// <summary>The two cards that the eat shape takes from the hand.</summary>
+        private static uint[] EatTaken(uint shape, uint card)
+        {
+            return shape == 1 ? new[] { card + 1, card + 2 } : shape == 2 ? new[] { card - 1, card + 1 } : new[] { card - 2, card - 1 };
+        }
+
+        /// <summary>After its out card: a hand that now waits on a card listens, and everyone is told (MJ_LN).</summary>
+        private void CheckListen(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            if (hand.Listen[seat]) return;
+            for (uint suit = 0; suit < 3 && !hand.Listen[seat]; suit++)
+                for (uint v = 1; v <= 9 && !hand.Listen[seat]; v++)
+                    hand.Listen[seat] = IsHu(hand.Hands[seat].Concat(new[] { suit * 0x10 + v }).ToList());
+            if (!hand.Listen[seat]) return;
+            MsgListen listen = new MsgListen();
+            listen.id = Pid(room, seat);
+            listen.state = RoleState(room, seat);
+            SendAll(room, "MJ_LN", listen);
+        }
+
         private void OutCard(Room room, int seat, uint card)
         {
             LongCardHand hand = (LongCardHand)room.Hand;
@@ -293,14 +402,17 @@ namespace GameServer
                 if (seated == room.Players[seat]) outCard.hand_card.AddRange(hand.Hands[seat]);
                 Send(seated.Conn, "MJ_OC", outCard);
             }
-            for (int k = 1; k < 3; k++)
+            CheckListen(room, seat);
+            // A seat with hu, peng or bar is asked first; the next seat may also eat.
+            for (int k = 1; k < 5; k++)
             {
                 int other = (seat + k) % 3;
-                if (room.Players[other].Conn == null) continue;
+                if (room.Players[other].Conn == null || (k > 2 && other != (seat + 1) % 3)) continue;
                 List<uint> cards = hand.Hands[other];
                 int same = cards.Count(c => c == card);
-                uint wik = (same >= 2 ? LongCardHand.Peng : 0) | (same == 3 ? LongCardHand.Bar : 0)
+                uint wik = k > 2 ? EatShapes(cards, card) : (same >= 2 ? LongCardHand.Peng : 0) | (same == 3 ? LongCardHand.Bar : 0)
                     | (IsHu(cards.Concat(new[] { card }).ToList()) ? LongCardHand.Hu : 0);
+                if (k <= 2 && wik != 0 && other == (seat + 1) % 3) wik |= EatShapes(cards, card);
                 if (wik == 0) continue;
                 hand.Claim = other;
                 hand.ClaimWik = wik;
@@ -346,6 +458,15 @@ namespace GameServer
                 {
                     cards.Add(hand.Out);
                     ShowDown(room, seat, hand.OutSeat);
+                }
+                else if ((operate.wik & LongCardHand.Eat) != 0)
+                {
+                    // One shape offered is sent as the offer; a shape picked from several comes alone.
+                    uint shape = operate.wik & (uint)-(int)operate.wik & LongCardHand.Eat;
+                    hand.Rivers[hand.OutSeat].RemoveAt(hand.Rivers[hand.OutSeat].Count - 1);
+                    foreach (uint taken in EatTaken(shape, hand.Out)) cards.Remove(taken);
+                    Weave(room, seat, hand.Out, shape, Pid(room, hand.OutSeat), 0, "MJ_EC");
+                    Draw(room, seat, false);
                 }
                 else
                 {
@@ -532,14 +653,34 @@ namespace GameServer
             if (room != null && !room.IsRunFast) SendRoomInfo(room, conn.Account, "MJ_RG");
         }
 
-        /// <summary>A seat's state bits as the client reads them (dissolve vote, cathectic, offline).</summary>
+        /// <summary>Every seat's flowers, as a seat's flower button asks for them.</summary>
+        [Msg("MJ_FL")]
+        private void LongCardFlowers(Conn conn, Message msg)
+        {
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.Flowers[0] == null) return;
+            MsgFlowerList list = new MsgFlowerList();
+            for (int i = 0; i < 3; i++)
+            {
+                MsgFlowerData flowers = new MsgFlowerData();
+                flowers.roleid = Pid(room, i);
+                flowers.card.AddRange(hand.Flowers[i]);
+                list.flower_list.Add(flowers);
+            }
+            Send(conn, "MJ_FL", list);
+        }
+
+        /// <summary>A seat's state bits as the client reads them (dissolve vote, cathectic, listen, offline).</summary>
         private static uint RoleState(Room room, int seat)
         {
             LongCardHand hand = room.Hand as LongCardHand;
             Account account = room.Players[seat];
             uint state = account.Conn == null && account.Session != 0 ? (uint)TMahJongRoleState.STATE_OFFLINE : 0;
             if (hand == null) return state;
-            return state | (hand.Relieve[seat] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[seat] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0);
+            return state | (hand.Relieve[seat] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[seat] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0)
+                | (hand.Listen[seat] ? (uint)TMahJongRoleState.STATE_LISTEN : 0);
         }
 
         /// <summary>A seated player went offline or came back: everyone at the table gets the seats' states (MJ_RS).</summary>

@@ -306,5 +306,61 @@ namespace LongCard.Tests
             Assert.False(Scene.GetRolePlayer(other.Player.pid).IsOnline());
             Assert.True(Scene.GetRolePlayer(Me).IsOnline());
         }
+
+        [Fact]
+        public void FlowersAreMendedAndTheFlowerButtonShowsEveryonesFlowers()
+        {
+            uint[] mine = { 0x41, 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17 };
+            uint[] right = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x43 };
+            // After the deal: my flower's replacement, seat 1's, then my draw (a flower) and its replacement.
+            SitDown(false, mine.Concat(right).Concat(Others).Concat(new uint[] { 0x09, 0x06, 0x42, 0x08 }).ToList());
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Assert.Equal(new uint[] { 0x41, 0x42 }, me.FlowerCard.Select(c => c.card).OrderBy(c => c));
+            Assert.DoesNotContain(me.HandCard, c => c.card >= 0x41);
+            Assert.Contains(me.HandCard, c => c.card == 0x09);
+            Assert.Contains(me.HandCard, c => c.card == 0x08);
+            Assert.Equal(14, me.HandCard.Count);
+
+            Host.Click(Table.mSeatsBottom.RoleInfo.mSpriteFlower.gameObject);
+            Host.Until(() => Host.Screen<LongCardFlowerCardGUI>() != null, "the flower panel");
+            LongCardFlowerCardGUI panel = Host.Screen<LongCardFlowerCardGUI>();
+            Assert.Equal(2, panel.mBottomSeatsGrid[0].GetComponentsInChildren<MahJongFlowerCardCell>().Length);
+            Assert.Single(panel.mRightSeatsGrid.Concat(panel.mLeftSeatsGrid).SelectMany(g => g.GetComponentsInChildren<MahJongFlowerCardCell>()));
+            Assert.Equal(1, Scene.GetRolePlayer(Scene.GetRoleID(1)).FlowerNum);
+        }
+
+        [Fact]
+        public void AnEatIsOfferedAndTaken()
+        {
+            uint[] mine = { 0x01, 0x05, 0x06, 0x09, 0x11, 0x13, 0x15, 0x17, 0x19, 0x22, 0x24, 0x26, 0x28 };
+            // I put out my draw 0x29, seat 1 its draw 0x18, seat 2 its draw 0x07: mine to eat with 0x05 0x06.
+            SitDown(false, mine.Concat(Others).Concat(Others).Concat(new uint[] { 0x29, 0x18, 0x07 }).ToList());
+            Host.Until(MyTurn, "the banker's first turn");
+            PlayCard();
+            Host.Until(Offered, "the eat offered");
+            Assert.Equal(4u, Scene.CurrUserWIK);
+            Assert.Equal(2, Choices.childCount);
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the eat and my out card");
+            Assert.Equal(0x07u, me.WeaveCard[0].card);
+            Assert.Equal(4u, me.WeaveCard[0].wik);
+            Assert.Equal(11, me.HandCard.Count);
+            Assert.DoesNotContain(me.HandCard, c => c.card == 0x05 || c.card == 0x06);
+            Assert.Empty(Scene.GetRolePlayer(Scene.GetRoleID(2)).RiverCard);
+        }
+
+        [Fact]
+        public void ListenShowsOnceTheHandWaits()
+        {
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x03, 0x04, 0x11, 0x12, 0x13, 0x21, 0x22, 0x23, 0x09 };
+            SitDown(false, Deck(mine, 0x19, 0x18));
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.False(Scene.GetRolePlayer(Me).IsListen());
+            Assert.Equal(0x19u, PlayCard());
+            Host.Until(() => Scene.GetRolePlayer(Me).IsListen(), "listen");
+            Assert.Equal("折", Table.mSeatsBottom.mZheLabel.text);
+        }
     }
 }

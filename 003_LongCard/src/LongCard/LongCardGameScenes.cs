@@ -1096,6 +1096,8 @@ namespace LongCard
 
                 player.RefreshFlowerNum(flower.card.Count);
             }
+            // The flower button asked for these: the panel opens on them.
+            UIManager.GetInstance().OpenUI(EnumUIType.MahJongFlowerCardGUI);
         }
 
         private void RevcNRERelieveRoom(Notification notify)

@@ -13,6 +13,7 @@ namespace LongCard
         public UISprite mSpriteMask;
         public UISprite mSpriteFace;
         public UISprite mSpriteReady;
+        public UISprite mSpriteFlower;
         public UILabel mLabelName;
         public UILabel mLabelMoney;
         public ButtonScript mButtonHead;
@@ -51,6 +52,7 @@ namespace LongCard
             mTimerID = GAMETimer.GlobalTimerTrigger.AddTimerEvent(RefreshTimer, 1, true);
             mMahJongModule = ModuleManager.Instance.GetModule<MahJongModule>();
             mPlayerData = ModuleManager.Instance.GetModule<PlayerData>();
+            UIManager.SetButtonEventHandler(mSpriteFlower.gameObject, EnumButtonEvent.OnClick, EventOpenFlowerCardGUI, 0, 0);
         }
         //************************************************************************
         void OnDestroy()
