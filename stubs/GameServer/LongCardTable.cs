@@ -1,11 +1,15 @@
 // Stands in for the game server's LongCard table (room type CP_1): three seats, a shuffled deck of
 // the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each) and the eight flowers (0x41-0x48),
-// thirteen cards each, a flower mended from the wall at the deal and on a draw (MJ_MF), a draw and
-// an out card per turn, peng / bar / hu on an out card and eat for the next seat (MJ_EC), bar / hu
-// on a draw, listen once a hand waits on a card (MJ_LN), the showdown (MJ_SD),
-// the cathectic (MJ_CA) and dissolving the room by votes (MJ_RE). A seat with no connection (the
-// stand-in's own, see FillLongCardSeats) plays by a plain rule: it bets nothing, claims nothing,
-// wins when it can, otherwise puts out the card it drew, and agrees to a dissolve.
+// thirteen cards each, a flower mended from the wall at the deal and on a draw (MJ_MF), every
+// seat's flowers on request (MJ_FL), the banker's and the mound dice (MJ_BK, MJ_MD), a draw and an
+// out card per turn, peng / bar / hu on an out card and eat for the next seat (MJ_EC), bar / hu on
+// a draw, each bar's money told (MJ_RM), the others told whose choice the table waits on (MJ_ST),
+// listen once a hand waits on a card (MJ_LN), the table again on request (MJ_RG, with the state's
+// time and an offered choice: MJ_ST, MJ_RC), a seat going offline and back (MJ_RS), the showdown
+// (MJ_SD), the cathectic (MJ_CA), dissolving a room not started or leaving it (RRM) and dissolving
+// by votes (MJ_RE). A seat with no connection (the stand-in's own, see FillLongCardSeats, or an
+// offline player's) plays by a plain rule: it bets nothing, claims nothing, wins when it can,
+// otherwise puts out the card it drew, and agrees to a dissolve.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -223,6 +227,12 @@ namespace GameServer
             bones.dotCoun.Add((uint)mRandom.Next(1, 7));
             bones.state = TMahJongState.TMahJongState_BankerDice;
             SendAll(room, "MJ_BK", bones);
+            MsgBones mound = new MsgBones();
+            mound.id = bones.id;
+            mound.dotCoun.Add((uint)mRandom.Next(1, 7));
+            mound.dotCoun.Add((uint)mRandom.Next(1, 7));
+            mound.state = TMahJongState.TMahJongState_MoundDice;
+            SendAll(room, "MJ_MD", mound);
             for (int i = 0; i < 3; i++)
             {
                 hand.Hands[i] = hand.Wall.GetRange(0, 13);
@@ -421,6 +431,8 @@ namespace GameServer
                 power.wik = wik;
                 power.handle_card = card;
                 Send(room.Players[other].Conn, "MJ_UP", power);
+                foreach (Account seated in room.Players)
+                    if (seated.Conn != null && seated != room.Players[other]) Send(seated.Conn, "MJ_ST", StateTime(room, other, TMahJongState.TMahJongState_RoleChoice));
                 return;
             }
             Draw(room, (seat + 1) % 3);
@@ -472,7 +484,8 @@ namespace GameServer
                 {
                     bool bar = operate.wik == LongCardHand.Bar;
                     hand.Rivers[hand.OutSeat].RemoveAt(hand.Rivers[hand.OutSeat].Count - 1);
-                    Weave(room, seat, hand.Out, operate.wik, Pid(room, hand.OutSeat), bar ? 3 : 2, bar ? "MJ_BC" : "MJ_TC");
+                    MsgCardData data = Weave(room, seat, hand.Out, operate.wik, Pid(room, hand.OutSeat), bar ? 3 : 2, bar ? "MJ_BC" : "MJ_TC");
+                    if (bar) SendAll(room, "MJ_RM", data);
                     Draw(room, seat, bar);
                 }
             }
@@ -484,13 +497,13 @@ namespace GameServer
                     ShowDown(room, seat, seat);
                 else if (operate.wik == LongCardHand.Bar && cards.Count(c => c == card) == 4)
                 {
-                    Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC");
+                    SendAll(room, "MJ_RM", Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC"));
                     Draw(room, seat);
                 }
             }
         }
 
-        private void Weave(Room room, int seat, uint card, uint wik, ulong from, int take, string name)
+        private MsgCardData Weave(Room room, int seat, uint card, uint wik, ulong from, int take, string name)
         {
             LongCardHand hand = (LongCardHand)room.Hand;
             for (int n = 0; n < take; n++) hand.Hands[seat].Remove(card);
@@ -509,6 +522,16 @@ namespace GameServer
                 if (seated == room.Players[seat]) weave.hand_card.AddRange(hand.Hands[seat]);
                 Send(seated.Conn, name, weave);
             }
+            return data;
+        }
+
+        /// <summary>The state that the table waits on and the seat it waits for (MJ_ST).</summary>
+        private static MsgUserAction StateTime(Room room, int seat, TMahJongState state)
+        {
+            MsgUserAction time = new MsgUserAction();
+            time.id = Pid(room, seat);
+            time.room_state = state;
+            return time;
         }
 
         /// <summary>
@@ -645,12 +668,30 @@ namespace GameServer
             Rooms.Remove(room.Id);
         }
 
-        /// <summary>The table as it is now, as the refresh button and a regained focus ask for it.</summary>
+        /// <summary>
+        /// The table as it is now, as the refresh button and a regained focus ask for it; in a hand
+        /// also the state's time (MJ_ST) and the choice the seat was offered (MJ_RC).
+        /// </summary>
         [Msg("MJ_RG")]
         private void LongCardRefresh(Conn conn, Message msg)
         {
             Room room = RoomOf(conn.Account);
-            if (room != null && !room.IsRunFast) SendRoomInfo(room, conn.Account, "MJ_RG");
+            if (room == null || room.IsRunFast) return;
+            SendRoomInfo(room, conn.Account, "MJ_RG");
+            LongCardHand hand = room.Hand as LongCardHand;
+            if (hand == null || hand.State != TMahJongState.TMahJongState_Action) return;
+            int seat = room.Players.IndexOf(conn.Account);
+            if (hand.Claim < 0)
+            {
+                Send(conn, "MJ_ST", StateTime(room, hand.Turn, hand.State));
+                return;
+            }
+            Send(conn, "MJ_ST", StateTime(room, hand.Claim, TMahJongState.TMahJongState_RoleChoice));
+            if (hand.Claim != seat) return;
+            MsgUserOperate choice = new MsgUserOperate();
+            choice.wik = hand.ClaimWik;
+            choice.card = hand.Out;
+            Send(conn, "MJ_RC", choice);
         }
 
         /// <summary>Every seat's flowers, as a seat's flower button asks for them.</summary>

@@ -362,5 +362,48 @@ namespace LongCard.Tests
             Host.Until(() => Scene.GetRolePlayer(Me).IsListen(), "listen");
             Assert.Equal("折", Table.mSeatsBottom.mZheLabel.text);
         }
+
+        [Fact]
+        public void RefreshBringsBackTheOfferedChoice()
+        {
+            uint[] mine = { 0x01, 0x01, 0x02, 0x04, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18, 0x19 };
+            SitDown(false, Deck(mine, 0x09, 0x01));
+            Host.Until(MyTurn, "the banker's first turn");
+            PlayCard();
+            Host.Until(Offered, "the peng offered");
+            LongCardModule module = ModuleManager.Instance.GetModule<LongCardModule>();
+            Host.Click(LongCardToolslist.Instance.mButtonRefresh.gameObject);
+            Host.Until(() => !module.FocusState, "the table's data again");
+            Host.Until(() => Scene.CurrUserWIK == 0x10 && Offered(), "the peng offered again");
+            Thread.Sleep(310);
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the peng");
+            Assert.Equal(0x10u, me.WeaveCard[0].wik);
+        }
+
+        [Fact]
+        public void TheTableIsToldTheMoundDiceWhoseChoiceItIsAndTheBarsMoney()
+        {
+            using TestClient other = new TestClient("longcard-m" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
+            SitDown(false, Deck(mine, 0x09, 0x01), id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            MsgBones mound = TestClient.Payload<MsgBones>(other.Wait("MJ_MD"));
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.Equal(mound.dotCoun, Scene.CurrDicelist);
+
+            PlayCard();
+            Host.Until(() => Scene.CurrActionUser == other.Player.pid, "the other's draw");
+            other.Send("MJ_OC", new MsgOutCard { card = 0x01 });
+            Host.Until(Offered, "the bar offered");
+            MsgUserAction waiting = TestClient.Payload<MsgUserAction>(other.Wait("MJ_ST"));
+            Assert.Equal(Me, waiting.id);
+            Assert.Equal(TMahJongState.TMahJongState_RoleChoice, waiting.room_state);
+            Host.Click(Choices.GetChild(0).gameObject);
+            MsgCardData money = TestClient.Payload<MsgCardData>(other.Wait("MJ_RM"));
+            Assert.Equal(Me, money.srcid);
+            Assert.Equal(0x20u, money.wik);
+        }
     }
 }
