@@ -1,15 +1,17 @@
 // Stands in for the game server's LongCard table (room type CP_1): three seats, a shuffled deck of
-// the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each) and the eight flowers (0x41-0x48),
-// thirteen cards each, a flower mended from the wall at the deal and on a draw (MJ_MF), every
-// seat's flowers on request (MJ_FL), the banker's and the mound dice (MJ_BK, MJ_MD), a draw and an
-// out card per turn, peng / bar / hu on an out card and eat for the next seat (MJ_EC), bar / hu on
-// a draw, each bar's money told (MJ_RM), the others told whose choice the table waits on (MJ_ST),
-// listen once a hand waits on a card (MJ_LN), the table again on request (MJ_RG, with the state's
-// time and an offered choice: MJ_ST, MJ_RC), a seat going offline and back (MJ_RS), the showdown
-// (MJ_SD), the cathectic (MJ_CA), dissolving a room not started or leaving it (RRM) and dissolving
-// by votes (MJ_RE). A seat with no connection (the stand-in's own, see FillLongCardSeats, or an
-// offline player's) plays by a plain rule: it bets nothing, claims nothing, wins when it can,
-// otherwise puts out the card it drew, and agrees to a dissolve.
+// 144 cards (the three suits 0x01-0x09, 0x11-0x19, 0x21-0x29, the winds 0x31-0x34 and zhong / fa /
+// bai 0x35-0x37, four of each, and the eight flowers 0x41-0x48), thirteen cards each, a flower
+// mended from the wall at the deal and on a draw (MJ_MF), every seat's flowers on request (MJ_FL),
+// the banker's and the mound dice (MJ_BK, MJ_MD), a draw and an out card per turn, peng / bar / hu
+// on an out card and eat for the next seat (MJ_EC), bar / hu on a draw, each bar's money told
+// (MJ_RM), the four winds (MJ_SXF, a draw follows) and zhong / fa / bai (MJ_SZJ) laid down on the
+// seat's own turn, the others told whose choice the table waits on (MJ_ST), listen once a hand
+// waits on a card (MJ_LN), the table again on request (MJ_RG, with the state's time and an offered
+// choice: MJ_ST, MJ_RC), a seat going offline and back (MJ_RS), the showdown (MJ_SD), the
+// cathectic (MJ_CA), dissolving a room not started or leaving it (RRM) and dissolving by votes
+// (MJ_RE). A seat with no connection (the stand-in's own, see FillLongCardSeats, or an offline
+// player's) plays by a plain rule: it bets nothing, claims nothing, wins when it can, otherwise
+// puts out the card it drew, and agrees to a dissolve.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,7 +22,10 @@ namespace GameServer
 {
     public class LongCardHand
     {
-        public const uint Eat = 0x07, Peng = 0x10, Bar = 0x20, Hu = 0x80;
+        public const uint Eat = 0x07, Peng = 0x10, Bar = 0x20, Hu = 0x80, SanZhiJian = 0x100, SiXiFeng = 0x200;
+        public static readonly uint[] Winds = { 0x31, 0x32, 0x33, 0x34 }, Dragons = { 0x35, 0x36, 0x37 };
+        /// <summary>Every kind of card but the flowers.</summary>
+        public static readonly uint[] Kinds = Enumerable.Range(0, 3).SelectMany(suit => Enumerable.Range(1, 9).Select(v => (uint)(suit * 0x10 + v))).Concat(Winds).Concat(Dragons).ToArray();
         public TMahJongState State = TMahJongState.TMahJongState_Wait;
         public List<uint> Wall = new List<uint>();
         public List<uint>[] Hands = new List<uint>[3];
@@ -202,9 +207,8 @@ namespace GameServer
             LongCardHand hand = (LongCardHand)room.Hand;
             hand.Game++;
             hand.Wall.Clear();
-            for (uint suit = 0; suit < 3; suit++)
-                for (uint v = 1; v <= 9; v++)
-                    for (int n = 0; n < 4; n++) hand.Wall.Add(suit * 0x10 + v);
+            foreach (uint kind in LongCardHand.Kinds)
+                for (int n = 0; n < 4; n++) hand.Wall.Add(kind);
             for (uint flower = 0x41; flower <= 0x48; flower++) hand.Wall.Add(flower);
             for (int i = hand.Wall.Count - 1; i > 0; i--)
             {
@@ -279,7 +283,9 @@ namespace GameServer
             hand.Turn = seat;
             hand.Claim = -1;
             List<uint> bars = hand.Hands[seat].Distinct().Where(c => hand.Hands[seat].Count(x => x == c) == 4).ToList();
-            uint wik = (draw && IsHu(hand.Hands[seat]) ? LongCardHand.Hu : 0) | (bars.Count > 0 ? LongCardHand.Bar : 0);
+            uint wik = (draw && IsHu(hand.Hands[seat]) ? LongCardHand.Hu : 0) | (bars.Count > 0 ? LongCardHand.Bar : 0)
+                | (LongCardHand.Dragons.All(hand.Hands[seat].Contains) ? LongCardHand.SanZhiJian : 0)
+                | (LongCardHand.Winds.All(hand.Hands[seat].Contains) ? LongCardHand.SiXiFeng : 0);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;
@@ -382,9 +388,7 @@ namespace GameServer
         {
             LongCardHand hand = (LongCardHand)room.Hand;
             if (hand.Listen[seat]) return;
-            for (uint suit = 0; suit < 3 && !hand.Listen[seat]; suit++)
-                for (uint v = 1; v <= 9 && !hand.Listen[seat]; v++)
-                    hand.Listen[seat] = IsHu(hand.Hands[seat].Concat(new[] { suit * 0x10 + v }).ToList());
+            hand.Listen[seat] = LongCardHand.Kinds.Any(kind => IsHu(hand.Hands[seat].Concat(new[] { kind }).ToList()));
             if (!hand.Listen[seat]) return;
             MsgListen listen = new MsgListen();
             listen.id = Pid(room, seat);
@@ -499,6 +503,17 @@ namespace GameServer
                 {
                     SendAll(room, "MJ_RM", Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC"));
                     Draw(room, seat);
+                }
+                else if (operate.wik == LongCardHand.SanZhiJian || operate.wik == LongCardHand.SiXiFeng)
+                {
+                    // The winds are laid down as a bar is (a draw follows), zhong / fa / bai as a peng;
+                    // the meld's tarid is the number of cards laid down.
+                    bool winds = operate.wik == LongCardHand.SiXiFeng;
+                    uint[] set = winds ? LongCardHand.Winds : LongCardHand.Dragons;
+                    if (!set.All(cards.Contains)) return;
+                    foreach (uint laid in set) cards.Remove(laid);
+                    Weave(room, seat, set[0], operate.wik, (ulong)set.Length, 0, winds ? "MJ_SXF" : "MJ_SZJ");
+                    Draw(room, seat, winds);
                 }
             }
         }
@@ -766,7 +781,7 @@ namespace GameServer
                 for (int n = 0; n < 3; n++) next.Remove(first);
                 if (Sets(next)) return true;
             }
-            if ((first & 0xF) <= 7 && rest.Contains(first + 1) && rest.Contains(first + 2))
+            if (first < 0x30 && (first & 0xF) <= 7 && rest.Contains(first + 1) && rest.Contains(first + 2))
             {
                 List<uint> next = new List<uint>(rest);
                 next.Remove(first);

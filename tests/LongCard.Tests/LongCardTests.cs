@@ -405,5 +405,26 @@ namespace LongCard.Tests
             Assert.Equal(Me, money.srcid);
             Assert.Equal(0x20u, money.wik);
         }
+
+        [Fact]
+        public void TheWindsAndZhongFaBaiAreLaidDown()
+        {
+            uint[] mine = { 0x31, 0x32, 0x33, 0x34, 0x35, 0x36, 0x37, 0x01, 0x01, 0x11, 0x12, 0x13, 0x21 };
+            // My draw, then the draw after the winds.
+            SitDown(false, Deck(mine, 0x09, 0x19));
+            Host.Until(() => MyTurn() && Offered(), "the banker's first turn");
+            Assert.Equal(0x300u, Scene.CurrUserWIK);
+            Assert.Equal(3, Choices.childCount);
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && Offered() && Scene.CurrUserWIK == 0x100, "the winds laid down and a draw");
+            Assert.Equal(0x200u, me.WeaveCard[0].wik);
+            Assert.Contains(me.HandCard, c => c.card == 0x19);
+            Thread.Sleep(310);
+            Host.Click(Choices.GetChild(0).gameObject);
+            Host.Until(() => me.WeaveCard.Count == 2 && MyTurn(), "zhong, fa, bai laid down");
+            Assert.Equal(0x100u, me.WeaveCard[1].wik);
+            Assert.Equal(new uint[] { 0x01, 0x01, 0x09, 0x11, 0x12, 0x13, 0x19, 0x21 }, me.HandCard.Select(c => c.card).OrderBy(c => c));
+        }
     }
 }

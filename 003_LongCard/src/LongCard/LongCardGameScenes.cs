@@ -809,9 +809,11 @@ namespace LongCard
             CurrActionUser = CurrSXFCard.srcid;
             //刷新手牌数量
             RefreshHandNum(CurrActionUser, data.hand_num);
-            // Here only the meld and the hand count are updated. The local hand is not refreshed
-            // for this meld.
             RefreshWeaveData(CurrActionUser, CurrSXFCard);
+            if (CurrActionUser == mPlayerData.PID)
+            {
+                RefreshHandCard(CurrActionUser, data.hand_card);
+            }
             ChangeState(SolnoVia.TMahJongState.TMahJongState_SiXiFeng, null);
         }
 
