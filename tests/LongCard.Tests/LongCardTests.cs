@@ -113,10 +113,17 @@ namespace LongCard.Tests
 
             for (int turn = 0; Scene.CurrShowDownData == null && turn < 100; turn++)
             {
-                Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "a turn");
+                Host.Until(() => MyTurn() || Offered() || Table.mUserCardGroup.gameObject.activeSelf || Scene.CurrShowDownData != null, "a turn");
                 if (Offered())
                 {
                     Host.Click(Choices.GetChild(0).gameObject);
+                    Host.Frames(2);
+                }
+                else if (Table.mUserCardGroup.gameObject.activeSelf)
+                {
+                    // Several eat shapes: the card group picks one.
+                    Thread.Sleep(310);
+                    Host.Click(Table.mUserCardGroup.mCardArray[0].gameObject);
                     Host.Frames(2);
                 }
                 else if (MyTurn())
