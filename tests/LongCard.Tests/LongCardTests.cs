@@ -340,21 +340,24 @@ namespace LongCard.Tests
         [Fact]
         public void AnEatIsOfferedAndTaken()
         {
-            uint[] mine = { 0x01, 0x05, 0x06, 0x09, 0x11, 0x13, 0x15, 0x17, 0x19, 0x22, 0x24, 0x26, 0x28 };
-            // I put out my draw 0x29, seat 1 its draw 0x18, seat 2 its draw 0x07: mine to eat with 0x05 0x06.
+            uint[] mine = { 0x01, 0x05, 0x06, 0x08, 0x11, 0x13, 0x15, 0x17, 0x19, 0x22, 0x24, 0x26, 0x28 };
+            // I put out my draw 0x29, seat 1 its draw 0x18, seat 2 its draw 0x07: mine to eat, with 0x06 0x08 or 0x05 0x06.
             SitDown(false, mine.Concat(Others).Concat(Others).Concat(new uint[] { 0x29, 0x18, 0x07 }).ToList());
             Host.Until(MyTurn, "the banker's first turn");
             PlayCard();
             Host.Until(Offered, "the eat offered");
-            Assert.Equal(4u, Scene.CurrUserWIK);
+            Assert.Equal(6u, Scene.CurrUserWIK);
             Assert.Equal(2, Choices.childCount);
             Host.Click(Choices.GetChild(0).gameObject);
+            // Two shapes: the card group shows them and a click picks the first (0x06 0x07 0x08).
+            Host.Until(() => Table.mUserCardGroup.gameObject.activeSelf, "the eat shapes");
+            Host.Click(Table.mUserCardGroup.mCardArray[0].gameObject);
             LongCardPlayer me = Scene.GetRolePlayer(Me);
             Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the eat and my out card");
             Assert.Equal(0x07u, me.WeaveCard[0].card);
-            Assert.Equal(4u, me.WeaveCard[0].wik);
+            Assert.Equal(2u, me.WeaveCard[0].wik);
             Assert.Equal(11, me.HandCard.Count);
-            Assert.DoesNotContain(me.HandCard, c => c.card == 0x05 || c.card == 0x06);
+            Assert.DoesNotContain(me.HandCard, c => c.card == 0x06 || c.card == 0x08);
             Assert.Empty(Scene.GetRolePlayer(Scene.GetRoleID(2)).RiverCard);
         }
 

@@ -17,7 +17,7 @@ namespace LongCard
             }
         }
         /// <summary>
-        /// Holds three values, so more than three mHandCard entries would index past the array.
+        /// Shows the three cards of an eat; a slot beyond them (a kong's fourth) is hidden.
         /// </summary>
         public void RefreshCard(uint CardValue1, uint CardValue2, uint CardValue3) {
             uint[] arrValue = new uint[3];
@@ -26,8 +26,9 @@ namespace LongCard
                 return;
             for (int i = 0; i < mHandCard.Length; i++) {
                 LongCardHandCardGUI Card = mHandCard[i];
-                Card.gameObject.SetActive(true);
-                Card.RefreshZMSprite(arrValue[i]);
+                Card.gameObject.SetActive(i < arrValue.Length);
+                if (i < arrValue.Length)
+                    Card.RefreshZMSprite(arrValue[i]);
             }
         }
     }
