@@ -405,18 +405,19 @@ namespace GameServer
             hand.Out = card;
             hand.OutSeat = seat;
             RecordOut(room, seat, card);
+            CheckListen(room, seat);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;
                 MsgOutCard outCard = new MsgOutCard();
                 outCard.id = Pid(room, seat);
                 outCard.card = card;
+                outCard.role_state = RoleState(room, seat);
                 outCard.hand_num = (uint)hand.Hands[seat].Count;
                 outCard.river_num = (uint)hand.Rivers[seat].Count;
                 if (seated == room.Players[seat]) outCard.hand_card.AddRange(hand.Hands[seat]);
                 Send(seated.Conn, "MJ_OC", outCard);
             }
-            CheckListen(room, seat);
             // A seat with hu, peng or bar is asked first; the next seat may also eat.
             for (int k = 1; k < 5; k++)
             {
@@ -753,6 +754,17 @@ namespace GameServer
                 states.role_state.Add(state);
             }
             SendAll(room, "MJ_RS", states);
+            // From now on the stand-in plays the seat; what it was to do now, it does.
+            LongCardHand hand = room.Hand as LongCardHand;
+            int seat = room.Players.IndexOf(account);
+            if (online || hand == null || hand.State != TMahJongState.TMahJongState_Action) return;
+            if (hand.Claim == seat)
+            {
+                hand.Claim = -1;
+                Draw(room, (hand.OutSeat + 1) % 3);
+            }
+            else if (hand.Claim < 0 && hand.Turn == seat && hand.Hands[seat].Count % 3 == 2)
+                OutCard(room, seat, hand.Hands[seat].Last());
         }
 
         /// <summary>Four sets (three alike or three in a row of one suit) and a pair.</summary>

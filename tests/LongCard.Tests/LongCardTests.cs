@@ -308,10 +308,14 @@ namespace LongCard.Tests
             Host.Until(MyTurn, "the banker's first turn");
             LongCardSeats seat = new LongCardSeats[] { Table.mSeatsLeft, Table.mSeatsRight, Table.mSeatsTop }.First(s => s.BindRoleId == other.Player.pid);
             Assert.True(seat.RoleInfo.mOnlineObject.activeSelf);
+            PlayCard();
+            Host.Until(() => Scene.CurrActionUser == other.Player.pid, "the other's turn");
             other.Dispose();
             Host.Until(() => !seat.RoleInfo.mOnlineObject.activeSelf, "the seat shown offline");
             Assert.False(Scene.GetRolePlayer(other.Player.pid).IsOnline());
             Assert.True(Scene.GetRolePlayer(Me).IsOnline());
+            // The stand-in plays the offline seat's turn: the table comes back round to me.
+            Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "the table going on");
         }
 
         [Fact]
