@@ -300,9 +300,10 @@ namespace LongCard.Tests
         }
 
         [Fact]
-        public void AnotherPlayerGoingOfflineShowsAtHisSeat()
+        public void AnotherPlayerGoingOfflineAndBackShowsAtHisSeat()
         {
-            TestClient other = new TestClient("longcard-o" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string usr = "longcard-o" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TestClient other = new TestClient(usr);
             SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
             AgreeToPlay(other);
             Host.Until(MyTurn, "the banker's first turn");
@@ -316,6 +317,11 @@ namespace LongCard.Tests
             Assert.True(Scene.GetRolePlayer(Me).IsOnline());
             // The stand-in plays the offline seat's turn: the table comes back round to me.
             Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "the table going on");
+
+            // He logs in again: his seat shows him back.
+            using TestClient back = new TestClient(usr);
+            Host.Until(() => seat.RoleInfo.mOnlineObject.activeSelf, "the seat shown online again");
+            Assert.True(Scene.GetRolePlayer(other.Player.pid).IsOnline());
         }
 
         [Fact]
