@@ -1,9 +1,17 @@
 // Stands in for the game server's LongCard table (room type CP_1): three seats, a shuffled deck of
-// the three suits (0x01-0x09, 0x11-0x19, 0x21-0x29, four of each), thirteen cards each, a draw and
-// an out card per turn, peng / bar / hu on an out card, bar / hu on a draw, the showdown (MJ_SD),
-// the cathectic (MJ_CA) and dissolving the room by votes (MJ_RE). A seat with no connection (the
-// stand-in's own, see FillLongCardSeats) plays by a plain rule: it bets nothing, claims nothing,
-// wins when it can, otherwise puts out the card it drew, and agrees to a dissolve.
+// 144 cards (the three suits 0x01-0x09, 0x11-0x19, 0x21-0x29, the winds 0x31-0x34 and zhong / fa /
+// bai 0x35-0x37, four of each, and the eight flowers 0x41-0x48), thirteen cards each, a flower
+// mended from the wall at the deal and on a draw (MJ_MF), every seat's flowers on request (MJ_FL),
+// the banker's and the mound dice (MJ_BK, MJ_MD), a draw and an out card per turn, peng / bar / hu
+// on an out card and eat for the next seat (MJ_EC), bar / hu on a draw, each bar's money told
+// (MJ_RM), the four winds (MJ_SXF, a draw follows) and zhong / fa / bai (MJ_SZJ) laid down on the
+// seat's own turn, the others told whose choice the table waits on (MJ_ST), listen once a hand
+// waits on a card (MJ_LN), the table again on request (MJ_RG, with the state's time and an offered
+// choice: MJ_ST, MJ_RC), a seat going offline and back (MJ_RS), the showdown (MJ_SD), the
+// cathectic (MJ_CA), dissolving a room not started or leaving it (RRM) and dissolving by votes
+// (MJ_RE). A seat with no connection (the stand-in's own, see FillLongCardSeats, or an offline
+// player's) plays by a plain rule: it bets nothing, claims nothing, wins when it can, otherwise
+// puts out the card it drew, and agrees to a dissolve.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,12 +22,17 @@ namespace GameServer
 {
     public class LongCardHand
     {
-        public const uint Peng = 0x10, Bar = 0x20, Hu = 0x80;
+        public const uint Eat = 0x07, Peng = 0x10, Bar = 0x20, Hu = 0x80, SanZhiJian = 0x100, SiXiFeng = 0x200;
+        public static readonly uint[] Winds = { 0x31, 0x32, 0x33, 0x34 }, Dragons = { 0x35, 0x36, 0x37 };
+        /// <summary>Every kind of card but the flowers.</summary>
+        public static readonly uint[] Kinds = Enumerable.Range(0, 3).SelectMany(suit => Enumerable.Range(1, 9).Select(v => (uint)(suit * 0x10 + v))).Concat(Winds).Concat(Dragons).ToArray();
         public TMahJongState State = TMahJongState.TMahJongState_Wait;
         public List<uint> Wall = new List<uint>();
         public List<uint>[] Hands = new List<uint>[3];
         public List<uint>[] Rivers = new List<uint>[3];
         public List<MsgCardData>[] Weaves = new List<MsgCardData>[3];
+        public List<uint>[] Flowers = new List<uint>[3];
+        public bool[] Listen = new bool[3];
         public long[] Money = new long[3];
         public long[] Total = new long[3];
         public uint[] Cath = new uint[3];
@@ -65,6 +78,7 @@ namespace GameServer
         {
             room.Seats = 3;
             LongCardHand hand = room.Hand as LongCardHand;
+            for (int i = 0; i < info.player_list.Count; i++) info.player_list[i].state = RoleState(room, i);
             if (hand == null) return;
             int seat = room.Players.IndexOf(to);
             info.room_state = hand.State;
@@ -77,9 +91,10 @@ namespace GameServer
             {
                 MsgMahJongPlayer player = info.player_list[i];
                 player.CathCount = hand.Cath[i];
-                player.state = (hand.Relieve[i] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[i] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0);
                 if (hand.Hands[i] == null) continue;
                 player.hand_num = (uint)hand.Hands[i].Count;
+                player.flower_num = (uint)hand.Flowers[i].Count;
+                player.flower_bar.AddRange(hand.Flowers[i]);
                 player.river_card.AddRange(hand.Rivers[i]);
                 player.weave_card.AddRange(hand.Weaves[i]);
             }
@@ -192,9 +207,9 @@ namespace GameServer
             LongCardHand hand = (LongCardHand)room.Hand;
             hand.Game++;
             hand.Wall.Clear();
-            for (uint suit = 0; suit < 3; suit++)
-                for (uint v = 1; v <= 9; v++)
-                    for (int n = 0; n < 4; n++) hand.Wall.Add(suit * 0x10 + v);
+            foreach (uint kind in LongCardHand.Kinds)
+                for (int n = 0; n < 4; n++) hand.Wall.Add(kind);
+            for (uint flower = 0x41; flower <= 0x48; flower++) hand.Wall.Add(flower);
             for (int i = hand.Wall.Count - 1; i > 0; i--)
             {
                 int j = mRandom.Next(i + 1);
@@ -216,6 +231,12 @@ namespace GameServer
             bones.dotCoun.Add((uint)mRandom.Next(1, 7));
             bones.state = TMahJongState.TMahJongState_BankerDice;
             SendAll(room, "MJ_BK", bones);
+            MsgBones mound = new MsgBones();
+            mound.id = bones.id;
+            mound.dotCoun.Add((uint)mRandom.Next(1, 7));
+            mound.dotCoun.Add((uint)mRandom.Next(1, 7));
+            mound.state = TMahJongState.TMahJongState_MoundDice;
+            SendAll(room, "MJ_MD", mound);
             for (int i = 0; i < 3; i++)
             {
                 hand.Hands[i] = hand.Wall.GetRange(0, 13);
@@ -223,6 +244,8 @@ namespace GameServer
                 hand.Hands[i].Sort();
                 hand.Rivers[i] = new List<uint>();
                 hand.Weaves[i] = new List<MsgCardData>();
+                hand.Flowers[i] = new List<uint>();
+                hand.Listen[i] = false;
                 hand.Money[i] = 0;
                 hand.Ready[i] = false;
             }
@@ -230,6 +253,7 @@ namespace GameServer
             hand.Turn = hand.Banker;
             hand.State = TMahJongState.TMahJongState_FirstBrand;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
+            for (int i = 0; i < 3; i++) MendFlowers(room, (hand.Banker + i) % 3);
             hand.State = TMahJongState.TMahJongState_Action;
             Draw(room, hand.Banker);
         }
@@ -248,13 +272,21 @@ namespace GameServer
             {
                 card = hand.Wall[0];
                 hand.Wall.RemoveAt(0);
+                if (IsFlower(card))
+                {
+                    DrawFlower(room, seat, card);
+                    Draw(room, seat);
+                    return;
+                }
                 hand.Hands[seat].Add(card);
                 RecordOut(room, seat, card, 3);
             }
             hand.Turn = seat;
             hand.Claim = -1;
             List<uint> bars = hand.Hands[seat].Distinct().Where(c => hand.Hands[seat].Count(x => x == c) == 4).ToList();
-            uint wik = (draw && IsHu(hand.Hands[seat]) ? LongCardHand.Hu : 0) | (bars.Count > 0 ? LongCardHand.Bar : 0);
+            uint wik = (draw && IsHu(hand.Hands[seat]) ? LongCardHand.Hu : 0) | (bars.Count > 0 ? LongCardHand.Bar : 0)
+                | (LongCardHand.Dragons.All(hand.Hands[seat].Contains) ? LongCardHand.SanZhiJian : 0)
+                | (LongCardHand.Winds.All(hand.Hands[seat].Contains) ? LongCardHand.SiXiFeng : 0);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;
@@ -274,6 +306,97 @@ namespace GameServer
             else OutCard(room, seat, draw ? card : hand.Hands[seat][hand.Hands[seat].Count - 1]);
         }
 
+        private static bool IsFlower(uint card)
+        {
+            return card >= 0x41 && card <= 0x48;
+        }
+
+        /// <summary>The seat's flowers go aside, each replaced from the wall (MJ_MF to everyone); nothing when it holds none.</summary>
+        private void MendFlowers(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            List<uint> cards = hand.Hands[seat];
+            if (!cards.Any(IsFlower)) return;
+            while (cards.Any(IsFlower) && hand.Wall.Count > 0)
+            {
+                uint flower = cards.First(IsFlower);
+                cards.Remove(flower);
+                hand.Flowers[seat].Add(flower);
+                cards.Add(hand.Wall[0]);
+                hand.Wall.RemoveAt(0);
+            }
+            cards.Sort();
+            SendMend(room, seat);
+        }
+
+        private void SendMend(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgMendFlower mend = new MsgMendFlower();
+                mend.id = Pid(room, seat);
+                mend.hand_num = (uint)hand.Hands[seat].Count;
+                mend.flower_card.AddRange(hand.Flowers[seat]);
+                mend.surplus_hand_num = (uint)hand.Wall.Count;
+                if (seated == room.Players[seat]) mend.handcard.AddRange(hand.Hands[seat]);
+                Send(seated.Conn, "MJ_MF", mend);
+            }
+        }
+
+        /// <summary>A flower drawn: everyone sees it drawn (MJ_RA with the seat's flowers) and put aside (MJ_MF).</summary>
+        private void DrawFlower(Room room, int seat, uint flower)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            hand.Flowers[seat].Add(flower);
+            hand.Turn = seat;
+            foreach (Account seated in room.Players)
+            {
+                if (seated.Conn == null) continue;
+                MsgUserAction action = new MsgUserAction();
+                action.id = Pid(room, seat);
+                action.room_state = TMahJongState.TMahJongState_Action;
+                action.card = flower;
+                action.sub_money_id = Pid(room, seat);
+                action.surplus_hand_num = (uint)hand.Wall.Count;
+                ListenList flowers = new ListenList();
+                flowers.hu_card.AddRange(hand.Flowers[seat]);
+                action.listen_card.Add(flowers);
+                Send(seated.Conn, "MJ_RA", action);
+            }
+            SendMend(room, seat);
+        }
+
+        /// <summary>The eat shapes (ASK_LEFT / CENTER / RIGHT) that the cards allow on the card.</summary>
+        private static uint EatShapes(List<uint> cards, uint card)
+        {
+            uint v = card & 0xF;
+            if (card > 0x29) return 0;
+            return (v <= 7 && cards.Contains(card + 1) && cards.Contains(card + 2) ? 1u : 0)
+                | (v >= 2 && v <= 8 && cards.Contains(card - 1) && cards.Contains(card + 1) ? 2u : 0)
+                | (v >= 3 && cards.Contains(card - 2) && cards.Contains(card - 1) ? 4u : 0);
+        }
+
+        /// <summary>The two cards that the eat shape takes from the hand.</summary>
+        private static uint[] EatTaken(uint shape, uint card)
+        {
+            return shape == 1 ? new[] { card + 1, card + 2 } : shape == 2 ? new[] { card - 1, card + 1 } : new[] { card - 2, card - 1 };
+        }
+
+        /// <summary>After its out card: a hand that now waits on a card listens, and everyone is told (MJ_LN).</summary>
+        private void CheckListen(Room room, int seat)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            if (hand.Listen[seat]) return;
+            hand.Listen[seat] = LongCardHand.Kinds.Any(kind => IsHu(hand.Hands[seat].Concat(new[] { kind }).ToList()));
+            if (!hand.Listen[seat]) return;
+            MsgListen listen = new MsgListen();
+            listen.id = Pid(room, seat);
+            listen.state = RoleState(room, seat);
+            SendAll(room, "MJ_LN", listen);
+        }
+
         private void OutCard(Room room, int seat, uint card)
         {
             LongCardHand hand = (LongCardHand)room.Hand;
@@ -283,25 +406,29 @@ namespace GameServer
             hand.Out = card;
             hand.OutSeat = seat;
             RecordOut(room, seat, card);
+            CheckListen(room, seat);
             foreach (Account seated in room.Players)
             {
                 if (seated.Conn == null) continue;
                 MsgOutCard outCard = new MsgOutCard();
                 outCard.id = Pid(room, seat);
                 outCard.card = card;
+                outCard.role_state = RoleState(room, seat);
                 outCard.hand_num = (uint)hand.Hands[seat].Count;
                 outCard.river_num = (uint)hand.Rivers[seat].Count;
                 if (seated == room.Players[seat]) outCard.hand_card.AddRange(hand.Hands[seat]);
                 Send(seated.Conn, "MJ_OC", outCard);
             }
-            for (int k = 1; k < 3; k++)
+            // A seat with hu, peng or bar is asked first; the next seat may also eat.
+            for (int k = 1; k < 5; k++)
             {
                 int other = (seat + k) % 3;
-                if (room.Players[other].Conn == null) continue;
+                if (room.Players[other].Conn == null || (k > 2 && other != (seat + 1) % 3)) continue;
                 List<uint> cards = hand.Hands[other];
                 int same = cards.Count(c => c == card);
-                uint wik = (same >= 2 ? LongCardHand.Peng : 0) | (same == 3 ? LongCardHand.Bar : 0)
+                uint wik = k > 2 ? EatShapes(cards, card) : (same >= 2 ? LongCardHand.Peng : 0) | (same == 3 ? LongCardHand.Bar : 0)
                     | (IsHu(cards.Concat(new[] { card }).ToList()) ? LongCardHand.Hu : 0);
+                if (k <= 2 && wik != 0 && other == (seat + 1) % 3) wik |= EatShapes(cards, card);
                 if (wik == 0) continue;
                 hand.Claim = other;
                 hand.ClaimWik = wik;
@@ -310,6 +437,8 @@ namespace GameServer
                 power.wik = wik;
                 power.handle_card = card;
                 Send(room.Players[other].Conn, "MJ_UP", power);
+                foreach (Account seated in room.Players)
+                    if (seated.Conn != null && seated != room.Players[other]) Send(seated.Conn, "MJ_ST", StateTime(room, other, TMahJongState.TMahJongState_RoleChoice));
                 return;
             }
             Draw(room, (seat + 1) % 3);
@@ -348,11 +477,21 @@ namespace GameServer
                     cards.Add(hand.Out);
                     ShowDown(room, seat, hand.OutSeat);
                 }
+                else if ((operate.wik & LongCardHand.Eat) != 0)
+                {
+                    // One shape offered is sent as the offer; a shape picked from several comes alone.
+                    uint shape = operate.wik & (uint)-(int)operate.wik & LongCardHand.Eat;
+                    hand.Rivers[hand.OutSeat].RemoveAt(hand.Rivers[hand.OutSeat].Count - 1);
+                    foreach (uint taken in EatTaken(shape, hand.Out)) cards.Remove(taken);
+                    Weave(room, seat, hand.Out, shape, Pid(room, hand.OutSeat), 0, "MJ_EC");
+                    Draw(room, seat, false);
+                }
                 else
                 {
                     bool bar = operate.wik == LongCardHand.Bar;
                     hand.Rivers[hand.OutSeat].RemoveAt(hand.Rivers[hand.OutSeat].Count - 1);
-                    Weave(room, seat, hand.Out, operate.wik, Pid(room, hand.OutSeat), bar ? 3 : 2, bar ? "MJ_BC" : "MJ_TC");
+                    MsgCardData data = Weave(room, seat, hand.Out, operate.wik, Pid(room, hand.OutSeat), bar ? 3 : 2, bar ? "MJ_BC" : "MJ_TC");
+                    if (bar) SendAll(room, "MJ_RM", data);
                     Draw(room, seat, bar);
                 }
             }
@@ -364,13 +503,24 @@ namespace GameServer
                     ShowDown(room, seat, seat);
                 else if (operate.wik == LongCardHand.Bar && cards.Count(c => c == card) == 4)
                 {
-                    Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC");
+                    SendAll(room, "MJ_RM", Weave(room, seat, card, operate.wik, Pid(room, seat), 4, "MJ_BC"));
                     Draw(room, seat);
+                }
+                else if (operate.wik == LongCardHand.SanZhiJian || operate.wik == LongCardHand.SiXiFeng)
+                {
+                    // The winds are laid down as a bar is (a draw follows), zhong / fa / bai as a peng;
+                    // the meld's tarid is the number of cards laid down.
+                    bool winds = operate.wik == LongCardHand.SiXiFeng;
+                    uint[] set = winds ? LongCardHand.Winds : LongCardHand.Dragons;
+                    if (!set.All(cards.Contains)) return;
+                    foreach (uint laid in set) cards.Remove(laid);
+                    Weave(room, seat, set[0], operate.wik, (ulong)set.Length, 0, winds ? "MJ_SXF" : "MJ_SZJ");
+                    Draw(room, seat, winds);
                 }
             }
         }
 
-        private void Weave(Room room, int seat, uint card, uint wik, ulong from, int take, string name)
+        private MsgCardData Weave(Room room, int seat, uint card, uint wik, ulong from, int take, string name)
         {
             LongCardHand hand = (LongCardHand)room.Hand;
             for (int n = 0; n < take; n++) hand.Hands[seat].Remove(card);
@@ -390,6 +540,16 @@ namespace GameServer
                 if (seated == room.Players[seat]) weave.hand_card.AddRange(hand.Hands[seat]);
                 Send(seated.Conn, name, weave);
             }
+            return data;
+        }
+
+        /// <summary>The state that the table waits on and the seat it waits for (MJ_ST).</summary>
+        private static MsgUserAction StateTime(Room room, int seat, TMahJongState state)
+        {
+            MsgUserAction time = new MsgUserAction();
+            time.id = Pid(room, seat);
+            time.room_state = state;
+            return time;
         }
 
         /// <summary>
@@ -466,8 +626,13 @@ namespace GameServer
             Room room;
             int seat;
             LongCardHand hand = HandOf(conn, out room, out seat);
-            if (hand == null) return;
-            if (!vote.val)
+            if (hand != null) Relieve(room, seat, vote.val);
+        }
+
+        private void Relieve(Room room, int seat, bool yes)
+        {
+            LongCardHand hand = (LongCardHand)room.Hand;
+            if (!yes)
             {
                 Array.Clear(hand.Relieve, 0, 3);
                 MsgInt who = new MsgInt();
@@ -487,6 +652,121 @@ namespace GameServer
             }
             SendAll(room, "MJ_ORE", states);
             if (hand.Relieve.All(r => r)) ShowDown(room, -1, -1, true);
+        }
+
+        /// <summary>
+        /// RRM before the hand starts: the owner's ends the room (each seat gets LR with its own
+        /// id), anyone else's leaves it (LR with the leaver's id to everyone). Later it is a yes
+        /// to dissolving (MJ_RE).
+        /// </summary>
+        [Msg("RRM")]
+        private void LongCardDissolve(Conn conn, Message msg)
+        {
+            Room room = RoomOf(conn.Account);
+            if (room == null || room.IsRunFast) return;
+            LongCardHand hand = room.Hand as LongCardHand;
+            if (hand != null && hand.State != TMahJongState.TMahJongState_Wait)
+            {
+                Relieve(room, room.Players.IndexOf(conn.Account), true);
+                return;
+            }
+            room.Hand = null;
+            if (conn.Account != room.Owner)
+            {
+                LeaveRoom(conn, msg);
+                return;
+            }
+            foreach (Account seated in room.Players)
+            {
+                seated.Player.room_idSpecified = false;
+                MsgInt leaver = new MsgInt();
+                leaver.value = (long)seated.Player.pid;
+                if (seated.Conn != null) Send(seated.Conn, "LR", leaver);
+            }
+            Rooms.Remove(room.Id);
+        }
+
+        /// <summary>
+        /// The table as it is now, as the refresh button and a regained focus ask for it; in a hand
+        /// also the state's time (MJ_ST) and the choice the seat was offered (MJ_RC).
+        /// </summary>
+        [Msg("MJ_RG")]
+        private void LongCardRefresh(Conn conn, Message msg)
+        {
+            Room room = RoomOf(conn.Account);
+            if (room == null || room.IsRunFast) return;
+            SendRoomInfo(room, conn.Account, "MJ_RG");
+            LongCardHand hand = room.Hand as LongCardHand;
+            if (hand == null || hand.State != TMahJongState.TMahJongState_Action) return;
+            int seat = room.Players.IndexOf(conn.Account);
+            if (hand.Claim < 0)
+            {
+                Send(conn, "MJ_ST", StateTime(room, hand.Turn, hand.State));
+                return;
+            }
+            Send(conn, "MJ_ST", StateTime(room, hand.Claim, TMahJongState.TMahJongState_RoleChoice));
+            if (hand.Claim != seat) return;
+            MsgUserOperate choice = new MsgUserOperate();
+            choice.wik = hand.ClaimWik;
+            choice.card = hand.Out;
+            Send(conn, "MJ_RC", choice);
+        }
+
+        /// <summary>Every seat's flowers, as a seat's flower button asks for them.</summary>
+        [Msg("MJ_FL")]
+        private void LongCardFlowers(Conn conn, Message msg)
+        {
+            Room room;
+            int seat;
+            LongCardHand hand = HandOf(conn, out room, out seat);
+            if (hand == null || hand.Flowers[0] == null) return;
+            MsgFlowerList list = new MsgFlowerList();
+            for (int i = 0; i < 3; i++)
+            {
+                MsgFlowerData flowers = new MsgFlowerData();
+                flowers.roleid = Pid(room, i);
+                flowers.card.AddRange(hand.Flowers[i]);
+                list.flower_list.Add(flowers);
+            }
+            Send(conn, "MJ_FL", list);
+        }
+
+        /// <summary>A seat's state bits as the client reads them (dissolve vote, cathectic, listen, offline).</summary>
+        private static uint RoleState(Room room, int seat)
+        {
+            LongCardHand hand = room.Hand as LongCardHand;
+            Account account = room.Players[seat];
+            uint state = account.Conn == null && account.Session != 0 ? (uint)TMahJongRoleState.STATE_OFFLINE : 0;
+            if (hand == null) return state;
+            return state | (hand.Relieve[seat] ? (uint)TMahJongRoleState.STATE_RELIEVE : 0) | (hand.Bet[seat] ? (uint)TMahJongRoleState.STATE_CATHETIC : 0)
+                | (hand.Listen[seat] ? (uint)TMahJongRoleState.STATE_LISTEN : 0);
+        }
+
+        /// <summary>A seated player went offline or came back: everyone at the table gets the seats' states (MJ_RS).</summary>
+        partial void SeatOnline(Account account, bool online)
+        {
+            Room room = RoomOf(account);
+            if (room == null || room.IsRunFast) return;
+            MsgRoleStateCount states = new MsgRoleStateCount();
+            for (int i = 0; i < room.Players.Count; i++)
+            {
+                MsgRoleState state = new MsgRoleState();
+                state.role_id = Pid(room, i);
+                state.state = RoleState(room, i);
+                states.role_state.Add(state);
+            }
+            SendAll(room, "MJ_RS", states);
+            // From now on the stand-in plays the seat; what it was to do now, it does.
+            LongCardHand hand = room.Hand as LongCardHand;
+            int seat = room.Players.IndexOf(account);
+            if (online || hand == null || hand.State != TMahJongState.TMahJongState_Action) return;
+            if (hand.Claim == seat)
+            {
+                hand.Claim = -1;
+                Draw(room, (hand.OutSeat + 1) % 3);
+            }
+            else if (hand.Claim < 0 && hand.Turn == seat && hand.Hands[seat].Count % 3 == 2)
+                OutCard(room, seat, hand.Hands[seat].Last());
         }
 
         /// <summary>Four sets (three alike or three in a row of one suit) and a pair.</summary>
@@ -515,7 +795,7 @@ namespace GameServer
                 for (int n = 0; n < 3; n++) next.Remove(first);
                 if (Sets(next)) return true;
             }
-            if ((first & 0xF) <= 7 && rest.Contains(first + 1) && rest.Contains(first + 2))
+            if (first < 0x30 && (first & 0xF) <= 7 && rest.Contains(first + 1) && rest.Contains(first + 2))
             {
                 List<uint> next = new List<uint>(rest);
                 next.Remove(first);

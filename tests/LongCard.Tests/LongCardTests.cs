@@ -115,10 +115,17 @@ namespace LongCard.Tests
 
             for (int turn = 0; Scene.CurrShowDownData == null && turn < 100; turn++)
             {
-                Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "a turn");
+                Host.Until(() => MyTurn() || Offered() || Table.mUserCardGroup.gameObject.activeSelf || Scene.CurrShowDownData != null, "a turn");
                 if (Offered())
                 {
                     Host.Click(Choices.GetChild(0).gameObject);
+                    Host.Frames(2);
+                }
+                else if (Table.mUserCardGroup.gameObject.activeSelf)
+                {
+                    // Several eat shapes: the card group picks one.
+                    Thread.Sleep(310);
+                    Host.Click(Table.mUserCardGroup.mCardArray[0].gameObject);
                     Host.Frames(2);
                 }
                 else if (MyTurn())
@@ -270,6 +277,192 @@ namespace LongCard.Tests
             Assert.Equal(new uint[] { 0, 0, 1, 2, 3 }, sorted.Select(c => c.column));
             Assert.Equal(new uint[] { 0, 1, 0, 0, 0 }, sorted.Select(c => c.row));
             Assert.Equal(new uint[] { 0x01, 0x03, 0x03 }, player.SortHandCardNormal.Select(c => c.card));
+        }
+
+        [Fact]
+        public void DissolveBeforeTheStartEndsTheRoom()
+        {
+            MsgMahJongRoom room = SitDown(false, fill: false);
+            Host.Click(LongCardToolslist.Instance.mButtonDissroom.gameObject);
+            Host.Until(Host.InHall, "back in the hall");
+            Assert.False(Host.Server.Rooms.ContainsKey(room.room_id));
+        }
+
+        [Fact]
+        public void TheRemindersLeaveReturnsToTheHall()
+        {
+            using TestClient other = new TestClient("longcard-l" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            MsgMahJongRoom room = SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            Host.Until(() => Host.Screen<LongCardRemindGUI>() != null, "the same-host reminder");
+            Host.Click(Host.Screen<LongCardRemindGUI>().mButtonLeaveRoom.gameObject);
+            Host.Until(Host.InHall, "back in the hall");
+            Assert.Equal((long)other.Player.pid, TestClient.Payload<MsgInt>(other.Wait("LR")).value);
+            Assert.False(Host.Server.Rooms.ContainsKey(room.room_id));
+        }
+
+        [Fact]
+        public void RefreshBringsTheTableBackAsItIs()
+        {
+            SitDown(false);
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardModule module = ModuleManager.Instance.GetModule<LongCardModule>();
+            MsgMahJongRoom before = module.MahJongRoomData;
+            List<uint> hand = Scene.GetRolePlayer(Me).HandCard.Select(c => c.card).OrderBy(c => c).ToList();
+            Host.Click(LongCardToolslist.Instance.mButtonRefresh.gameObject);
+            Assert.True(module.FocusState);
+            Host.Until(() => !module.FocusState, "the table's data again");
+            Assert.NotSame(before, module.MahJongRoomData);
+            Assert.Equal(hand, module.MahJongRoomData.hand_card.OrderBy(c => c));
+            Assert.Equal(hand, Scene.GetRolePlayer(Me).HandCard.Select(c => c.card).OrderBy(c => c));
+            Assert.True(MyTurn());
+        }
+
+        [Fact]
+        public void AnotherPlayerGoingOfflineAndBackShowsAtHisSeat()
+        {
+            string usr = "longcard-o" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TestClient other = new TestClient(usr);
+            SitDown(false, null, id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardSeats seat = new LongCardSeats[] { Table.mSeatsLeft, Table.mSeatsRight, Table.mSeatsTop }.First(s => s.BindRoleId == other.Player.pid);
+            Assert.True(seat.RoleInfo.mOnlineObject.activeSelf);
+            PlayCard();
+            Host.Until(() => Scene.CurrActionUser == other.Player.pid, "the other's turn");
+            other.Dispose();
+            Host.Until(() => !seat.RoleInfo.mOnlineObject.activeSelf, "the seat shown offline");
+            Assert.False(Scene.GetRolePlayer(other.Player.pid).IsOnline());
+            Assert.True(Scene.GetRolePlayer(Me).IsOnline());
+            // The stand-in plays the offline seat's turn: the table comes back round to me.
+            Host.Until(() => MyTurn() || Offered() || Scene.CurrShowDownData != null, "the table going on");
+
+            // He logs in again: his seat shows him back.
+            using TestClient back = new TestClient(usr);
+            Host.Until(() => seat.RoleInfo.mOnlineObject.activeSelf, "the seat shown online again");
+            Assert.True(Scene.GetRolePlayer(other.Player.pid).IsOnline());
+        }
+
+        [Fact]
+        public void FlowersAreMendedAndTheFlowerButtonShowsEveryonesFlowers()
+        {
+            uint[] mine = { 0x41, 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17 };
+            uint[] right = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x43 };
+            // After the deal: my flower's replacement, seat 1's, then my draw (a flower) and its replacement.
+            SitDown(false, mine.Concat(right).Concat(Others).Concat(new uint[] { 0x09, 0x06, 0x42, 0x08 }).ToList());
+            Host.Until(MyTurn, "the banker's first turn");
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Assert.Equal(new uint[] { 0x41, 0x42 }, me.FlowerCard.Select(c => c.card).OrderBy(c => c));
+            Assert.DoesNotContain(me.HandCard, c => c.card >= 0x41);
+            Assert.Contains(me.HandCard, c => c.card == 0x09);
+            Assert.Contains(me.HandCard, c => c.card == 0x08);
+            Assert.Equal(14, me.HandCard.Count);
+
+            Host.Click(Table.mSeatsBottom.RoleInfo.mSpriteFlower.gameObject);
+            Host.Until(() => Host.Screen<LongCardFlowerCardGUI>() != null, "the flower panel");
+            LongCardFlowerCardGUI panel = Host.Screen<LongCardFlowerCardGUI>();
+            Assert.Equal(2, panel.mBottomSeatsGrid[0].GetComponentsInChildren<MahJongFlowerCardCell>().Length);
+            Assert.Single(panel.mRightSeatsGrid.Concat(panel.mLeftSeatsGrid).SelectMany(g => g.GetComponentsInChildren<MahJongFlowerCardCell>()));
+            Assert.Equal(1, Scene.GetRolePlayer(Scene.GetRoleID(1)).FlowerNum);
+        }
+
+        [Fact]
+        public void AnEatIsOfferedAndTaken()
+        {
+            uint[] mine = { 0x01, 0x05, 0x06, 0x08, 0x11, 0x13, 0x15, 0x17, 0x19, 0x22, 0x24, 0x26, 0x28 };
+            // I put out my draw 0x29, seat 1 its draw 0x18, seat 2 its draw 0x07: mine to eat, with 0x06 0x08 or 0x05 0x06.
+            SitDown(false, mine.Concat(Others).Concat(Others).Concat(new uint[] { 0x29, 0x18, 0x07 }).ToList());
+            Host.Until(MyTurn, "the banker's first turn");
+            PlayCard();
+            Host.Until(Offered, "the eat offered");
+            Assert.Equal(6u, Scene.CurrUserWIK);
+            Assert.Equal(2, Choices.childCount);
+            Host.Click(Choices.GetChild(0).gameObject);
+            // Two shapes: the card group shows them and a click picks the first (0x06 0x07 0x08).
+            Host.Until(() => Table.mUserCardGroup.gameObject.activeSelf, "the eat shapes");
+            Host.Click(Table.mUserCardGroup.mCardArray[0].gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the eat and my out card");
+            Assert.Equal(0x07u, me.WeaveCard[0].card);
+            Assert.Equal(2u, me.WeaveCard[0].wik);
+            Assert.Equal(11, me.HandCard.Count);
+            Assert.DoesNotContain(me.HandCard, c => c.card == 0x06 || c.card == 0x08);
+            Assert.Empty(Scene.GetRolePlayer(Scene.GetRoleID(2)).RiverCard);
+        }
+
+        [Fact]
+        public void ListenShowsOnceTheHandWaits()
+        {
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x03, 0x04, 0x11, 0x12, 0x13, 0x21, 0x22, 0x23, 0x09 };
+            SitDown(false, Deck(mine, 0x19, 0x18));
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.False(Scene.GetRolePlayer(Me).IsListen());
+            Assert.Equal(0x19u, PlayCard());
+            Host.Until(() => Scene.GetRolePlayer(Me).IsListen(), "listen");
+            Assert.Equal("折", Table.mSeatsBottom.mZheLabel.text);
+        }
+
+        [Fact]
+        public void RefreshBringsBackTheOfferedChoice()
+        {
+            uint[] mine = { 0x01, 0x01, 0x02, 0x04, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18, 0x19 };
+            SitDown(false, Deck(mine, 0x09, 0x01));
+            Host.Until(MyTurn, "the banker's first turn");
+            PlayCard();
+            Host.Until(Offered, "the peng offered");
+            LongCardModule module = ModuleManager.Instance.GetModule<LongCardModule>();
+            Host.Click(LongCardToolslist.Instance.mButtonRefresh.gameObject);
+            Host.Until(() => !module.FocusState, "the table's data again");
+            Host.Until(() => Scene.CurrUserWIK == 0x10 && Offered(), "the peng offered again");
+            Thread.Sleep(310);
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the peng");
+            Assert.Equal(0x10u, me.WeaveCard[0].wik);
+        }
+
+        [Fact]
+        public void TheTableIsToldTheMoundDiceWhoseChoiceItIsAndTheBarsMoney()
+        {
+            using TestClient other = new TestClient("longcard-m" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
+            SitDown(false, Deck(mine, 0x09, 0x01), id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            MsgBones mound = TestClient.Payload<MsgBones>(other.Wait("MJ_MD"));
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.Equal(mound.dotCoun, Scene.CurrDicelist);
+
+            PlayCard();
+            Host.Until(() => Scene.CurrActionUser == other.Player.pid, "the other's draw");
+            other.Send("MJ_OC", new MsgOutCard { card = 0x01 });
+            Host.Until(Offered, "the bar offered");
+            MsgUserAction waiting = TestClient.Payload<MsgUserAction>(other.Wait("MJ_ST"));
+            Assert.Equal(Me, waiting.id);
+            Assert.Equal(TMahJongState.TMahJongState_RoleChoice, waiting.room_state);
+            Host.Click(Choices.GetChild(0).gameObject);
+            MsgCardData money = TestClient.Payload<MsgCardData>(other.Wait("MJ_RM"));
+            Assert.Equal(Me, money.srcid);
+            Assert.Equal(0x20u, money.wik);
+        }
+
+        [Fact]
+        public void TheWindsAndZhongFaBaiAreLaidDown()
+        {
+            uint[] mine = { 0x31, 0x32, 0x33, 0x34, 0x35, 0x36, 0x37, 0x01, 0x01, 0x11, 0x12, 0x13, 0x21 };
+            // My draw, then the draw after the winds.
+            SitDown(false, Deck(mine, 0x09, 0x19));
+            Host.Until(() => MyTurn() && Offered(), "the banker's first turn");
+            Assert.Equal(0x300u, Scene.CurrUserWIK);
+            Assert.Equal(3, Choices.childCount);
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && Offered() && Scene.CurrUserWIK == 0x100, "the winds laid down and a draw");
+            Assert.Equal(0x200u, me.WeaveCard[0].wik);
+            Assert.Contains(me.HandCard, c => c.card == 0x19);
+            Thread.Sleep(310);
+            Host.Click(Choices.GetChild(0).gameObject);
+            Host.Until(() => me.WeaveCard.Count == 2 && MyTurn(), "zhong, fa, bai laid down");
+            Assert.Equal(0x100u, me.WeaveCard[1].wik);
+            Assert.Equal(new uint[] { 0x01, 0x01, 0x09, 0x11, 0x12, 0x13, 0x19, 0x21 }, me.HandCard.Select(c => c.card).OrderBy(c => c));
         }
     }
 }

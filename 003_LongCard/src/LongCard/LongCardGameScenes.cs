@@ -809,9 +809,11 @@ namespace LongCard
             CurrActionUser = CurrSXFCard.srcid;
             //刷新手牌数量
             RefreshHandNum(CurrActionUser, data.hand_num);
-            // Here only the meld and the hand count are updated. The local hand is not refreshed
-            // for this meld.
             RefreshWeaveData(CurrActionUser, CurrSXFCard);
+            if (CurrActionUser == mPlayerData.PID)
+            {
+                RefreshHandCard(CurrActionUser, data.hand_card);
+            }
             ChangeState(SolnoVia.TMahJongState.TMahJongState_SiXiFeng, null);
         }
 
@@ -1096,6 +1098,8 @@ namespace LongCard
 
                 player.RefreshFlowerNum(flower.card.Count);
             }
+            // The flower button asked for these: the panel opens on them.
+            UIManager.GetInstance().OpenUI(EnumUIType.MahJongFlowerCardGUI);
         }
 
         private void RevcNRERelieveRoom(Notification notify)
