@@ -83,7 +83,7 @@ namespace LongCard.Tests
                 : bottom.GetComponentsInChildren<LongCardHandCardGUI>().First(c => c.CardValue != 0 && !c.isAlphaZero());
             // The module drops out cards less than 300 ms apart.
             Thread.Sleep(310);
-            // Touch is off while the hand is dealt: the first tap that takes raises the card.
+            // Touch is off until a turn starts: the first tap that takes raises the card.
             Host.Until(() => { HedgehogTeam.EasyTouch.EasyTouch.Tap(card.gameObject); return card.IsHandCardUP(); }, "the card raised by a tap");
             HedgehogTeam.EasyTouch.EasyTouch.Tap(card.gameObject);
             return card.CardValue;

@@ -954,6 +954,8 @@ namespace LongCard
         /// </summary>
         private void NotifiActionUser(Notification nofify)
         {
+            // Touch, off from the game's start, through the deal and a flower's mend (MJ_ST_TO false), is on again once a turn starts.
+            new Notification("MJ_ST_TO", this, true).Send();
             // A pending choice (wik not 0) takes priority. The discard timer does not replace the
             // choice panel.
             if (0 != mGameScenes.CurrUserWIK)
@@ -1120,8 +1122,6 @@ namespace LongCard
         private void NotifiSendCardFinish(Notification notify)
         {
             mSeatsBottom.ArrangeHandCard(mGameScenes);
-            // Touch, off from the game's start and through the deal (MJ_ST_TO false), is on again once the hand is dealt.
-            new Notification("MJ_ST_TO", this, true).Send();
         }
         #endregion
         #region 加入河牌
