@@ -249,11 +249,12 @@ namespace GameServer
                 hand.Money[i] = 0;
                 hand.Ready[i] = false;
             }
-            RecordStart(room);
             hand.Turn = hand.Banker;
             hand.State = TMahJongState.TMahJongState_FirstBrand;
             foreach (Account seated in room.Players) if (seated.Conn != null) SendRoomInfo(room, seated);
             for (int i = 0; i < 3; i++) MendFlowers(room, (hand.Banker + i) % 3);
+            // The record starts from the hands as they are played: the deal's flowers mended.
+            RecordStart(room);
             hand.State = TMahJongState.TMahJongState_Action;
             Draw(room, hand.Banker);
         }

@@ -120,9 +120,11 @@ namespace LongCard.Tests
             Host.Until(() => Table != null && UIManager.GetInstance().IsOPenState(EnumUIType.LongCardPrivateGameGUI), "the table");
             ulong room = ModuleManager.Instance.GetModule<LongCardModule>().MahJongRoomData.room_id;
             // I hold three 0x01 and draw 0x09; seat 1 draws the fourth 0x01 and puts it out, I bar it and draw.
+            // Seat 2 is dealt a flower, mended with 0x06 before the first draw.
             uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
             uint[] others = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x06 };
-            Host.Server.LongCardStack.AddRange(mine.Concat(others).Concat(others).Concat(new uint[] { 0x09, 0x01 }));
+            uint[] flower = { 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x03, 0x04, 0x05, 0x41 };
+            Host.Server.LongCardStack.AddRange(mine.Concat(others).Concat(flower).Concat(new uint[] { 0x06, 0x09, 0x01 }));
             Host.Server.FillLongCardSeats(room);
             Host.Until(() => Table.CurrActionUser == Me && Table.mFSM.State.State == TMahJongState.TMahJongState_Action, "my first turn");
             ModuleManager.Instance.GetModule<LongCardModule>().SendOutCard(0x09, 0, 0);
