@@ -99,6 +99,8 @@ namespace LongCard.Tests
             Assert.Equal(14, me.HandCard.Count);
             Assert.Equal(13u, Table.mSeatsBottom.GetHandListCount());
             Assert.Equal(0x09u, Table.mSeatsBottom.mAholdCard.CardValue);
+            // The face is Config/LongCardCardData's sprite for the card.
+            Assert.Equal("wan_9", Table.mSeatsBottom.mAholdCard.mHandZMSprite.spriteName);
 
             Assert.Equal(0x09u, PlayCard());
             Host.Until(Offered, "the bar offered on seat 1's out card");

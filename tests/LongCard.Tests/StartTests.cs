@@ -103,6 +103,10 @@ namespace LongCard.Tests
                 foreach (Match m in Regex.Matches(code, table.pattern))
                     foreach (Match n in Regex.Matches(m.Value, @"\d{7,}"))
                         if (!table.has(int.Parse(n.Value))) missing.Add(table.kind + " " + n.Value);
+            // The card sounds (man, wuman) of the card configs.
+            foreach (string file in new[] { "LongCardCardData", "MahJongCardData" })
+                foreach (Match n in Regex.Matches(File.ReadAllText(Path.Combine(root, "003_LongCard", "Resources", "Config", file + ".xml")), @"man=""(\d+)"""))
+                    if (rows.GetPrototype<AudioPrototype>(int.Parse(n.Groups[1].Value)) == null) missing.Add("card audio " + n.Groups[1].Value);
             Assert.Empty(missing.Distinct());
         }
     }
