@@ -32,8 +32,9 @@ public static class Player
         Resources.Define("RFToolsList.mSeatsBottom");
         Resources.Define("RunFastDissolveRoomGUI.mDissList");
         Resources.Define("RunFastPrivateShowDownGUI.mCellGUIObj", typeof(RunFast.RunFastPrivateShowDownCellGUI));
-        // What the LongCard table's prefabs hold: the screen, menu, hand cards, showdown and dissolve rows.
+        // What the LongCard table's prefabs hold: the screen, a choice button, menu, hand cards, showdown and dissolve rows.
         Resources.Define("Prefab/GUI/LongCard/LongCardPrivateGameGUI", typeof(LongCard.LongCardGameGUI), typeof(GameChatPanel), typeof(MahJong.ChatAnimationGUI));
+        Resources.Define("Prefab/GUI/LongCard/LongCardChoiceCell", typeof(UISprite));
         Resources.Define("LongCardToolslist.mBackGround", typeof(BoxCollider));
         Resources.Define("LongCardToolslist.mDirectList");
         Resources.Define("LongCardSeats.mHandCardPrefab", typeof(LongCard.LongCardHandCardGUI), typeof(BoxCollider));

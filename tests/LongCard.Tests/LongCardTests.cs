@@ -108,6 +108,7 @@ namespace LongCard.Tests
             Assert.Equal(1u, Table.mSeatsBottom.GetRiverListCount());
             Assert.Equal(0x30u, Scene.CurrUserWIK);
             Assert.Equal(3, Choices.childCount);
+            Assert.Equal("choice_gang", Choices.GetChild(0).GetComponent<UISprite>().spriteName);
             Host.Click(Choices.GetChild(0).gameObject);
             Host.Until(() => me.WeaveCard.Count == 1 && MyTurn(), "the bar and its draw");
             Assert.Equal(0x20u, me.WeaveCard[0].wik);
