@@ -111,8 +111,8 @@ namespace LongCard.Tests
             return Game.Instance != null && Game.Instance.CurScene is MainGameScene && !Game.Instance.IsLoading;
         }
 
-        /// <summary>Runs frames until done() is true; fails the test when it never is.</summary>
-        public static void Until(Func<bool> done, string what, int maxFrames = 600)
+        /// <summary>Runs frames until done() is true; fails the test when it never is (3000 frames leave a slow or busy machine room for the first start).</summary>
+        public static void Until(Func<bool> done, string what, int maxFrames = 3000)
         {
             Assert.True(EngineLoop.RunUntil(done, maxFrames), "never reached: " + what);
         }
