@@ -101,6 +101,11 @@ public class ActivityComponent:MonoBehaviour
         {
             return;
         }
+        // While a texture is still loading, the build waits for ACTIVITY_LOAD_TEX_FINISH.
+        if (listNoticeInfo.Exists(info => null != info && null == info.texture))
+        {
+            return;
+        }
         // Hides the placeholder tip once there is at least one notice to show.
         mLableTips_1.alpha = 0;
         for (int i = 0; i < indexCout; i++)
@@ -183,9 +188,9 @@ public class ActivityComponent:MonoBehaviour
         }
 
 
-        // Second pass reveals the cells. It assumes the grid has at least indexCout children. If
-        // any cell was skipped above, GetChild runs past the end.
-        for (int i = 0; i < indexCout; i++)
+        // Second pass reveals the cells that were actually added to the grid above.
+        int cellCount = mGridTexture.GetChildList().Count;
+        for (int i = 0; i < cellCount; i++)
         {
             GameObject ScrollViewCell = mGridTexture.GetChild(i).gameObject;
             if (null == ScrollViewCell)
