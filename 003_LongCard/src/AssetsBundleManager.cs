@@ -220,7 +220,7 @@ public class AssetsBundleManager
         {
             for (int i = 0; i < dependences.Length; i++)
             {
-                GetAssetLittleBundleFromURL(dependences[i]);
+                GetAssetLittleFirstBundleFromURL(dependences[i]);
             }
             if (!AssetBundleForever.ContainsKey(url) && !AssetBundleRefDic.ContainsKey(url))
             {
