@@ -154,6 +154,7 @@ public class BackPackModule : BaseObject
             }
             else
             {
+                Item.item_id = id;
                 mDictItem[id] = Item;
             }
         }
