@@ -20,7 +20,7 @@ public class BackstageTextureModule : BaseObject
 
 	protected override void OnLoad()
 	{
-		base.OnRelease();
+		base.OnLoad();
 	}
 
 	protected override void OnRelease()
