@@ -78,10 +78,10 @@ public abstract class BaseAction : IAction, ICommand
     /// </summary>
     public void Execute()
     {
-        OnExecute();
-        // OnExecute runs before the state becomes Start, so a unit that finishes inside OnExecute
-        // reports Completed before Start.
+        // The state becomes Start before OnExecute runs, so a unit that finishes inside OnExecute
+        // reports Start before Completed.
         State = EnumActionState.Start;
+        OnExecute();
     }
     /// <summary>
     /// 实际处理的内容
@@ -96,10 +96,10 @@ public abstract class BaseAction : IAction, ICommand
     {
         // 触发 通知
 
-        State = EnumActionState.Completed;
+        state = EnumActionState.Completed;
 
-        // Finish raises the event twice: once from the State setter and once from DoFinish, both
-        // with Completed.
+        // The field is set directly, so Finish raises the event once, from DoFinish, with
+        // Completed.
         DoFinish();
     }
 }
