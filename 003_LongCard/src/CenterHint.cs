@@ -63,6 +63,12 @@ public class CenterHint : MonoBehaviour
         mGameScenes = Game.Instance.CurScene as MahJong.MahJongGameScenes;
 
     }
+
+    private void OnDestroy()
+    {
+        GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
+        mTimerID = 0;
+    }
     /// <summary>
     /// 刷新时间
     /// </summary>
