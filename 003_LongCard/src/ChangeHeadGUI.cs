@@ -84,8 +84,9 @@ public class ChangeHeadGUI : BaseUI
             // Four heads go in each table. When the tables run out, the rest are dropped: e.g. 2
             // tables hold 8 heads. The upload button goes in the last column used.
             column = i / 4;
-            if (tabIndex < column)
+            if (tabIndex <= column)
             {
+                column = tabIndex - 1;
                 break;
             }
             GameObject objHead = NGUITools.AddChild(mTables[column].gameObject, ResourcesManager.Instance.GetResources("Prefab/GUI/Player/TextureChangeHeadCell") as GameObject);
