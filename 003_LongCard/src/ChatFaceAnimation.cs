@@ -60,10 +60,9 @@ public class ChatFaceAnimation : MonoBehaviour
 
         if (null == mUISpriteAnimation)
         {
-            // The component is looked up on mSpriteInit but added to this gameObject, so when the
-            // two objects differ, each call adds another one and HideFaceAnimation does not find
-            // it.
-            mUISpriteAnimation = gameObject.AddComponent<UISpriteAnimation>();
+            // The component is looked up on mSpriteInit and added to the same object, so later
+            // calls reuse it and HideFaceAnimation finds it.
+            mUISpriteAnimation = mSpriteInit.gameObject.AddComponent<UISpriteAnimation>();
         }
         mUISpriteAnimation.Play();
         mUISpriteAnimation.loop = chatFace.face_loop;
