@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 /// <summary>
 /// 用于记录一些大厅要提前缓存的xml数据
@@ -199,9 +200,9 @@ public class ClientConfig
         if (xn == null)
             return;
         // Clearing first lets Load run again without Add throwing on keys kept from an earlier
-        // load. The effect map is not cleared, so a second Load throws on the first repeated
-        // effect id.
+        // load.
         mDictDocument.Clear();
+        mDictEffectString.Clear();
         mDictBonusSprite.Clear();
         mDictPlayerTitle.Clear();
         mDictGameTypeImage.Clear();
@@ -239,6 +240,7 @@ public class ClientConfig
             AnalysisMengCardAudio(xe);
             AnalysDes(xe);
             AnalysTitle(xe);
+            AnalyPlayerTitle(xe);
         }
     }
     void AnalysTitle(XmlElement rootNode) {
@@ -294,13 +296,13 @@ public class ClientConfig
             return;
         string str = rootNode.Attributes["game_type"].Value;
         GiftSpineData mdata = new GiftSpineData();
-        // float.Parse follows the current culture, so a value like "1.5" depends on the device's
-        // decimal separator.
-        mdata.scale = float.Parse(rootNode.Attributes["scale"].Value);
-        mdata.speed = float.Parse(rootNode.Attributes["speed"].Value);
-        mdata.offset_x = float.Parse(rootNode.Attributes["offset_x"].Value);
-        mdata.offset_y = float.Parse(rootNode.Attributes["offset_y"].Value);
-        mdata.life_time = float.Parse(rootNode.Attributes["life_time"].Value);
+        // Values are parsed with the invariant culture, so a value like "1.5" reads the same on
+        // every device.
+        mdata.scale = float.Parse(rootNode.Attributes["scale"].Value, CultureInfo.InvariantCulture);
+        mdata.speed = float.Parse(rootNode.Attributes["speed"].Value, CultureInfo.InvariantCulture);
+        mdata.offset_x = float.Parse(rootNode.Attributes["offset_x"].Value, CultureInfo.InvariantCulture);
+        mdata.offset_y = float.Parse(rootNode.Attributes["offset_y"].Value, CultureInfo.InvariantCulture);
+        mdata.life_time = float.Parse(rootNode.Attributes["life_time"].Value, CultureInfo.InvariantCulture);
         // Keyed by game type; a second GiftSpine entry for the same game type throws.
         mDictGiftSpineData.Add(str, mdata);
     }
