@@ -196,22 +196,27 @@ public class CreateRunFastPrivateRoomCompoment : MonoBehaviour
         }
         // By default the first package is selected whenever this is rebuilt.
         this.mPrivateRoomModule.ConsumeID = mCreateRoomData[0].id;
-        // Grid children are only ever added, never removed, so switching to a room type with fewer
-        // packages leaves extra children behind.
+        // Grid children are only ever added, never removed; children beyond the package count are
+        // hidden below.
         for (int i = this.mInningGrid.transform.childCount; i < mCreateRoomData.Count; ++i)
         {
             NGUITools.AddChild(this.mInningGrid.gameObject, this.mSpriteInningNumberObj.gameObject);
         }
         for (int i = 0; i < this.mInningGrid.transform.childCount; i++)
         {
+            bool used = i < mCreateRoomData.Count;
+            this.mInningGrid.transform.GetChild(i).gameObject.SetActive(used);
+            if (!used)
+            {
+                continue;
+            }
             var temp = this.mInningGrid.transform.GetChild(i).GetComponent<JushuCell>();
             if (null == temp)
             {
                 continue;
             }
             this.mCreateInningCellGUI.Add(temp);
-            // If the grid has more JushuCell children than there are packages, mCreateRoomData[i]
-            // goes out of range.
+            // Only children within the package count reach here, so mCreateRoomData[i] is in range.
             temp.RefreshGUI(mCreateRoomData[i]);
             UIManager.SetButtonEventHandler(temp.gameObject, EnumButtonEvent.OnClick, this.EventSelectInningNumber, mCreateRoomData[i].id, mCreateRoomData[i].item_id);
             if (mCreateRoomData[i].id == this.mPrivateRoomModule.ConsumeID)
