@@ -70,9 +70,9 @@ namespace GAMETimer
         {
             if (base.OnTick(deltatime))
             {
-                // Post-increment compares the old count, so this fires on the 62nd tick after each
+                // Pre-increment compares the new count, so this fires on the 60th tick after each
                 // reset.
-                if (_loop++ > LoopTime)
+                if (++_loop >= LoopTime)
                 {
                     _loop = 0;
                     GlobalTimerTrigger.MinuteEvt.Invoke();
@@ -94,7 +94,7 @@ namespace GAMETimer
         {
             if (base.OnTick(deltatime))
             {
-                if (_loop++ > LoopTime)
+                if (++_loop >= LoopTime)
                 {
                     _loop = 0;
                     GlobalTimerTrigger.HourEvt.Invoke();
