@@ -415,6 +415,7 @@ public class Game : MonoBehaviour, IGame
         scene.FileName = Game.Instance.LoadingSceneFile.FileName;
 
         IsLoading = false;
+        HandleLoadCompleted(data, EventArgs.Empty);
         new Notification(NotificationNames.GAMESCENE_CHANGECOMPLETE, this, scene.FileName).Send();
     }
     
@@ -436,7 +437,7 @@ public class Game : MonoBehaviour, IGame
     public void CreateSceneAndOpenUI(string scene,System.Type sceneType, EnumUIType ui, params object[] uiParams) {
         enumUI = ui;
         uiParam = uiParams;
-        if (Game.Instance.LoadingSceneFile.FileName == scene) {
+        if (Game.Instance.LoadingSceneFile != null && Game.Instance.LoadingSceneFile.FileName == scene) {
             if (enumUI == EnumUIType.none)
                 return;
             UIManager.GetInstance().OpenUI(ui, uiParams);
