@@ -16,8 +16,8 @@ public class GameTableParser : MonoBehaviour
     {
         TextAsset ta = Resources.Load(path, typeof(TextAsset)) as TextAsset;
 
-        // Splits on '\r' only, so CRLF files leave '\n' at the start of each line after the first.
-        string[] lines = ta.text.Split('\r');
+        // Splits on CRLF, CR or LF line endings.
+        string[] lines = ta.text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
 
         return lines;
     }

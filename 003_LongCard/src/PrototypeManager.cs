@@ -148,8 +148,7 @@ public class PrototypeManager : ILoad
         List<PrototypeData> proList = null;
         for (int i = 1; i < array.Length; ++i)
         {
-            // Lines come from a split on '\r' only, so a trailing '\n' stays at the start of each
-            // following line; lines with fewer than two cells, such as blank ones, are skipped.
+            // Lines with fewer than two cells, such as blank ones, are skipped.
             string[] tempSource = array[i].Split('\t');
 
             if (tempSource.Length < 2)
