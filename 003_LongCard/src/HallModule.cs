@@ -30,7 +30,7 @@ public class HallModule : BaseObject
 		MessageController.Instance.AddNotification(EnumMessage.NMTT.ToString(),NotifyNetTimeOut);
 		MessageController.Instance.AddNotification(EnumMessage.MJ_HALL_FOCUS.ToString(),NotifyHallFocusState);
 		
-		base.OnRelease();
+		base.OnLoad();
 	}	
 	
 	protected override void OnRelease()
@@ -81,7 +81,7 @@ public class HallModule : BaseObject
 		
 		MsgEnterGame msg=new MsgEnterGame();
 		
-		msg.room_type="MJ_7";
+		msg.room_type=room_type;
 		
 		NetManager.GetInstance ().SendMsgToServer("EG", msg);
 		
