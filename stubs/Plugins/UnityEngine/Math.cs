@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: the value types (Vector2/3, Quaternion, Color, Rect), Mathf and Random.
+// Stands in for the Unity engine: the value types (Vector2/3, Quaternion, Color, Color32, Rect), Mathf and Random.
 using System;
 
 namespace UnityEngine
@@ -136,6 +136,15 @@ namespace UnityEngine
         public override bool Equals(object other) { return other is Color && this == (Color)other; }
         public override int GetHashCode() { return r.GetHashCode() ^ (g.GetHashCode() << 2) ^ (b.GetHashCode() >> 2) ^ (a.GetHashCode() >> 1); }
         public override string ToString() { return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a); }
+    }
+
+    public struct Color32
+    {
+        public byte r, g, b, a;
+
+        public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+
+        public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
     }
 
     public struct Rect
