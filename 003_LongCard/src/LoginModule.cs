@@ -383,7 +383,7 @@ public class LoginModule:BaseObject
         mAccountAuthCount++;
 
         yield return www;
-        GameDebug.Log(" text : " + www.text);
+        GameDebug.Log(" text length : " + www.text.Length);
         if (www.error != null)
         {            
             Dictionary<string, object> dic1 = new Dictionary<string, object>();
@@ -406,9 +406,9 @@ public class LoginModule:BaseObject
         else if (www.isDone)
         {
             Dictionary<string, object> dic2 = new Dictionary<string, object>();
-            dic2.Add(www.text, www.text);
+            dic2.Add("length", www.text.Length.ToString());
             TalkingDataGA.OnEvent("(启动游戏登陆15).解析帐号验证消息", dic2);
-            GameDebug.Log(www.text);
+            GameDebug.Log(" auth reply length: " + www.text.Length);
             if (www.text.IndexOf("token:") != -1)
             {
                 Dictionary<string, object> dic = new Dictionary<string, object>();
