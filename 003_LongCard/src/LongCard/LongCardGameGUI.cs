@@ -2027,9 +2027,8 @@ namespace LongCard
             {
                 return;
             }
-            // The hint is set hidden before the timer and flash are refreshed. Its visibility is
-            // left to other messages.
-            mCenterHint.gameObject.SetActive(false);
+            // The hint is shown before the timer and flash are refreshed.
+            mCenterHint.gameObject.SetActive(true);
             mCenterHint.RefreshTime(oState);
             mCenterHint.BeginFlash(oLongCardSeats.BindSeats);
         }
