@@ -1656,7 +1656,7 @@ namespace LongCard
             // not as a real count. Only the bottom seat adds its hand and ahold card values. It
             // returns 0 when the GUI or any seat is missing.
             uint nResult = 0;
-            LongCardGameGUI gui = UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.MahJongPrivateGameGUI);
+            LongCardGameGUI gui = UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.LongCardPrivateGameGUI);
             if (null == gui)
             {
                 return nResult;
