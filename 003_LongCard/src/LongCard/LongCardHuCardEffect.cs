@@ -119,8 +119,8 @@ namespace LongCard
 	            
 	            tSkeleton.state.End += delegate { 
 
-	                GameObject.Destroy(mSpineObj);
-	                mSpineObj = null;
+	                GameObject.Destroy(mDianPaoEffecrObj);
+	                mDianPaoEffecrObj = null;
 	            }; 
 			}
         }
