@@ -59,6 +59,10 @@ namespace LongCard
 
         private void RefreshHead()
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             HeadPoolModule poolModule = ModuleManager.Instance.GetModule<HeadPoolModule>();
             Texture2D tempHeadTexture = poolModule.GetWeChatTextData(mPlayerData.PlayerInfo.username, mPlayerData.PlayerInfo.pid);
             if (null != tempHeadTexture)
@@ -74,6 +78,10 @@ namespace LongCard
 
         private void RefreshName()
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             HeadPoolModule poolModule = ModuleManager.Instance.GetModule<HeadPoolModule>();
 
             // The platform name is preferred; the in-game name is used only when no base data is
