@@ -115,9 +115,14 @@ namespace LongCard
                     return;
                 }
                 host.ShowRoleHostGUI();
+                Transform gridTrans = host.mGrid.transform;
+                for (int c = gridTrans.childCount - 1; c >= 0; c--)
+                {
+                    NGUITools.Destroy(gridTrans.GetChild(c).gameObject);
+                }
                 for (int i = 0; i < roleid.Count; i++)
                 {
-                    // Cells are added on every call, and nothing here removes earlier ones.
+                    // Cells are rebuilt on every call after the earlier ones are removed above.
                     GameObject go = NGUITools.AddChild(host.mGrid.gameObject, mCellPrefab);
                     if (null == go)
                     {

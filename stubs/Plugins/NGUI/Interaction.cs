@@ -204,6 +204,14 @@ static public class NGUITools
         return go;
     }
 
+    /// <summary>The object leaves its parent now, so a grid laid out in the same frame no longer counts it.</summary>
+    static public void Destroy(UnityEngine.Object obj)
+    {
+        GameObject go = obj as GameObject;
+        if (go != null) go.transform.parent = null;
+        UnityEngine.Object.Destroy(obj);
+    }
+
     /// <summary>Both ends included.</summary>
     static public int RandomRange(int min, int max)
     {
