@@ -52,6 +52,7 @@ namespace LongCard
             // The arrow sits river_add_position above the card's centre.
             Vector3 tMovePos = new Vector3(0.0f, mMahJongCommonData.river_add_position, 0.0f);
             Vector3 tPosition = mCreateObj.transform.parent.InverseTransformPoint(RiverCard.transform.position) + tMovePos;
+            mCreateObj.transform.DOKill();
             // A zero-length tween snaps the arrow onto the new card before it starts bobbing.
             mCreateObj.transform.DOLocalMove(tPosition, 0.0f);
             // It bobs upward by river_up_move_positon and back, yoyo-style, for 10000 loops of

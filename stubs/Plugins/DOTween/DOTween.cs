@@ -74,6 +74,8 @@ namespace DG.Tweening
 
         internal static void Remove(Tween t) { s_Active.Remove(t); }
 
+        internal static int Kill(object target) { return s_Active.RemoveAll(t => t.m_Target == target); }
+
         static void Runner()
         {
             if (s_Runner != null) return;
@@ -209,6 +211,12 @@ namespace DG.Tweening
 
     public static class ShortcutExtensions
     {
+        /// <summary>Stops the tweens of this target where they stand; returns how many.</summary>
+        public static int DOKill(this Component target, bool complete = false)
+        {
+            return DOTween.Kill(target);
+        }
+
         public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
         {
             Vector3 from = Vector3.zero;
