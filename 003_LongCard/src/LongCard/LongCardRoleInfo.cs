@@ -219,6 +219,7 @@ namespace LongCard
             if (this.mLableCardNum == null)
                 return;
             this.mLableCardNum.gameObject.SetActive(true);
+            this.mLableCardNum.text = count.ToString();
         }
         //************************************************************************
         public void ShowChatText(string text)
