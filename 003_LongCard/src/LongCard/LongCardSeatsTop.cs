@@ -22,7 +22,8 @@ namespace LongCard
             }
             else
             {
-                StartSeatTransform = GetOutCardInstance().transform;
+                var OutCardInstance = GetOutCardInstance();
+                StartSeatTransform = null == OutCardInstance ? null : OutCardInstance.transform;
                 if (null == StartSeatTransform)
                 {
                     StartSeatTransform = mAholdShowDownCard.transform;
