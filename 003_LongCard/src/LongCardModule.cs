@@ -211,6 +211,7 @@ public class LongCardModule : BaseObject
         }
 
         // A snapshot ends any pending resync, so the focus state and timer are reset first.
+        bool resync = FocusState;
         CloseState();
         // If the player is not yet in the game and a scene exists, the game scene is loaded
         // instead of notified. Otherwise the open scene receives the data as a notification.
@@ -223,7 +224,7 @@ public class LongCardModule : BaseObject
         {
             // Example: after a focus regain FocusState is true, so this sends "MJ_RG"; on normal
             // entry it sends "MJ_GI".
-            Notification notification = new Notification(FocusState ? "MJ_RG" : "MJ_GI", this, mdata);
+            Notification notification = new Notification(resync ? "MJ_RG" : "MJ_GI", this, mdata);
             notification.Send();
         }
 
