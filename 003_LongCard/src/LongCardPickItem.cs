@@ -382,7 +382,7 @@ public class LongCardPickItem : MonoBehaviour
 		else
 		{
 			var handCard = Hit.gameObject.GetComponent<LongCard.LongCardHandCardGUI>();
-			if(null == handCard)
+			if(null == handCard || !mItemList.Contains(Hit))
 			{
 				return;
 			}
