@@ -825,7 +825,7 @@ namespace MahJong
                 return;
             }
             // The payload sent with MJ_RF_HE must unbox as uint in its handler.
-            Notification direct_refresh = new Notification("MJ_RF_HE", this, true);
+            Notification direct_refresh = new Notification("MJ_RF_HE", this, (uint)mGameScenes.CurrHuiPiCard);
             direct_refresh.Send();
 
 
