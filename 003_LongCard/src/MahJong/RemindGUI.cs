@@ -166,8 +166,11 @@ namespace MahJong
 
                 host.ShowRoleHostGUI();
 
-                // Cells are added to the grid without removing old ones, so each refresh adds
-                // another row for every role already listed.
+                // Old cells are removed from the grid before the current roles are added.
+                for (int c = host.mGrid.transform.childCount - 1; c >= 0; c--)
+                {
+                    NGUITools.Destroy(host.mGrid.transform.GetChild(c).gameObject);
+                }
                 for (int i = 0; i < list.Count; i++)
                 {
                     GameObject go = NGUITools.AddChild(host.mGrid.gameObject, mCellPrefab);
