@@ -86,6 +86,7 @@ public class UserChoice : MonoBehaviour
 		{
 			UnityEngine.Object.Destroy(mChoiceGrid.transform.GetChild(i).gameObject);
 		}
+		mChoiceGrid.transform.DetachChildren();
 	}
 }
 }

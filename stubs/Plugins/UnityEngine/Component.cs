@@ -144,6 +144,11 @@ namespace UnityEngine
         public int childCount { get { return m_Children.Count; } }
         public Transform GetChild(int index) { return m_Children[index]; }
 
+        public void DetachChildren()
+        {
+            foreach (Transform ch in m_Children.ToArray()) ch.parent = null;
+        }
+
         public bool IsChildOf(Transform p)
         {
             for (Transform t = this; t != null; t = t.m_Parent)
