@@ -202,9 +202,9 @@ namespace MahJongApp
                 {
                     if (www.isDone && !mHaveGetResFiles.Contains(NeedLoadFile))
                     {
-                        if (File.Exists(serverfile))
+                        if (File.Exists(localfile))
                         {
-                            File.Delete(serverfile);
+                            File.Delete(localfile);
                         }
                         File.WriteAllBytes(localfile, www.bytes);
                         HaveRemoveFileNum++;
