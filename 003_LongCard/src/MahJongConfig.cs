@@ -448,6 +448,8 @@ public class MahJongConfig
         mMahJongQiangGangHuSpineEffectData.Clear();
         mCreateRoomData.Clear();
         mMahJongOtherMahJongScoreDic.Clear();
+        mMahJongGangScoreDic.Clear();
+        mMahJongAmerceScoreDic.Clear();
         mMahJongShowDownEventDic.Clear();
         // The first node of the document (usually the XML declaration) is skipped. The real root
         // is taken to be its next sibling. If that sibling is null, reading ChildNodes throws.
