@@ -14,10 +14,11 @@ public class MainCameraFunction : MonoBehaviour
     /// </summary>
     public static string UCloudBucket = "example-bucket";
     //data - path
-    public static string SavePathHead = Application.persistentDataPath + "/Pic";
+    public static string SavePathHead;
 
     private Stream m_Stream;
     private bool mIsUpLoad;
+    private volatile bool mUpLoadFinished;
     public int CurSmallHeight;
     public int CurSmallWidth;
 
@@ -35,6 +36,7 @@ public class MainCameraFunction : MonoBehaviour
     private void Awake()
     {
         Instance = this;
+        SavePathHead = Application.persistentDataPath + "/Pic";
     }
 
     /// <summary>
@@ -140,10 +142,10 @@ public class MainCameraFunction : MonoBehaviour
 
         GameDebug.Log("s===== UpLoadPhoto======");
 
+        mUpLoadFinished = false;
         System.Threading.Thread thread = Loom.StartSingleThread(StartUpPicThread, System.Threading.ThreadPriority.Normal, true);
 
-        // The server check runs after a fixed one second wait, whether or not the upload has
-        // finished.
+        // The server check runs once the upload has succeeded or given up.
         Game.Instance.StartCoroutine(CheckUpHeadPhoto());
     }
 
@@ -235,6 +237,7 @@ public class MainCameraFunction : MonoBehaviour
 
             mIsUpLoad = false;
             mUpLoadIndex = 0;
+            mUpLoadFinished = true;
         }
         else
         {
@@ -244,6 +247,7 @@ public class MainCameraFunction : MonoBehaviour
             {
                 mUpLoadIndex = 0;
                 GameDebug.Log("上传：" + result);
+                mUpLoadFinished = true;
                 return;
             }
 
@@ -258,7 +262,10 @@ public class MainCameraFunction : MonoBehaviour
 
     IEnumerator CheckUpHeadPhoto()
     {
-        yield return new WaitForSeconds(1.0f);
+        while (!mUpLoadFinished)
+        {
+            yield return null;
+        }
 
         // Runs on the main thread through Game's coroutine runner; a result of "2" counts as
         // accepted.
