@@ -222,8 +222,8 @@ public class MessageController
         }
         List<ControllerHandler> listHandler = dicData[notify.Name];
         // Count is read on every pass. Listeners added for this name during dispatch run in this
-        // same send. A listener removed during dispatch shifts the list, so the listener after it
-        // is skipped.
+        // same send. A listener that removes itself during dispatch does not cause the listener
+        // after it to be skipped.
         for (int i = 0; i < listHandler.Count; i++)
         {
             ControllerHandler handler = listHandler[i];
@@ -232,6 +232,10 @@ public class MessageController
                 // An exception from a handler ends this loop, and the later listeners do not run
                 // for this send.
                 handler(notify);
+                if (i < listHandler.Count && listHandler[i] != handler)
+                {
+                    i--;
+                }
             }
         }
     }
