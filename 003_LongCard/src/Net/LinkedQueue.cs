@@ -34,6 +34,12 @@ namespace Net
                         Interlocked.CompareExchange(ref _tail, n, t);
                         break;
                     }
+                    else if(tn != null)
+                    {
+                        // The tail is lagging behind a linked node, so it is helped forward
+                        // before retrying.
+                        Interlocked.CompareExchange(ref _tail, tn, t);
+                    }
                 }
                 else
                 {
