@@ -68,7 +68,7 @@ public class NoticeModule : BaseObject
     {
         MessageController.Instance.AddNotification("SAY_HELLO", NotificationOpenHelloGUI);
         MessageController.Instance.AddNotification("ZHUAN_JU_HUA", NotificationOpenZhuanJuHua);
-        base.OnRelease();
+        base.OnLoad();
     }
     protected override void OnRelease()
     {
