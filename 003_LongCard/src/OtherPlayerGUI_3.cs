@@ -393,6 +393,10 @@ public class OtherPlayerGUI_3 : BaseUI
 
         mOtherPlayerData = data;
         OnRefreshGUI();
+        if (mGPSGrid.GetChildList().Count == 0)
+        {
+            InitGPSData();
+        }
         
         
     }
@@ -409,9 +413,12 @@ public class OtherPlayerGUI_3 : BaseUI
             return;
         }
 
-        // Loads the local user's head (USERNAME/PID), not the viewed player's, into the same
-        // texture.
-        Texture2D texture = mHeadPoolModule.GetWeChatTextData(mPlayerData.USERNAME, mPlayerData.PID);
+        // Loads the viewed player's head into the same texture.
+        if (mGamePlayer == null)
+        {
+            return;
+        }
+        Texture2D texture = mHeadPoolModule.GetWeChatTextData(mGamePlayer.PlayerInfo.username, mGamePlayer.PlayerInfo.pid);
         if (null != texture)
         {
             mTextureHead.mainTexture = texture;
