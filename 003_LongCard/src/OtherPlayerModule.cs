@@ -134,9 +134,9 @@ public class OtherPlayerModule : BaseObject
         MsgUpdateValue data = Game.Serial.Deserialize(stream, null, typeof(MsgUpdateValue)) as MsgUpdateValue;
 
         OtherPlayerData otherData = null;
-        if (mOtherPlayerData.TryGetValue(data.id, out otherData))
+        if (mOtherPlayerData.TryGetValue(data.id, out otherData) && otherData.mOtherData != null)
         {
-            // The like count is updated only for cached players; the notice is sent either way.
+            // The like count is updated only for cached players with a profile; the notice is sent either way.
             otherData.mOtherData.like = (uint)data.val;
         }
 
