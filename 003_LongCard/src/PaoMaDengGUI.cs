@@ -141,9 +141,9 @@ public class PaoMaDengGUI : BaseUI
         PaoMaDengDate date = (PaoMaDengDate)notify.Content;
         GameObject table = NGUITools.AddChild(mTabelShow.gameObject, ResourcesManager.Instance.GetResources("Prefab/GUI/PaoMaDeng/PaoMaDengTextCell") as GameObject);
         PaoMaDengTextCell cell = table.GetComponent<PaoMaDengTextCell>();
-        // Content must be "name:text". Without a ':' the read of mapCuount[1] throws, and any text
-        // after a second ':' is dropped.
-        string[] mapCuount = date.content.Split(':');
+        // Content must be "name:text". Without a ':' the read of mapCuount[1] throws; only the
+        // first ':' separates the name from the text.
+        string[] mapCuount = date.content.Split(new char[] { ':' }, 2);
         cell.mRoleID = date.pid;
 
         System.Text.StringBuilder builder = new StringBuilder();
@@ -168,7 +168,7 @@ public class PaoMaDengGUI : BaseUI
            PaoMaDengDate date = mPaoMadengModule.GetTextList()[i];
            GameObject table = NGUITools.AddChild(mTabelShow.gameObject, ResourcesManager.Instance.GetResources("Prefab/GUI/PaoMaDeng/PaoMaDengTextCell") as GameObject);
            PaoMaDengTextCell cell = table.GetComponent<PaoMaDengTextCell>();
-           string[] mapCuount = date.content.Split(':');
+           string[] mapCuount = date.content.Split(new char[] { ':' }, 2);
            cell.mRoleID = date.pid;
 
            System.Text.StringBuilder builder = new StringBuilder();
