@@ -259,6 +259,10 @@ public class PaoMaDengModule : BaseObject
     public void RequestHorceLampData()
     {
             GameDebug.Log(" Start RequestHorceLampData ");
+            Game.Instance.StartCoroutine(WaitForRequestHorceLampData(CreateHorceLampRequest(), 0));
+    }
+    private WWW CreateHorceLampRequest()
+    {
 
             long nNowTime = Game.Instance.GetServerTime();
 
@@ -277,12 +281,10 @@ public class PaoMaDengModule : BaseObject
 
             string strPushUrl = GameConfig.Instance.GetGameUrl().server_cfg_url;
 
-            WWW www = new WWW(strPushUrl, wwwForm);
-            Game.Instance.StartCoroutine(WaitForRequestHorceLampData(www, 0));   
+            return new WWW(strPushUrl, wwwForm);
     }
     /// <summary>
-    /// Up to 3 retries after the first failure, 4 attempts in all. Each retry re-awaits the same
-    /// finished WWW object rather than sending a new request.
+    /// Up to 3 retries after the first failure, 4 attempts in all. Each retry sends a new request.
     /// </summary>
     private IEnumerator WaitForRequestHorceLampData(WWW www, int nCount)
     {
@@ -296,7 +298,7 @@ public class PaoMaDengModule : BaseObject
             {
                 nCount++;
                 
-                Game.Instance.StartCoroutine(WaitForRequestHorceLampData(www, nCount));
+                Game.Instance.StartCoroutine(WaitForRequestHorceLampData(CreateHorceLampRequest(), nCount));
             }
         }
         else if (www.isDone)
