@@ -18,7 +18,9 @@ public class PaoMaDengTextBorder : MonoBehaviour {
      
             // Above 605 pixels the label keeps its width, is left-aligned and grows downward;
             // otherwise it sizes to its text.
-            if (mLabelText.localSize.x > 605)
+            mLabelText.overflowMethod = UILabel.Overflow.ResizeFreely;
+            mLabelText.text = data.TrimStart();
+            if (mLabelText.printedSize.x > 605)
             {
                 mLabelText.pivot = UIWidget.Pivot.Left;
                 mLabelText.overflowMethod = UILabel.Overflow.ResizeHeight;

@@ -39,6 +39,8 @@ public class UILabel : UIWidget
     public string text { get { return mText; } set { mText = value ?? ""; } }
     public UIFont bitmapFont { get { return mFont; } set { mFont = value; } }
     public Overflow overflowMethod { get { return mOverflow; } set { mOverflow = value; } }
+    /// <summary>Nothing is drawn, so the printed text is the widget's own size.</summary>
+    public Vector2 printedSize { get { return localSize; } }
 }
 
 public abstract class UIBasicSprite : UIWidget
