@@ -188,14 +188,18 @@ public class PlayerConfig
             XmlElement node = nodes[i] as XmlElement;
             if (null == node)
                 continue;
-            // Only head, direct, sex, other and interaction_item elements are parsed here, so the
-            // rank, rankType, friendType, title, wrong_head and note_null tables and fields keep
-            // their initial empty values.
+            // Each parser checks the element name and ignores elements it does not handle.
             AnalysisHead(node);
             AnalysisDirect(node);
             AnalysisSex(node);
             AnalysisOther(node);
             AnalysisInteractionItem(node);
+            AnalysisRank(node);
+            AnalysisRankType(node);
+            AnalysisFriendType(node);
+            AnalysisUserDataGUITitle(node);
+            AnalysisWrongHead(node);
+            AnalysisNoteNull(node);
         }
     }
 
