@@ -95,7 +95,7 @@ public class PrintscreenMoudle : BaseObject
         ShareModule ShareModule = ModuleManager.Instance.GetModule<ShareModule>();
         if (ShareModule == null)
         {
-            yield return null;
+            yield break;
         }
         Notification notify = new Notification(idx == 1 ? "SHARE_WECHAT_IMAGE" : "SHARE_WECHATMOMENTS_IMAGEANDRTEXT", this, ShareModule.GetCurrentShare());
         notify.Send();
