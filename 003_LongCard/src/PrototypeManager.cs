@@ -142,7 +142,7 @@ public class PrototypeManager : ILoad
             m_ListAllData.Add(m_CurType);
         }
         // Add throws if the same table name is loaded twice, so each name may be passed to
-        // LoadData once per process.
+        // LoadData once per load.
         m_DicTypeAllData.Add(name, m_ListAllData);
 
         List<PrototypeData> proList = null;
@@ -264,11 +264,12 @@ public class PrototypeManager : ILoad
 	}
 
     /// <summary>
-    /// Type definitions and per-table column lists are kept, so a second LoadXml after Release hits
-    /// the duplicate-key Add in LoadData.
+    /// Type definitions are kept; per-table column lists are cleared so LoadXml may run again
+    /// after Release.
     /// </summary>
     public void Release()
     {
+        m_DicTypeAllData.Clear();
         mAllPrototypeDict.Clear();
         mAllPrototyByType.Clear();
         m_DicAllStaticTable.Clear();
