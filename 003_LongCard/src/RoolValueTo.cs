@@ -19,7 +19,7 @@ public class RoolValueTo:MonoBehaviour
         // the duration.
         if (startTime <= endtime)
         {
-            num2 += Time.deltaTime * num;
+            num2 += Mathf.Min(Time.deltaTime, endtime - startTime) * num;
             // The cast truncates toward zero.
             lbl.text = ((int)num2).ToString();
             startTime += Time.deltaTime;
@@ -37,6 +37,7 @@ public class RoolValueTo:MonoBehaviour
         label.gameObject.AddComponent<RoolValueTo>();
         r.lbl = label;
         r.endtime = time;
+        r.num2 = startValue;
         // Rate per second. Going from 0 to 100 over 2 seconds gives 50.
         r.num = (float)(endValue - startValue) / time;
     }
