@@ -369,7 +369,10 @@ namespace RunFast
                 // The depth depends on the position in the all-cards list, so later cards draw
                 // above earlier ones. The list order must therefore match the left-to-right
                 // layout.
-                mHandAllCardList[i].SetSpriteDepthByIndex(i);
+                if (mHandAllCardList[i] != null)
+                {
+                    mHandAllCardList[i].SetSpriteDepthByIndex(i);
+                }
             }
         }
 
