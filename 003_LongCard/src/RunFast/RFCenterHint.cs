@@ -36,13 +36,18 @@ namespace RunFast
         }
 
         /// <summary>
-        /// Unity only calls OnDestroy. The name Destory is not a Unity message, so this timer
-        /// removal is never run by the engine.
+        /// Unity only calls OnDestroy. The name Destory is not a Unity message, so OnDestroy
+        /// forwards to this timer removal.
         /// </summary>
         void Destory()
         {
             GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
             mTimerID = 0;
+        }
+
+        void OnDestroy()
+        {
+            Destory();
         }
 
         //刷新时间
