@@ -124,8 +124,9 @@ namespace RunFast
 
                                 mSwipeObjList.Remove(sortObj);
 
-                                // Returns without moving mLastObj, so the reversed card stays the
-                                // last card and crossing it again re-adds it.
+                                // Moves mLastObj back to this card, so staying on it does nothing
+                                // and crossing the reversed card again re-adds it.
+                                mLastObj = obj;
                                 return;
                             }
                         }
