@@ -29,6 +29,7 @@ public static class Player
         Resources.Define("RFBaseSeats.mHandCardPrefab", typeof(RunFast.RFCardUIPanel), typeof(BoxCollider));
         Resources.Define("RFBaseSeats.mRiverPrefab", typeof(RunFast.RFCardUIPanel));
         Resources.Define("RFToolsList.mBackGround", typeof(BoxCollider));
+        Resources.Define("RFToolsList.mButtonInvote", typeof(BoxCollider));
         Resources.Define("RFToolsList.mSeatsBottom");
         Resources.Define("RunFastDissolveRoomGUI.mDissList");
         Resources.Define("RunFastPrivateShowDownGUI.mCellGUIObj", typeof(RunFast.RunFastPrivateShowDownCellGUI));

@@ -410,8 +410,8 @@ namespace RunFast
             
             if (state)
             {
-                // The buttons are hidden with alpha rather than deactivated, so their colliders
-                // can still take clicks while they are invisible.
+                // The buttons are hidden with alpha rather than deactivated; the invite button's
+                // collider is switched with it, and the dissolve button still takes a request in a hand.
                 mButtonDissRoom.alpha = 1;
                 mButtonInvote.alpha = 1;
             }
@@ -420,6 +420,7 @@ namespace RunFast
                 mButtonDissRoom.alpha = 0;
                 mButtonInvote.alpha = 0;
             }
+            mButtonInvote.gameObject.GetComponent<Collider>().enabled = state;
         }
 
         public void HideButtonReady()
