@@ -204,7 +204,7 @@ namespace RunFast
             {
                 return;
             }
-            mSpriteReady.alpha = state ? MahJongGlobal.MinAlpha : MahJongGlobal.MinAlpha;
+            mSpriteReady.alpha = state ? MahJongGlobal.MaxAlpha : MahJongGlobal.MinAlpha;
         }
         /// <summary>
         /// 刷新外层头像
