@@ -1058,6 +1058,20 @@ namespace RunFast
                                         break;
                                     }
                                 }
+                                if (list1.Count == 3)
+                                {
+                                    for (int k = cardList.Count - 1; k >= 0 && list1.Count < 5; k--)
+                                    {
+                                        if (GetCardValue(cardList[k].card) != GetCardValue(list1[0].card))
+                                            list1.Add(cardList[k]);
+                                    }
+                                    if (list1.Count == 5)
+                                        mCanOutCardList.Add(list1);
+                                    j -= 2;
+                                    list1 = new List<RFCard>();
+                                    list2 = new List<RFCard>();
+                                    count = 1;
+                                }
 
                             }
                         }
@@ -1536,6 +1550,7 @@ namespace RunFast
                                 roundcount = 1;
                             }
                         }
+                        break;
                     }
                 }
                 else
