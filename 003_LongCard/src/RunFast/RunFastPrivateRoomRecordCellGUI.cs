@@ -39,7 +39,8 @@ namespace RunFast
             WeChatData wxData = headPoolModule.GetWeChatBaseData(Data.PlayerInfo.username, Data.PlayerInfo.pid);
             if (wxData == null)
             {
-                // A player with no head pool entry gets neither a name nor a score written.
+                // A player with no head pool entry gets only the score written.
+                mLabelScore.text = Data.CurrScore.ToString();
                 return;
             }
             mLabelName.text = wxData.Name;
