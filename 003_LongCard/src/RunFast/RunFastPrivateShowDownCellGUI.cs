@@ -59,8 +59,8 @@ namespace RunFast
                     mShowDownData = ShowDownData.over_info[i];
                 }
             }
-            // Runs even when no over_info entry matched, so RefreshScoreGUI can reach
-            // mShowDownData while it is still null.
+            // Runs even when no over_info entry matched; RefreshScoreGUI then leaves the labels
+            // that need mShowDownData as they are.
             RefreshHead();
             RefreshName();
             RefreshScoreGUI();
@@ -127,6 +127,10 @@ namespace RunFast
             {
                 mLabelScore.text = string.Format(MessageConfig.Instance.GetString(69), Math.Abs(mPlayerData.CurrScore));
             }
+            if (mShowDownData == null)
+            {
+                return;
+            }
             mLabelBomb.text = mShowDownData.zhadan_count.ToString();
             mLabelDanJu.text = mShowDownData.max_score.ToString();
             mLabelWinAndLose.text = string.Format(MessageConfig.Instance.GetString(530), mShowDownData.win_count, mShowDownData.lose_count);
@@ -165,11 +169,19 @@ namespace RunFast
 
         private void NotificationRefreshNetWorkHead(Notification notify)
         {
+            if (mPlayerData == null)
+            {
+                return;
+            }
             RefreshHead();
         }
 
         private void NotificationRefreshNetWorkName(Notification notify)
         {
+            if (mPlayerData == null)
+            {
+                return;
+            }
             RefreshName();
         }
     }
