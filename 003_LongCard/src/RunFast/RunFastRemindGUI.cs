@@ -101,12 +101,12 @@ namespace RunFast
                     return;
                 }
                 mGUI.ShowRoleHostGUI();
-                // A grid that already has children is never rebuilt, and the early return also
-                // skips every later host. Roles added by later messages only show in an empty
+                // A grid that already has children is never rebuilt; later hosts are still
+                // handled. Roles added by later messages only show in an empty
                 // slot.
                 if (mGUI.mGrid.transform.childCount > 0)
                 {
-                    return;
+                    continue;
                 }
                 for (int i = 0; i < mList.Count; i++)
                 {
