@@ -249,9 +249,12 @@ public class RunFastOtherPlayerGUI : BaseUI
             return;
         }
 
-        // Loads the avatar for the local player's username and PID, not for the player being
-        // viewed.
-        Texture2D logo = mHeadPoolModule.GetWeChatTextData(mPlayerData.USERNAME, mPlayerData.PID);
+        // Loads the avatar for the username and PID of the player being viewed.
+        if (mGamePlayer == null)
+        {
+            return;
+        }
+        Texture2D logo = mHeadPoolModule.GetWeChatTextData(mGamePlayer.PlayerInfo.username, mGamePlayer.PlayerInfo.pid);
         if (null != logo)
         {
             mTextureHead.mainTexture = logo;
