@@ -297,7 +297,12 @@ public class RunFastSeatsEffect : MonoBehaviour
         {
             return;
         }
-        // Overwrites mSpineObj without destroying the previous object, which is then orphaned.
+        // Destroys any previous object held in mSpineObj before storing the new one.
+        if (null != this.mSpineObj)
+        {
+            GameObject.Destroy(this.mSpineObj);
+            this.mSpineObj = null;
+        }
         this.mSpineObj = GameObject.Instantiate(temp);
         Vector3 sacle = this.mSpineObj.transform.localScale;
         Vector3 basePosition = this.mSpineObj.transform.localPosition;
@@ -311,10 +316,12 @@ public class RunFastSeatsEffect : MonoBehaviour
         {
             return;
         }
+        GameObject winObj = this.mSpineObj;
         skeletonAnimation.state.End += (Spine.AnimationState arg1, int arg2) =>
         {
-            GameObject.Destroy(this.mSpineObj);
-            this.mSpineObj = null;
+            GameObject.Destroy(winObj);
+            if (this.mSpineObj == winObj)
+                this.mSpineObj = null;
         };
     }
     public void PlayYaoBuQi()
