@@ -9,7 +9,7 @@ public class SettingModule : BaseObject {
     protected override void OnLoad() {
         // Kept so SaveSettingState can stamp the settings row with the player's PID.
         mPlayerData = ModuleManager.Instance.GetModule<PlayerData>();
-        base.OnRelease();
+        base.OnLoad();
     }
 
     protected override void OnRelease() {
