@@ -56,6 +56,11 @@ public class UIEffectManager
             
             // The id is consumed even if efftype matches neither case and nothing is registered.
             sEffectId++;
+            if (parentObj != null)
+            {
+                // Without a parent, the passed object itself is used rather than a copy.
+                uinewObj = NGUITools.AddChild(parentObj, uinewObj);
+            }
             UIEffectBase effOnce = null;
             switch (efftype)
             {
@@ -74,11 +79,6 @@ public class UIEffectManager
 
             if (effOnce != null)
             {
-                if (parentObj != null)
-                {
-                    // Without a parent, the passed object itself is positioned rather than a copy.
-                    uinewObj = NGUITools.AddChild(parentObj, uinewObj);
-                }
                 uinewObj.transform.localPosition = localPos;
                 Dictionary<int, UIEffectBase> dirs = GetInstance().mEffectManager;
                 if (!dirs.ContainsKey(UIEffectManager.sEffectId))
@@ -112,32 +112,29 @@ public class UIEffectManager
                 }
             }
             sEffectId++;
-            
+            GameObject loadObj = uinewObj;
+            if (parentObj != null)
+            {
+                uinewObj = NGUITools.AddChild(parentObj, uinewObj);
+            }
             UIEffectBase effOnce = null;
             switch (efftype)
             {
                 case Play_EffectType.Play_Once:
 
                     UIEffectOnce _effOnce = uinewObj.AddComponent<UIEffectOnce>();
-                    _effOnce.SetData(uinewObj, UIEffectManager.sEffectId, uiType,destoryDleTime);
+                    _effOnce.SetData(loadObj, UIEffectManager.sEffectId, uiType,destoryDleTime);
                     effOnce = _effOnce;
                     break;
                 case Play_EffectType.Play_NeverDestroy:
                     UIEffectNeverDestroy _effNomal = uinewObj.AddComponent<UIEffectNeverDestroy>();
-                    _effNomal.SetNomalData(uinewObj, UIEffectManager.sEffectId, uiType);
+                    _effNomal.SetNomalData(loadObj, UIEffectManager.sEffectId, uiType);
                     effOnce = _effNomal;
                     break;
             }
 
             if (effOnce != null)
             {
-
-                if (parentObj != null)
-                {
-                    uinewObj = NGUITools.AddChild(parentObj, uinewObj);
-                }
-
-
                 uinewObj.transform.localPosition = localPos;
                 Dictionary<int, UIEffectBase> dirs = GetInstance().mEffectManager;
                 if (!dirs.ContainsKey(UIEffectManager.sEffectId))
@@ -157,7 +154,7 @@ public class UIEffectManager
         if (dirs.TryGetValue(effectid,out effobj))
         {
             dirs.Remove(effectid);
-            GameObject.Destroy(effobj);
+            GameObject.Destroy(effobj.gameObject);
         }
     }
 }
