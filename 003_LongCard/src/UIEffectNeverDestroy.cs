@@ -13,7 +13,7 @@ public class UIEffectNeverDestroy : UIEffectBase {
         mprefebObj = uiPrefebObj;
         meffectId = effectid;
         muiType = uiType;
-        mcreateTime = Time.deltaTime;
+        mcreateTime = Time.time;
         mIsDynamic = true;
         mDynamicTime = deltTimeDynamic;
         mIsRepeat = isRepeat;
@@ -33,17 +33,20 @@ public class UIEffectNeverDestroy : UIEffectBase {
     {
         // Past mDynamicTime the active state flips; with mIsRepeat the baseline resets, otherwise
         // flipping stops.
-        if (mIsDynamic && Time.deltaTime - mcreateTime > mDynamicTime)
+        if (mIsDynamic && Time.time - mcreateTime > mDynamicTime)
         {
             if (mIsRepeat)
             {
-                mcreateTime = Time.deltaTime;
+                mcreateTime = Time.time;
             }
             else
             {
                 mIsDynamic = false;
             }
-            gameObject.SetActive(!gameObject.activeSelf);
+            foreach (Transform child in transform)
+            {
+                child.gameObject.SetActive(!child.gameObject.activeSelf);
+            }
         }
     }
 }
