@@ -12,13 +12,13 @@ public class UIEffectOnce : UIEffectBase {
         mprefebObj = uiPrefebObj;
         muiType = uiType;
         meffectId = effectid;
-        mcreateTime = Time.deltaTime;
+        mcreateTime = Time.time;
         mdestoryDltTime = destorydltTime;
     }
 
     void Update () 
     {
-        if (Time.deltaTime - mcreateTime > mdestoryDltTime)
+        if (Time.time - mcreateTime > mdestoryDltTime)
         {
             // Disabled first so Update does not call RemoveEffect again before the component is
             // destroyed.
