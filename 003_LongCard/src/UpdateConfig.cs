@@ -34,6 +34,7 @@ public class UpdateConfig
     //表示原来有的配置的, 以便于进行比较
     private Dictionary<string, ConfigSource> configDic = new Dictionary<string, ConfigSource>();
     private List<ConfigSource> changeConfigArrList = new List<ConfigSource>();
+    private byte[] serverConfigBytes;
     #endregion
 
     #region Public
@@ -141,7 +142,8 @@ public class UpdateConfig
         if (www.error != null)
         {
             GameMessage.ShowMessage(" down laod config error : " + www.error);
-            yield return null;
+            MessageController.Instance.SendNotification(UpdateConfig.UPDATECONFIG_COMPLETE, this);
+            yield break;
         }
         if (www.isDone)
         {
@@ -176,11 +178,11 @@ public class UpdateConfig
                     changeConfigArrList.Add(cs);
                 }
             }
-            // The new GameConfig.xml is written only when something changed, so the local versions
-            // advance together with the downloads.
+            // The new GameConfig.xml is written only when something changed and after every listed
+            // file has downloaded, so the local versions advance together with the downloads.
             if (changeConfigArrList.Count != 0)
             {
-                CreateFile("GameConfig", "xml", FileTools.SaveFilePath() + "/",www.bytes);
+                serverConfigBytes = www.bytes;
                 LoadALL();
             }
             else
@@ -213,7 +215,7 @@ public class UpdateConfig
         }
         else
         {
-           
+            CreateFile("GameConfig", "xml", FileTools.SaveFilePath() + "/", serverConfigBytes);
             MessageController.Instance.SendNotification(UpdateConfig.UPDATECONFIG_COMPLETE, this);
         }
     }
@@ -233,13 +235,13 @@ public class UpdateConfig
 
 
             UIManager.GetInstance().OpenMessageBox(loadXml.error);
-            yield return null;
+            MessageController.Instance.SendNotification(UpdateConfig.UPDATECONFIG_COMPLETE, this);
+            yield break;
         }
         if (loadXml.isDone)
         {
-            // Unlike CopyFile, this writes into the Config subfolder under SaveFilePath, whatever
-            // the entry's url is.
-            CreateFile(cs.Name, cs.Type, FileTools.SaveFilePath() + "/Config/",loadXml.bytes);
+            // Like CopyFile, this writes into the entry's url subfolder under SaveFilePath.
+            CreateFile(cs.Name, cs.Type, FileTools.SaveFilePath() + "/" + cs.Url + "/",loadXml.bytes);
             changeConfigArrList.RemoveAt(0);
             loadXml.Dispose();
             LoadALL();
