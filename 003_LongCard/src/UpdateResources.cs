@@ -16,6 +16,8 @@ public class UpdateResources
 
     List<ConfigSource> changeConfigArrList = new List<ConfigSource>();
 
+    byte[] pendingConfigBytes;
+
     public UpdateResources()
     {
     }
@@ -157,9 +159,9 @@ public class UpdateResources
 
             if (changeConfigArrList.Count != 0)
             {
-                // The server list is saved only when something changed, and this happens before
-                // any download starts.
-                CreateFile("ResourcesConfig", "xml", FileTools.SaveFilePath() + "/", www.bytes);
+                // The server list is saved only when something changed, and only after every
+                // queued download has finished.
+                pendingConfigBytes = www.bytes;
                 LoadALL();
             }
             else
@@ -187,6 +189,11 @@ public class UpdateResources
         }
         else
         {
+            if (pendingConfigBytes != null)
+            {
+                CreateFile("ResourcesConfig", "xml", FileTools.SaveFilePath() + "/", pendingConfigBytes);
+                pendingConfigBytes = null;
+            }
             MessageController.Instance.SendNotification("UPDATECONFIG_COMPLETE", this);
         }
     }
