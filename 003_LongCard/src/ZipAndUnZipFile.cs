@@ -32,9 +32,9 @@ public class ZipAndUnzipFile {
             outStream.Write(dataf, 0, dataf.Length);
 
 
-            // destFile is read here while the gzip stream is still open and its position sits at
-            // the end of what was written, so this read is not guaranteed to return the compressed
-            // bytes.
+            outStream.Finish();
+            destFile.Position = 0;
+            // destFile is read back from the start once the gzip data has been finished.
             byte[] datafs = new byte[(int)destFile.Length];
             destFile.Read(datafs, 0, (int)destFile.Length);
             data = datafs;
@@ -130,9 +130,10 @@ public class ZipAndUnzipFile {
         ZipOutputStream outStream = new ZipOutputStream(ms);
         try
         {
+            outStream.PutNextEntry(new ZipEntry("data"));
             outStream.Write(strRe, 0, strRe.Length);
-            // ms is read while the zip stream is still open, so the container has not been
-            // finished when it is encoded.
+            // The zip container is finished before ms is encoded.
+            outStream.Finish();
             strBase64 = Convert.ToBase64String(ms.ToArray());
         }
         catch (Exception e)
@@ -160,6 +161,7 @@ public class ZipAndUnzipFile {
 
         try
         {
+            outStream.GetNextEntry();
             UnCompressString = streamReader.ReadToEnd();
         }
         catch (Exception e)
@@ -322,12 +324,14 @@ public class ZipAndUnzipFile {
 
         byte[] temp = Encoding.UTF8.GetBytes(param);
 
-        MemoryStream stream = new MemoryStream(temp, true);
+        MemoryStream stream = new MemoryStream();
         DeflaterOutputStream defstream = new DeflaterOutputStream(stream);
         try
         {
             byte[] compressedData = new byte[defstream.Length];
             defstream.Write(temp, 0, temp.Length);
+            defstream.Finish();
+            stream.Position = 0;
 
 
             byte[] buf = new byte[stream.Length];
@@ -336,7 +340,7 @@ public class ZipAndUnzipFile {
             Stream streamMemory = new MemoryStream(buf);
             StreamReader streamReader = new StreamReader(streamMemory, Encoding.UTF8);
 
-            result = streamReader.ReadToEnd();
+            result = Convert.ToBase64String(buf);
 
         }
         catch (Exception e)
