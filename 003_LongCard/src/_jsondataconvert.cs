@@ -13,20 +13,20 @@ public class _JsonDataConvert : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
         // AddRange throws on null, and _GetMsgRecordNodeList returns null for a missing or empty
-        // file, so each named file must exist under Assets/Resources.
-        curList.AddRange(_GetMsgRecordNodeList("111.json"));
-        curList.AddRange(_GetMsgRecordNodeList("222.json"));
-        curList.AddRange(_GetMsgRecordNodeList("333.json"));
-        curList.AddRange(_GetMsgRecordNodeList("444.json"));
-        curList.AddRange(_GetMsgRecordNodeList("Test.json"));
+        // file, so a null result is replaced by an empty list and that file is skipped.
+        curList.AddRange(_GetMsgRecordNodeList("111.json") ?? new List<MsgRecordNodeList>());
+        curList.AddRange(_GetMsgRecordNodeList("222.json") ?? new List<MsgRecordNodeList>());
+        curList.AddRange(_GetMsgRecordNodeList("333.json") ?? new List<MsgRecordNodeList>());
+        curList.AddRange(_GetMsgRecordNodeList("444.json") ?? new List<MsgRecordNodeList>());
+        curList.AddRange(_GetMsgRecordNodeList("Test.json") ?? new List<MsgRecordNodeList>());
 	}
 
 
     public List<MsgRecordNodeList> _GetMsgRecordNodeList(string name)
     {
         List<MsgRecordNodeList> save = new List<MsgRecordNodeList>();
-        // A single list object is shared by every group, so save holds the same instance once per
-        // group, and every node from every group collects in its next_node.
+        // A new list object is created for each group, so each entry in save holds only the nodes
+        // of its own group in its next_node.
         MsgRecordNodeList list = new MsgRecordNodeList();
 
         // The result goes into a static field that excludes reads, so this call must come before
@@ -38,6 +38,7 @@ public class _JsonDataConvert : MonoBehaviour {
 
         for (int i = 0; i < excludes.Count; i++)
         {
+            list = new MsgRecordNodeList();
             ArrayList ex = (ArrayList)excludes[i];
             List<System.Collections.Hashtable> Exclude = new List<System.Collections.Hashtable>();
             for (int j = 0; j < ex.Count; j++)
@@ -64,9 +65,8 @@ public class _JsonDataConvert : MonoBehaviour {
                 }
                 if (Exclude[j].ContainsKey("inde"))
                 {
-                    // Presence is tested on "inde" but the value is read from "action"; with
-                    // "inde" set and "action" absent the indexer gives null and ToString throws.
-                    node_list.action_wik = uint.Parse(Exclude[j]["action"].ToString());
+                    // Presence is tested on "inde" and the value is read from "inde".
+                    node_list.action_wik = uint.Parse(Exclude[j]["inde"].ToString());
                 }
 
                 if (Exclude[j].ContainsKey("card"))
@@ -99,12 +99,11 @@ public class _JsonDataConvert : MonoBehaviour {
                     }
                     down.id = ulong.Parse(hs["role"].ToString());
                     down.hucard = uint.Parse(hs["hu"].ToString());
-                    // Scores go through uint before widening to long, so negative values in the
-                    // JSON throw.
-                    down.score = (long)(uint.Parse(hs["score"].ToString()));
-                    down.fixedscore = (long)(uint.Parse(hs["fixed"].ToString()));
-                    down.param1 = (long)(uint.Parse(hs["param1"].ToString()));
-                    down.param2 = (long)(uint.Parse(hs["param2"].ToString()));
+                    // Scores are parsed as long, so negative values in the JSON are accepted.
+                    down.score = long.Parse(hs["score"].ToString());
+                    down.fixedscore = long.Parse(hs["fixed"].ToString());
+                    down.param1 = long.Parse(hs["param1"].ToString());
+                    down.param2 = long.Parse(hs["param2"].ToString());
 
                     node_list.showdown_list.Add(down);
                 }
@@ -121,7 +120,7 @@ public class _JsonDataConvert : MonoBehaviour {
                         {
                             info.hand_card.Add(uint.Parse(card[m].ToString()));
                         }
-                        info.score = (long)(uint.Parse(ht["score"].ToString()));
+                        info.score = long.Parse(ht["score"].ToString());
                         info.usename = ht["name"].ToString();
                         info.id = (ulong)(uint.Parse(ht["role"].ToString()));
 
