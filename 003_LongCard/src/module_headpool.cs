@@ -35,6 +35,7 @@ public class HeadPoolModule : BaseObject
     /// </summary>
     private Dictionary<ulong, WeChatData> mHeadNamePool = new Dictionary<ulong, WeChatData>();
     private Dictionary<ulong, Texture2D> mHeadTextPool = new Dictionary<ulong, Texture2D>();
+    private HashSet<ulong> mRetriedLoad = new HashSet<ulong>();
 
     public HeadPoolModule()
     {
@@ -134,9 +135,10 @@ public class HeadPoolModule : BaseObject
         if (www.error != null)
         {
             GameDebug.Log(" WebChatLoadData Faile: " + www.error);
-            // On a transport error the whole signed request is issued again, with a fresh server
-            // time.
-            LoadWeChatData(openID, RoleID);
+            // On the first transport error for a role the whole signed request is issued again
+            // once, with a fresh server time.
+            if (mRetriedLoad.Add(RoleID))
+                LoadWeChatData(openID, RoleID);
         }
         else if (www.isDone)
         {
@@ -180,6 +182,7 @@ public class HeadPoolModule : BaseObject
                     mHeadNamePool[RoleID] = Data;
                 else
                     mHeadNamePool.Add(RoleID, Data);
+                mRetriedLoad.Remove(RoleID);
 
                 // The name is published before the avatar request, so the UI can show the name
                 // while the image is still loading.
