@@ -76,6 +76,10 @@ namespace LongCard
         //刷新头像显示
         private void RefreshHead()
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             HeadPoolModule HeadModule = ModuleManager.Instance.GetModule<HeadPoolModule>();
             Texture2D HeadTexture = HeadModule.GetWeChatTextData(mPlayerData.PlayerInfo.username, mPlayerData.PlayerInfo.pid);
             if (null != HeadTexture)
@@ -87,6 +91,10 @@ namespace LongCard
         //刷新名字显示
         private void RefreshName()
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             LongCardGameScenes MJScenes = Game.Instance.CurScene as LongCardGameScenes;
             if (null == MJScenes)
             {
