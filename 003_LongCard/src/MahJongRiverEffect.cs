@@ -45,11 +45,11 @@ public class MahJongRiverEffect : MonoBehaviour
         // Example: with river_add_position 20, the marker sits 20 units above the tile's centre.
         Vector3 AddVector3 = new Vector3(0, mMahJongCommonData.river_add_position, 0);
         Vector3 TargetPosition = mCreateObj.transform.parent.InverseTransformPoint(RiverCard.transform.position) + AddVector3;
+        mCreateObj.transform.DOKill();
         // A zero-duration tween snaps the marker into place before the bounce begins.
         mCreateObj.transform.DOLocalMove(TargetPosition, 0);
         // Yoyo loops move it up by river_up_move_positon and back. 10000 loops keeps it bouncing
-        // for as long as it is likely to be on screen. Earlier tweens on the marker are not killed
-        // here.
+        // for as long as it is likely to be on screen.
         mCreateObj.transform.DOLocalMoveY(TargetPosition.y + mMahJongCommonData.river_up_move_positon, mMahJongCommonData.river_duration_time).SetLoops(10000, LoopType.Yoyo);
     }
 
