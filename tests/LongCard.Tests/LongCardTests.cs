@@ -157,6 +157,29 @@ namespace LongCard.Tests
         }
 
         [Fact]
+        public void TheOtherSeatsShowTheirHandCounts()
+        {
+            SitDown(false);
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.Equal("13", Table.mSeatsLeft.RoleInfo.mLableCardNum.text);
+            Assert.Equal("13", Table.mSeatsRight.RoleInfo.mLableCardNum.text);
+        }
+
+        [Fact]
+        public void TheCentreHintShowsWhileAnotherSeatChooses()
+        {
+            using TestClient other = new TestClient("longcard-h" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            uint[] mine = { 0x01, 0x01, 0x01, 0x02, 0x02, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
+            // My draw 0x03 is put out; seat 1 (the other) can eat it with its 0x04 0x05.
+            SitDown(false, Deck(mine, 0x03, 0x01), id => { other.Send("EPR", new MsgEnterPrivateRoom { room_id = id }); other.Wait("MJ_GI"); });
+            AgreeToPlay(other);
+            Host.Until(MyTurn, "the banker's first turn");
+            Assert.Equal(0x03u, PlayCard());
+            Host.Until(() => Scene.CurrActionUser == other.Player.pid, "the other's choice");
+            Assert.True(Table.mCenterHint.gameObject.activeSelf);
+        }
+
+        [Fact]
         public void OnlyOfferedActionsAreShownAndTaken()
         {
             uint[] mine = { 0x01, 0x01, 0x02, 0x04, 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18, 0x19 };
