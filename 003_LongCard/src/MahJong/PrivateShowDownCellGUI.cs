@@ -135,11 +135,19 @@ namespace MahJong
 
         private void NotificationRefreshNetWorkHead(Notification notify)
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             RefreshHead();
         }
 
         private void NotificationRefreshNetWorkName(Notification notify)
         {
+            if (null == mPlayerData)
+            {
+                return;
+            }
             RefreshName();
         }
     }
