@@ -207,6 +207,15 @@ namespace LongCard.Tests
             Assert.Contains(scene.CurrCanOutCardList, l => l.Count == 4 && l.All(x => x.value == 4));
             Assert.Empty(scene.GetCannotTouchCard(hand));
 
+            // Three 7s with two: three 9s with the two lowest cards follow, though these are no pair.
+            hand = Cards(0x0D, 0x09, 0x19, 0x29, 0x05, 0x04);
+            scene.LastPlayerPutOutCards.Clear();
+            scene.LastPlayerPutOutCards.AddRange(Cards(0x07, 0x17, 0x27, 0x03, 0x13));
+            scene.CurrLastCardType = (ushort)GCardType.ThreeWithDouble;
+            scene.GetCanOutCardList(hand);
+            Assert.Equal(new uint[] { 0x04, 0x05, 0x09, 0x19, 0x29 }, Assert.Single(scene.CurrCanOutCardList).Select(x => x.card).OrderBy(v => v));
+            Assert.Empty(scene.GetCannotTouchCard(hand));
+
             // Leading (the last play is one's own): the lowest card is offered and nothing is refused.
             scene.CurrLastPlayerID = me;
             hand = Cards(0x0D, 0x09, 0x05);
