@@ -20,6 +20,12 @@ namespace LongCard
         private int mTimerID = 0;
         private int mTimeTotal = 0;
 
+        void OnDestroy()
+        {
+            GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
+            mTimerID = 0;
+        }
+
         /// <summary>
         /// A state without a configured time leaves the label as it was. Only one repeating
         /// one-second tick is ever added; later calls restart the count.
