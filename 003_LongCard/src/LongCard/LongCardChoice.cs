@@ -53,6 +53,7 @@ namespace LongCard
             {
                 UnityEngine.Object.Destroy(mChoiceGrid.transform.GetChild(i).gameObject);
             }
+            mChoiceGrid.transform.DetachChildren();
         }
 
         /// <summary>
