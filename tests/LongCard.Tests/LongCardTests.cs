@@ -490,5 +490,19 @@ namespace LongCard.Tests
             Assert.Equal(0x100u, me.WeaveCard[1].wik);
             Assert.Equal(new uint[] { 0x01, 0x01, 0x09, 0x11, 0x12, 0x13, 0x19, 0x21 }, me.HandCard.Select(c => c.card).OrderBy(c => c));
         }
+
+        [Fact]
+        public void ANextChoiceLaysItsButtonsOutFromTheFirstCell()
+        {
+            uint[] mine = { 0x31, 0x32, 0x33, 0x34, 0x35, 0x36, 0x37, 0x01, 0x01, 0x11, 0x12, 0x13, 0x21 };
+            SitDown(false, Deck(mine, 0x09, 0x19));
+            Host.Until(() => MyTurn() && Offered(), "the banker's first turn");
+            Host.Click(Choices.GetChild(0).gameObject);
+            LongCardPlayer me = Scene.GetRolePlayer(Me);
+            Host.Until(() => me.WeaveCard.Count == 1 && Offered() && Scene.CurrUserWIK == 0x100, "the winds laid down and a draw");
+            // The buttons of the choice before are gone, and left no empty cells in front.
+            Assert.Equal(2, Choices.childCount);
+            Assert.Equal(0f, Choices.GetChild(0).localPosition.x);
+        }
     }
 }
