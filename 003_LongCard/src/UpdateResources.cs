@@ -96,7 +96,8 @@ public class UpdateResources
         if (www.error != null)
         {
             UIManager.GetInstance().OpenMessageBox(www.error);
-            yield return null;
+            MessageController.Instance.SendNotification(UPDATERESOURCES_LOADCOMPLETE, this);
+            yield break;
         }
         if (www.isDone)
         {
