@@ -276,7 +276,7 @@ namespace LongCard.Tests
 
                 // The seat shows the player's WeChat name once its profile is in; a person clicks the head then.
                 Host.Until(() => seat.mRoleInfo.mLabelName.text == "profilegpsb", "the other player's name at the seat");
-                // The first look asks the server for the player's card; the next one also lists the distances.
+                // The first look asks the server for the player's card, and lists the distances once it is in.
                 Host.Click(seat.mRoleInfo.mTextureHead.gameObject);
                 OtherPlayerGUI_3 card = null;
                 Host.Until(() => (card = Host.Screen<OtherPlayerGUI_3>()) != null && card.mObjSelf.activeSelf, "the other player's card");
@@ -284,6 +284,7 @@ namespace LongCard.Tests
                 Assert.Equal("profilegpsb", card.mLabelName.text);
                 // The address the other player logged in from.
                 Assert.Equal("127.0.0.1", card.mLabelIP.text);
+                Assert.Equal("334米", card.mGPSGrid.GetComponentsInChildren<GPSItemCell>().Single().mLabelMiters.text);
                 Host.Click(card.mSpriteBackGround.gameObject);
                 Host.Until(() => Host.Screen<OtherPlayerGUI_3>() == null, "the card closed");
 
