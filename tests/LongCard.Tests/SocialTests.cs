@@ -188,6 +188,17 @@ namespace LongCard.Tests
         }
 
         [Fact]
+        public void AMarqueeKeepsItsTextAfterAColon()
+        {
+            Host.EnterHall("13800001711");
+            PaoMaDengGUI screen = Host.Open<PaoMaDengGUI>(EnumUIType.PaoMaDengGUI);
+            Host.Server.Announce("doors open at 20:00");
+            PaoMaDengTextCell row = null;
+            Host.Until(() => (row = screen.mTabelShow.GetComponentInChildren<PaoMaDengTextCell>()) != null, "the marquee's row");
+            Assert.Equal("doors open at 20:00", row.mLabelContent.text);
+        }
+
+        [Fact]
         public void RecordListAndAHandPlayedBack()
         {
             Host.EnterHall("13800001003");
