@@ -80,8 +80,8 @@ namespace LongCard.Tests
             Host.Start();
             Host.Until(() => ModuleManager.Instance.GetModule<PlayerModule>() != null, "the modules");
             string root = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "003_LongCard", "src"))) root = Path.GetDirectoryName(root);
-            string code = string.Join("\n", Directory.GetFiles(Path.Combine(root, "003_LongCard", "src"), "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
+            while (!File.Exists(Path.Combine(root, "LongCard.csproj"))) root = Path.GetDirectoryName(root);
+            string code = string.Join("\n", Directory.GetFiles(Path.Combine(root, "src"), "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
             var missing = new List<string>();
             // The argument's numbers (after the '?' of a choice), or the enum member that it names.
             foreach (Match m in Regex.Matches(code, @"(?:MessageConfig\.Instance\.GetString|NoticeRefreshLoadingText)\(((?:[^()]|\([^()]*\))*)\)"))
@@ -105,7 +105,7 @@ namespace LongCard.Tests
                         if (!table.has(int.Parse(n.Value))) missing.Add(table.kind + " " + n.Value);
             // The card sounds (man, wuman) of the card configs.
             foreach (string file in new[] { "LongCardCardData", "MahJongCardData" })
-                foreach (Match n in Regex.Matches(File.ReadAllText(Path.Combine(root, "003_LongCard", "Resources", "Config", file + ".xml")), @"man=""(\d+)"""))
+                foreach (Match n in Regex.Matches(File.ReadAllText(Path.Combine(root, "Resources", "Config", file + ".xml")), @"man=""(\d+)"""))
                     if (rows.GetPrototype<AudioPrototype>(int.Parse(n.Groups[1].Value)) == null) missing.Add("card audio " + n.Groups[1].Value);
             Assert.Empty(missing.Distinct());
         }

@@ -1,5 +1,5 @@
 // Stands in for the rest of Frankfort threading (its Loom) next to the piece in
-// 003_LongCard/src/Frankfort: the thread starter that the project calls. Global, as
+// src/Frankfort: the thread starter that the project calls. Global, as
 // MainCameraFunction names it without a namespace.
 using System.Threading;
 

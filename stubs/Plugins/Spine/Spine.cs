@@ -1,5 +1,5 @@
 // Stands in for the rest of the Spine runtime (spine-csharp and spine-unity 2.x) next to the pieces
-// the project holds in 003_LongCard/src/Spine. Nothing is drawn. The skeleton art (the .json the
+// the project holds in src/Spine. Nothing is drawn. The skeleton art (the .json the
 // prefabs point at) is not written, so a skeleton holds every animation asked of it by name, each
 // DefaultDuration seconds long. AnimationState keeps its tracks, advances them each frame and fires
 // End when a track is replaced, cleared, or a non-looping animation has played to its end (as 2.x

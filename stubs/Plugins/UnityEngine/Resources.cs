@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: Resources (text assets from 003_LongCard/Resources, blank prefabs), TextAsset, AssetBundle.
+// Stands in for the Unity engine: Resources (text assets from Resources, blank prefabs), TextAsset, AssetBundle.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,7 +43,7 @@ namespace UnityEngine
         static readonly Dictionary<string, List<Type>> s_Behaviours = new Dictionary<string, List<Type>>();
         const int MaxDepth = 5, MaxNodes = 20000;
 
-        /// <summary>The Resources folder: environment LONGCARD_RESOURCES, else 003_LongCard/Resources above the program or the current folder.</summary>
+        /// <summary>The Resources folder: environment LONGCARD_RESOURCES, else the Resources folder beside LongCard.csproj above the program or the current folder.</summary>
         internal static string Root
         {
             get
@@ -53,8 +53,8 @@ namespace UnityEngine
                 foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
                     for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
                     {
-                        string candidate = Path.Combine(d.FullName, "003_LongCard", "Resources");
-                        if (Directory.Exists(candidate)) return candidate;
+                        string candidate = Path.Combine(d.FullName, "Resources");
+                        if (File.Exists(Path.Combine(d.FullName, "LongCard.csproj")) && Directory.Exists(candidate)) return candidate;
                     }
                 return null;
             }

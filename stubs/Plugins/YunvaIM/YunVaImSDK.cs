@@ -1,5 +1,5 @@
 // Stands in for the rest of the YunVa voice chat SDK (YunvaIM) next to the piece in
-// 003_LongCard/src/YunvaIM. The voice service is not rebuilt: initialising works, signing in and
+// src/YunvaIM. The voice service is not rebuilt: initialising works, signing in and
 // uploading answer a failure, nothing is recorded (a stop answers an empty file path) and a playback
 // request finishes at once. Answers come at once through the callbacks.
 using System;
