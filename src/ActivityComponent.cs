@@ -134,15 +134,15 @@ public class ActivityComponent:MonoBehaviour
             // each clone starts with its own texture and stays hidden until the reveal pass below.
             animationUtexture.mainTexture = texture2D;
             animationUtexture.alpha = 0;
-            GameObject table = NGUITools.AddChild(mGridTexture.gameObject, ScrollViewCell);
-            if (null == table)
+            GameObject cell = NGUITools.AddChild(mGridTexture.gameObject, ScrollViewCell);
+            if (null == cell)
             {
                 continue;
             }
             // The cell name is its notice index. OnCocStart and TextureAutomaticTween read it back
             // with int.Parse, so it must stay a plain integer.
-            table.name = i.ToString();
-            UIManager.SetButtonEventHandler(table, EnumButtonEvent.OnClick, EventClickTexture, i, 0);
+            cell.name = i.ToString();
+            UIManager.SetButtonEventHandler(cell, EnumButtonEvent.OnClick, EventClickTexture, i, 0);
         }
 
         // 更新小圈圈表格
