@@ -153,11 +153,11 @@ public class ChatGUI : BaseUI
         GameObject ScrollViewCell = ResourcesManager.Instance.GetResources("Prefab/GUI/Chat/ChatIMLeftGUI") as GameObject;
         // Each incoming voice message adds a left-side row. The table is repositioned right away
         // so the new row takes its place in the layout.
-        GameObject table = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
+        GameObject row = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
         mRichTableParent.Reposition();
-        ChatIMLeftGUI overlook = table.GetComponent<ChatIMLeftGUI>();
+        ChatIMLeftGUI rowGUI = row.GetComponent<ChatIMLeftGUI>();
 
-        overlook.ShowFriendInfo(data);
+        rowGUI.ShowFriendInfo(data);
     }
 
     /// <summary>
@@ -181,10 +181,10 @@ public class ChatGUI : BaseUI
         }
 
         GameObject ScrollViewCell = ResourcesManager.Instance.GetResources("Prefab/GUI/Chat/ChatIMRightGUI") as GameObject;
-        GameObject table = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
+        GameObject row = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
         mRichTableParent.Reposition();
-        ChatIMRightGUI overlook = table.GetComponent<ChatIMRightGUI>();
-        overlook.ShowMyInfo(data);
+        ChatIMRightGUI rowGUI = row.GetComponent<ChatIMRightGUI>();
+        rowGUI.ShowMyInfo(data);
     }
     /// <summary>
     /// 是否说话
@@ -234,10 +234,10 @@ public class ChatGUI : BaseUI
         }
        
         GameObject ScrollViewCell = ResourcesManager.Instance.GetResources("Prefab/GUI/Chat/ChatTextRightGUI") as GameObject;
-        GameObject table = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
+        GameObject row = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
         mRichTableParent.Reposition();
-        ChatTextRightGUI overlook = table.GetComponent<ChatTextRightGUI>();
-        overlook.ShowTextInfo(mInputChat.value);
+        ChatTextRightGUI rowGUI = row.GetComponent<ChatTextRightGUI>();
+        rowGUI.ShowTextInfo(mInputChat.value);
         // Clearing the input after the row is built keeps a second submit from re-sending the same
         // text.
         mInputChat.value = null;
@@ -263,10 +263,10 @@ public class ChatGUI : BaseUI
         }
 
         GameObject ScrollViewCell = ResourcesManager.Instance.GetResources("Prefab/GUI/Chat/ChatTextLeftGUI") as GameObject;
-        GameObject table = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
+        GameObject row = NGUITools.AddChild(mRichTableParent.gameObject, ScrollViewCell);
         mRichTableParent.Reposition();
-        ChatTextLeftGUI overlook = table.GetComponent<ChatTextLeftGUI>();
-        overlook.ShowTextInfo(data);
+        ChatTextLeftGUI rowGUI = row.GetComponent<ChatTextLeftGUI>();
+        rowGUI.ShowTextInfo(data);
     }
 
     void NotificationRefreshHistoryChat(Notification notify)
