@@ -70,10 +70,10 @@ public class AssetsBundleManager
         AllAssetBundle.AddRange(AssetBundleRefDic.Values);
         for (int i = 0; i < AllAssetBundle.Count; i++)
         {
-            AssetBundle m_temp = AllAssetBundle[i];
-            if (m_temp != null)
+            AssetBundle assetBundle = AllAssetBundle[i];
+            if (assetBundle != null)
             {
-                m_temp.Unload(false);
+                assetBundle.Unload(false);
             }
         }
         AssetBundleRefDic.Clear();
