@@ -17,13 +17,13 @@ public class AudioPrototype : BaseDataPrototype
         DelayTime = GetPrototypeValue<int>(ATTRIB_TYPE.TAttribType.ATTRIB_DELAYTIME);
 
         // Only 0 and 1 set Loop; any other value leaves it at its current value.
-        int l = GetPrototypeValue<int>(ATTRIB_TYPE.TAttribType.ATTRIB_ISLOOP);
+        int loopValue = GetPrototypeValue<int>(ATTRIB_TYPE.TAttribType.ATTRIB_ISLOOP);
 
-        if (l == 0)
+        if (loopValue == 0)
         {
             Loop = false;
         }
-        else if (l == 1)
+        else if (loopValue == 1)
         {
             Loop = true;
         }
