@@ -75,7 +75,7 @@ public class BackstageTextureModule : BaseObject
         // as fields so the backend can rebuild it.
         string unSig = PlatformTools.GetIns().GetAndroidID() + Game.Instance.GetAPPName() + time.ToString();
         string sig = Game.Instance.NanJingSIG(unSig);
-        WWW ssw;
+        WWW www;
         WWWForm form = new WWWForm();
 
         form.AddField("cmd", "scroll_img");
@@ -87,10 +87,10 @@ public class BackstageTextureModule : BaseObject
 
         string url = GameConfig.Instance.GetGameUrl().server_cfg_url;
 
-        ssw = new WWW(url, form);
+        www = new WWW(url, form);
 
         // The module is not a MonoBehaviour, so the coroutine runs on the game instance.
-        Game.Instance.StartCoroutine(WaitForRequestServerConfig(ssw));
+        Game.Instance.StartCoroutine(WaitForRequestServerConfig(www));
     }
     //请求数据
     private IEnumerator WaitForRequestServerConfig(WWW www)
