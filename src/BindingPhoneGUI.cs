@@ -17,7 +17,7 @@ public class BindingPhoneGUI : BaseUI
 
     private PlayerModule mPlayerModule;
     private SMSModule mSMSModule;
-    private int m_BackstageSynchBonusdTimerID;
+    private int mTimerID;
     private int mNtervalTime;
 
     public override EnumUIType GetUIType()
@@ -51,7 +51,7 @@ public class BindingPhoneGUI : BaseUI
     protected override void OnRelease()
     {
         //移除计时器
-        GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(m_BackstageSynchBonusdTimerID);
+        GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
 
         //移除消息接受者
         MessageController.Instance.RemoveNotification("SMSRES", NotifactionRefreshTimer);
@@ -94,7 +94,7 @@ public class BindingPhoneGUI : BaseUI
         mSpriteTime.alpha = 0;
         mLabelTime.alpha = 1;
         mLabelTime.text = "60";
-        m_BackstageSynchBonusdTimerID = GAMETimer.GlobalTimerTrigger.AddTimerEvent(ChangeLabelText, 1, true);
+        mTimerID = GAMETimer.GlobalTimerTrigger.AddTimerEvent(ChangeLabelText, 1, true);
     }
 
     public void ChangeLabelText()
@@ -105,7 +105,7 @@ public class BindingPhoneGUI : BaseUI
         if (mNtervalTime <= 0)
         {
             mNtervalTime = GameConfig.Instance.GetSMSData().SMS_NtervalTime;
-            GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(m_BackstageSynchBonusdTimerID);
+            GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
             mButtonGetYanZhengMa.isEnabled = true;
 
             mLabelTime.alpha = 0;
