@@ -90,8 +90,8 @@ public class CallQQGUI : BaseUI
         form.AddField("timestamp", timestampInt);
         form.AddField("sig", sig);
         form.AddField("app_name", app_name);
-        string loginUrl = GameConfig.Instance.GetGameUrl().retmsg_url;
-        www = new WWW(loginUrl, form);
+        string retmsgUrl = GameConfig.Instance.GetGameUrl().retmsg_url;
+        www = new WWW(retmsgUrl, form);
         // Runs on Game.Instance so the request keeps going after this panel closes.
         Game.Instance.StartCoroutine(CallPostMail(www));
 
