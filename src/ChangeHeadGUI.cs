@@ -66,7 +66,7 @@ public class ChangeHeadGUI : BaseUI
     /// </summary>
     void OnRefreshGridHead()
     {
-        int tabIndex = InitTables();
+        int tableCount = InitTables();
 
         int headCount = PlayerConfig.Instance.GetHeadListCount();
         int headId = (int)mPlayerData.PORTRAITID;
@@ -84,9 +84,9 @@ public class ChangeHeadGUI : BaseUI
             // Four heads go in each table. When the tables run out, the rest are dropped: e.g. 2
             // tables hold 8 heads. The upload button goes in the last column used.
             column = i / 4;
-            if (tabIndex <= column)
+            if (tableCount <= column)
             {
-                column = tabIndex - 1;
+                column = tableCount - 1;
                 break;
             }
             GameObject objHead = NGUITools.AddChild(mTables[column].gameObject, ResourcesManager.Instance.GetResources("Prefab/GUI/Player/TextureChangeHeadCell") as GameObject);
@@ -115,8 +115,8 @@ public class ChangeHeadGUI : BaseUI
 
     private int InitTables()
     {
-        int tabIndex = mTables.Length;
-        for (int i = 0; i < tabIndex; ++i)
+        int tableCount = mTables.Length;
+        for (int i = 0; i < tableCount; ++i)
         {
             mTables[i].columns = 4;
             mTables[i].direction = UITable.Direction.Down;
@@ -128,7 +128,7 @@ public class ChangeHeadGUI : BaseUI
             mTables[i].padding = new Vector2(5, 5);
         }
 
-        return tabIndex;
+        return tableCount;
     }
 
     void InitCheck()
