@@ -53,8 +53,8 @@ public class ChangeNameGUI : BaseUI
 
         // The limit is counted in bytes of the platform default encoding, so one multi-byte
         // character can take several units of name_max_long.
-        byte[] name = System.Text.Encoding.Default.GetBytes(nickName);
-        if (name.Length > GameConfig.Instance.GetInputData().name_max_long)
+        byte[] nameBytes = System.Text.Encoding.Default.GetBytes(nickName);
+        if (nameBytes.Length > GameConfig.Instance.GetInputData().name_max_long)
         {
             GameMessage.ShowMessage(MessageConfig.Instance.GetString(32));
             return;

@@ -48,8 +48,8 @@ public class ChangeSigNatureGUI : BaseUI
         }
         // The limit counts bytes in the platform default encoding, not characters, so multi-byte
         // text reaches the limit with fewer characters.
-        byte[] arrays = System.Text.Encoding.Default.GetBytes(signatrue);
-        if (arrays.Length > GameConfig.Instance.GetInputData().note_max_long)
+        byte[] signatureBytes = System.Text.Encoding.Default.GetBytes(signatrue);
+        if (signatureBytes.Length > GameConfig.Instance.GetInputData().note_max_long)
         {
             GameMessage.ShowMessage(MessageConfig.Instance.GetString(32));
             return;
