@@ -53,7 +53,7 @@ public class ChatIMRightGUI : MonoBehaviour
 
         // mTime is treated as milliseconds; integer division drops the remainder, so 2500 shows as
         // 2".
-        mLabelSecound.text = (data.mTime / 1000 + "\"").ToString();
+        mLabelSecound.text = data.mTime / 1000 + "\"";
         // The name always comes from the local player, not from the chat data.
         mLabelName.text = mPlayerData.NAME;
     }
