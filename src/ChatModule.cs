@@ -14,7 +14,7 @@ public class ChatModule : BaseObject
 	/// Incremented for each playback and passed as the play request's ext, so only the latest
 	/// clip's finish restores background audio.
 	/// </summary>
-	int mOnlyValue = 0;
+	int mPlaySerial = 0;
 	private FriendChatType mFriendChatType = FriendChatType.Text;
 
 	ChannelSpeakState mChannelSpeakState = ChannelSpeakState.EndSpeak;
@@ -27,7 +27,7 @@ public class ChatModule : BaseObject
     /// Shared retry counter for login and upload failures: retries stop after more than five
     /// attempts, and a success resets it.
     /// </summary>
-    int mLoginMax = 0;
+    int mRetryCount = 0;
 
 	public ChatModule()
 	{
@@ -104,7 +104,7 @@ public class ChatModule : BaseObject
         string frammat = "{{\"nickname\":\"{0}\",\"uid\":\"{1}\"}}";
         string login = string.Format(frammat, pid, pid);
         string[] roomId = new string[] { ChatConfig.Instance.GetChatChannel(3) };
-        mLoginMax++;
+        mRetryCount++;
         try
         {
             string appkey = ChatConfig.Instance.GetChatChannel(4);
@@ -115,12 +115,12 @@ public class ChatModule : BaseObject
                     GameDebug.Log(string.Format("账号登录成功，昵称:{0},用户ID:{1}", data.nickName, data.userId));
                     
                     YunVaImSDK.instance.RecordSetInfoReq(true);
-                    mLoginMax = 0;
+                    mRetryCount = 0;
                 }
                 else
                 {
                     GameDebug.Log(string.Format("账号登录失败，错误消息：{0}", data.msg));
-                    if (mLoginMax > 5)
+                    if (mRetryCount > 5)
                     {
                         return;
                     }
@@ -129,17 +129,17 @@ public class ChatModule : BaseObject
                     RefreshChatLogin();
                 }
 
-            }, (ImChannelLoginResp data1) =>
+            }, (ImChannelLoginResp channelResp) =>
             {
-                if (data1.result == 0)
+                if (channelResp.result == 0)
                 {
                     GameDebug.Log(string.Format("频道登录成功..."));
-                    mLoginMax = 0;
+                    mRetryCount = 0;
                 }
                 else
                 {
-                    GameDebug.Log(string.Format("频道登录失败...")+data1.msg);
-                    if (mLoginMax > 5)
+                    GameDebug.Log(string.Format("频道登录失败...")+channelResp.msg);
+                    if (mRetryCount > 5)
                     {
                         return;
                     }
@@ -167,22 +167,22 @@ public class ChatModule : BaseObject
     {
         try
         {
-            mLoginMax++;
-            YunVaImSDK.instance.UploadFileRequest(path, string.Empty, (ImUploadFileResp data1) =>
+            mRetryCount++;
+            YunVaImSDK.instance.UploadFileRequest(path, string.Empty, (ImUploadFileResp uploadResp) =>
             {
-                if (data1.result == 0)
+                if (uploadResp.result == 0)
                 {
                     GameDebug.Log("上传成功");
-                    mLoginMax = 0;
-                    SendChatText(data1.fileurl, 2);
+                    mRetryCount = 0;
+                    SendChatText(uploadResp.fileurl, 2);
                 }
                 else
                 {
                     GameDebug.Log("上传失败");
-                    if (mLoginMax > 5)
+                    if (mRetryCount > 5)
                     {
                         GameMessage.ShowMessage(MessageConfig.Instance.GetString(218));
-                        mLoginMax = 0;
+                        mRetryCount = 0;
                         return;
                     }
                     // Reposts MG_CT_IM with the same path, which brings the upload back here.
@@ -193,10 +193,10 @@ public class ChatModule : BaseObject
         catch (Exception e)
         {
             GameDebug.Log("上传失败"+e.Message);
-            if (mLoginMax > 5)
+            if (mRetryCount > 5)
             {
                 GameMessage.ShowMessage(MessageConfig.Instance.GetString(218));
-                mLoginMax = 0;
+                mRetryCount = 0;
                 return;
             }
             RefreshChatChannelIM(path);
@@ -225,16 +225,16 @@ public class ChatModule : BaseObject
 		// Background music is paused while a clip plays and resumed afterwards only outside a
 		// game.
 		AudioManager.Instance.IsPauseBackgroundAudio(false);
-		++mOnlyValue;
+		++mPlaySerial;
 		try
 		{
-			YunVaImSDK.instance.RecordStartPlayRequest(data.text, data.text, mOnlyValue.ToString(), (ImRecordFinishPlayResp data2) =>
+			YunVaImSDK.instance.RecordStartPlayRequest(data.text, data.text, mPlaySerial.ToString(), (ImRecordFinishPlayResp finishResp) =>
 			{
 				RefreshIMEndGUI(data);
 				mChannelPlayState = ChannelPlayState.EndIM;
 				// A finish callback for an older clip changes the state but leaves the music
 				// paused, since a newer clip is playing.
-				if (mOnlyValue == int.Parse(data2.ext))
+				if (mPlaySerial == int.Parse(finishResp.ext))
 				{
                     if(!mPlayerData.GameIn)
 						AudioManager.Instance.IsPauseBackgroundAudio(true);
