@@ -210,18 +210,18 @@ public class CreateRunFastPrivateRoomCompoment : MonoBehaviour
             {
                 continue;
             }
-            var temp = this.mInningGrid.transform.GetChild(i).GetComponent<JushuCell>();
-            if (null == temp)
+            var cell = this.mInningGrid.transform.GetChild(i).GetComponent<JushuCell>();
+            if (null == cell)
             {
                 continue;
             }
-            this.mCreateInningCellGUI.Add(temp);
+            this.mCreateInningCellGUI.Add(cell);
             // Only children within the package count reach here, so mCreateRoomData[i] is in range.
-            temp.RefreshGUI(mCreateRoomData[i]);
-            UIManager.SetButtonEventHandler(temp.gameObject, EnumButtonEvent.OnClick, this.EventSelectInningNumber, mCreateRoomData[i].id, mCreateRoomData[i].item_id);
+            cell.RefreshGUI(mCreateRoomData[i]);
+            UIManager.SetButtonEventHandler(cell.gameObject, EnumButtonEvent.OnClick, this.EventSelectInningNumber, mCreateRoomData[i].id, mCreateRoomData[i].item_id);
             if (mCreateRoomData[i].id == this.mPrivateRoomModule.ConsumeID)
             {
-                temp.GetComponent<UIToggle>().value = true;
+                cell.GetComponent<UIToggle>().value = true;
             }
         }
         this.mInningGrid.Reposition();
