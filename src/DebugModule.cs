@@ -43,17 +43,17 @@ public class DebugModule : BaseObject
         if (notify.Content == null)
             return;
 
-        List<string> ss = new List<string>();
+        List<string> lines = new List<string>();
 
-        ss = (List<string>)notify.Content;
+        lines = (List<string>)notify.Content;
 
-        if (ss == null)
+        if (lines == null)
             return;
 
         // Lines are appended in order, so a batch keeps its sequence in the list.
-        for(int i=0;i<ss.Count;i++)
+        for(int i=0;i<lines.Count;i++)
         {
-            DebugStringList.Add(ss[i]);
+            DebugStringList.Add(lines[i]);
         }
     }
 
@@ -62,11 +62,11 @@ public class DebugModule : BaseObject
     /// </summary>
     public static void SendLogMessage(string msg)
     {
-        List<string> ss = new List<string>();
+        List<string> lines = new List<string>();
 
-        ss.Add(msg);
+        lines.Add(msg);
 
-        Notification notify = new Notification(EnumMessage.DEBUG_LOG.ToString(), Game.Instance, ss);
+        Notification notify = new Notification(EnumMessage.DEBUG_LOG.ToString(), Game.Instance, lines);
 
         notify.Send();
     }
