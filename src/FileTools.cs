@@ -25,11 +25,10 @@ public class FileTools {
     {
         // Null when the resource is missing or not a TextAsset; text is UTF-8 with surrounding
         // whitespace trimmed.
-        TextAsset txtAsset = (object)ResourcesManager.Instance.GetResources(fileName) as TextAsset;
-        if ((bool)txtAsset)
+        TextAsset txtAsset = ResourcesManager.Instance.GetResources(fileName) as TextAsset;
+        if (txtAsset)
         {
-            byte[] dataBytes = txtAsset.bytes;
-            return System.Text.Encoding.UTF8.GetString(dataBytes).Trim();
+            return System.Text.Encoding.UTF8.GetString(txtAsset.bytes).Trim();
         }
         return null;
     }
