@@ -63,7 +63,8 @@ public class BaseRobotAI : BaseObject , IUpdate
 
 
     /// <summary>
-    /// The four-slot color array keeps one count per suit slot, indexed 0 to 3.
+    /// Value of the card the hand lacks. The four-slot m_cbColor below keeps one count per suit
+    /// slot, indexed 0 to 3.
     /// </summary>
     private uint m_byBadlyCard;		// 缺牌的牌值
 
