@@ -43,7 +43,7 @@ public class ChatIMLeftGUI : MonoBehaviour
     /// </summary>
     private PlayerData mPlayerData = null;
     /// <summary>
-    /// 斗地主类
+    /// 长牌牌桌场景
     /// </summary>
     private LongCard.LongCardGameScenes mGameScenes = null;
     void Awake()
