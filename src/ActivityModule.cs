@@ -111,9 +111,9 @@ public class ActivityModule : BaseObject
 			} else {
 
 				// The 1x1 size is replaced by LoadImage with the size of the cached image.
-				Texture2D t = new Texture2D (1, 1, TextureFormat.ARGB32, false);
-				t.LoadImage (bytes);
-				Activity.texture = t;
+				Texture2D texture = new Texture2D (1, 1, TextureFormat.ARGB32, false);
+				texture.LoadImage (bytes);
+				Activity.texture = texture;
 				LoadActivityTxeture(++index);
 			}
 
