@@ -97,20 +97,20 @@ public class GrowthData : XmlNodeData
 		                                  float baseData, float growFrequency, bool isAddQuality)
 	{
 		// Growth per step is truncated to an int. With base 30 and 5 percent, 1.5 becomes 1.
-		int a = (int)((float)baseData * ((float)growPercent * 0.01)); 
-		int b = 0;
+		int growthPerStep = (int)(baseData * (growPercent * 0.01)); 
+		int steps = 0;
 		// A frequency of 0 means the stat never grows.
 		if (growFrequency == 0)
 		{
-			b = 0;
+			steps = 0;
 		}
 		else
 		{
 			// getQuality returns 0, so this is (level-1)/freq. With base 100, 5 percent, freq 2
-			// and level 7: a=5, b=3, the result is 115.
-			b = (int)((((float)level) - 1 + getQuality(qualityId,isAddQuality)) / growFrequency);
+			// and level 7: growthPerStep=5, steps=3, the result is 115.
+			steps = (int)((((float)level) - 1 + getQuality(qualityId,isAddQuality)) / growFrequency);
 		}
-		return baseData + a *  b;
+		return baseData + growthPerStep *  steps;
 	}
 	
 	//按固定点数增加英雄属性
@@ -119,17 +119,17 @@ public class GrowthData : XmlNodeData
 	{
 		// Here the growth field is flat points, not a percent. With base 100, growth 12, freq 3
 		// and level 10, the result is 136.
-		int a = (int)growPercent;
-        int b = 0;
+		int growthPerStep = (int)growPercent;
+        int steps = 0;
         if (growFrequency == 0)
         {
-            b = 0;
+            steps = 0;
         }
         else
         {
-            b = (int)((((float)level) - 1 + getQuality(qualityId, isAddQuality)) / growFrequency);
+            steps = (int)((((float)level) - 1 + getQuality(qualityId, isAddQuality)) / growFrequency);
         }
-		return baseData + a * b;
+		return baseData + growthPerStep * steps;
 	}
 	
 	static private int getQuality(int qualityId, bool isAddQuality)
