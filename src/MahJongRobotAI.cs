@@ -220,8 +220,7 @@ class MahJongRobotAI :BaseRobotAI
             if (mCardGroupList[type].mHandCardDic.ContainsKey(card.card))
             {
                 // Keeps a count of copies for each card value in its type group.
-                uint num = (uint)mCardGroupList[type].mHandCardDic[card.card] + 1u;
-                mCardGroupList[type].mHandCardDic[card.card] = (int)num;
+                mCardGroupList[type].mHandCardDic[card.card]++;
             }
             else
             {
