@@ -85,8 +85,7 @@ public class HandleCommonError : BaseObject
                 {
                     // The 64-bit value is truncated to uint before it is stored as the item
                     // checksum.
-                    uint num = (uint)msg.ReadUInt64();
-                    mSyncData.ItemCheckSum = num;
+                    mSyncData.ItemCheckSum = (uint)msg.ReadUInt64();
                     break;
                 }
             case TErrorType.OPEN_ROOM_FAIL:
