@@ -499,11 +499,11 @@ public class MailModule:BaseObject
 				return s1.Sendtime.CompareTo(s2.Sendtime);
 			});
 			// Example: 25 stored, 3 claimed ones removed above, limit 20 gives 2 more deletions.
-			var num = mSystemMail.Count - mMailMaxShowNum;
-			if (num <= 0) {
+			var deleteCount = mSystemMail.Count - mMailMaxShowNum;
+			if (deleteCount <= 0) {
 				return;
 			}
-			for (int i = 0; i < num; i++) {
+			for (int i = 0; i < deleteCount; i++) {
 				DeleteSMail(mRecvMailList[i].MailID);
 			}
 		}
