@@ -1181,20 +1181,20 @@ public class MahJongConfig
         // An empty or missing-value number attribute returns here, before the Add below. The event
         // is then left out of the table, and GetMahjongShowDownEventData(val) returns null for it.
         if (string.IsNullOrEmpty(str_num)) return;
-        string[] num = str_num.Split(',');
+        string[] numbers = str_num.Split(',');
         // The score table is built only when the list has exactly three comma-separated items.
         // With any other count, number stays at its default, scoreDict is never assigned, and the
         // event is still stored.
-        if (num.Length == 3)
+        if (numbers.Length == 3)
         {
-            Data.number = Convert.ToInt32(num[0]);
+            Data.number = Convert.ToInt32(numbers[0]);
             Data.scoreDict = new Dictionary<int, int>();
-            // Keys run from 1 to 3 and map to num[0..2]. The first item is stored both as number
+            // Keys run from 1 to 3 and map to numbers[0..2]. The first item is stored both as number
             // and as scoreDict[1]. For example, "5,10,20" gives number=5 and the table {1:5, 2:10,
             // 3:20}.
-            for (int i = 1; i <= num.Length; i++)
+            for (int i = 1; i <= numbers.Length; i++)
             {
-                Data.scoreDict.Add(i, Convert.ToInt32(num[i-1]));
+                Data.scoreDict.Add(i, Convert.ToInt32(numbers[i-1]));
             }
         }
         mMahJongShowDownEventDic.Add(Data.val, Data);
