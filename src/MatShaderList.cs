@@ -25,15 +25,15 @@ public class MatShaderList
         shaders.Add(sha);
     }
 
-    public void RemoveAt(int num)
+    public void RemoveAt(int index)
     {
         count--;
         // Both lists are checked, so an out-of-range index removes nothing.
-        if (num < this.mats.Count
-            && num < this.shaders.Count)
+        if (index < this.mats.Count
+            && index < this.shaders.Count)
         {
-            this.mats.RemoveAt(num);
-            this.shaders.RemoveAt(num);
+            this.mats.RemoveAt(index);
+            this.shaders.RemoveAt(index);
         }
     }
 }
