@@ -119,7 +119,7 @@ public class LongCardDissolveRoomGUI : BaseUI
         // The label reaches 0 one tick before the dialog closes.
         if (mTimeTotal <= 0)
         {
-            mLabelTimer.alpha = 0f;
+            mLabelTimer.alpha = LongCardGlobal.MinAlpha;
             UIManager.GetInstance().CloseUI(EnumUIType.LongCardDissolveRoomGUI);
             GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
 
