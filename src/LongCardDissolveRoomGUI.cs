@@ -177,7 +177,7 @@ public class LongCardDissolveRoomGUI : BaseUI
                 continue;
             }
 
-            // Once the local player has agreed, both buttons are dimmed, but their click handlers
+            // Once the local player has agreed, both buttons are fully transparent, but their click handlers
             // stay registered.
             mButtonAgreed.alpha = LongCardGlobal.MinAlpha;
             mButtonRefuse.alpha = LongCardGlobal.MinAlpha;
