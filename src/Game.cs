@@ -16,7 +16,7 @@ public class Game : MonoBehaviour, IGame
     /// <summary>
     /// 当前场景对象.
     /// </summary>
-    private BaseScene mCreatingScene = new BaseScene();
+    private BaseScene mCurScene = new BaseScene();
 
     /// <summary>
     /// 当前对象的状态.
@@ -47,8 +47,8 @@ public class Game : MonoBehaviour, IGame
     /// </summary>
     public BaseScene CurScene
     {
-        get { return mCreatingScene; }
-        set { mCreatingScene = value; }
+        get { return mCurScene; }
+        set { mCurScene = value; }
     }
     #endregion Public Property
 
@@ -78,9 +78,9 @@ public class Game : MonoBehaviour, IGame
 
             updateObject.OnUpdate(Time.deltaTime);
         }
-        if (this.mCreatingScene != null)
+        if (this.mCurScene != null)
         {
-            this.mCreatingScene.OnUpdate(Time.deltaTime);
+            this.mCurScene.OnUpdate(Time.deltaTime);
         }
     }
 
