@@ -185,8 +185,8 @@ public class LoginModule:BaseObject
         }
         Net.NetManager.GetInstance().ClearData();
         int iRandom = UnityEngine.Random.Range(0, serverInfo.list.Count);
-        Game.Instance.GameState["192.168.1.199"] = serverInfo.list[iRandom].host;
-        Game.Instance.GameState["9703"] = serverInfo.list[iRandom].port;
+        Game.Instance.GameState[GameStateKey.ServerHost] = serverInfo.list[iRandom].host;
+        Game.Instance.GameState[GameStateKey.ServerPort] = serverInfo.list[iRandom].port;
         ExecutingGameState(GameLoginState.CHECKDBACC);
     }
 
