@@ -503,10 +503,10 @@ public class LoginModule:BaseObject
         if (node == null) { return; }
         if (node.Name != "version") { return;}
         NoticeRefreshLoadingText("解析版本信息...");
-        Game.Instance.GameState["DataVersion"] = int.Parse(node.Attributes["data_ver"].Value);
-        Game.Instance.GameState["ResDownLoadPath"] = node.Attributes["src_path"].Value;
-        Game.Instance.GameState["HomePage"] = node.Attributes["homepage"].Value;
-        Game.Instance.GameState["VerSion"] = int.Parse(node.Attributes["min"].Value);
+        Game.Instance.GameState[GameStateKey.DataVersion] = int.Parse(node.Attributes["data_ver"].Value);
+        Game.Instance.GameState[GameStateKey.ResDownLoadPath] = node.Attributes["src_path"].Value;
+        Game.Instance.GameState[GameStateKey.HomePage] = node.Attributes["homepage"].Value;
+        Game.Instance.GameState[GameStateKey.VerSion] = int.Parse(node.Attributes["min"].Value);
     }
 
     /// <summary>
