@@ -569,8 +569,8 @@ public class LoginModule:BaseObject
         Dictionary<string, object> dic1 = new Dictionary<string, object>();
         TalkingDataGA.OnEvent("(启动游戏登陆17).服务器登录成功，请求数据", dic1);
         NoticeRefreshLoadingText(146);
-        int sigin = msg.ReadInt32();
-        Game.Instance.CalculateService(sigin);
+        int serverTime = msg.ReadInt32();
+        Game.Instance.CalculateService(serverTime);
         MemoryStream stream = new MemoryStream(msg.ReadBytes());        
         MsgSetSession mss = Game.Serial.Deserialize(stream, null, typeof(MsgSetSession)) as MsgSetSession;
         ulong session = mss.session;
@@ -583,11 +583,11 @@ public class LoginModule:BaseObject
     {
         if (WeChatLogin.instance.UserWeChat == true)
         {
-            string createRoleName = "https://api.weixin.qq.com/sns/userinfo?access_token=";
-            createRoleName += WeChatLogin.instance.WechatToken;
-            createRoleName += "&openid=";
-            createRoleName += WeChatLogin.instance.WeChatOpenID;
-            WWW www = new WWW(createRoleName);
+            string userInfoUrl = "https://api.weixin.qq.com/sns/userinfo?access_token=";
+            userInfoUrl += WeChatLogin.instance.WechatToken;
+            userInfoUrl += "&openid=";
+            userInfoUrl += WeChatLogin.instance.WeChatOpenID;
+            WWW www = new WWW(userInfoUrl);
             Game.Instance.StartCoroutine(WaitCreateRoleName(www));
         }
         else
