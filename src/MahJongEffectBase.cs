@@ -28,11 +28,11 @@ public class MahJongEffectBase : MonoBehaviour
         mSpineObj = Instantiate(objectPrefab) as GameObject;
         // Scale and position are read before reparenting and then written back, so the prefab
         // keeps its authored local values under this transform.
-        Vector3 vec1 = mSpineObj.transform.localScale;
-        Vector3 mPos = mSpineObj.transform.localPosition;
+        Vector3 scale = mSpineObj.transform.localScale;
+        Vector3 position = mSpineObj.transform.localPosition;
         mSpineObj.transform.parent = transform;
-        mSpineObj.transform.localScale = vec1;
-        mSpineObj.transform.localPosition = mPos;
+        mSpineObj.transform.localScale = scale;
+        mSpineObj.transform.localPosition = position;
         SkeletonAnimation DianPao = mSpineObj.GetComponent<SkeletonAnimation>();
         var DianPaos = DianPao.skeleton.Data.FindAnimation("play");
         // With no "play" animation the object stays alive, because no End handler is added to
