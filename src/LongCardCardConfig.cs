@@ -77,33 +77,33 @@ public class LongCardCardConfig
 
     public string GetLongCardTexture( uint card )
     {
-        LongCardTexture tex1 = null;
-        if (!mMahJongTexture.TryGetValue((int)card, out tex1) ) {
+        LongCardTexture texture = null;
+        if (!mMahJongTexture.TryGetValue((int)card, out texture) ) {
             return string.Empty;
         }
-        return tex1.tex;
+        return texture.tex;
     }
     /// <summary>
     /// Returns null for an unknown card, unlike GetLongCardTexture, which returns an empty string.
     /// </summary>
     public LongCardTexture GetLongCardData(uint card)
     {
-        LongCardTexture tex1 = null;
-        if (!mMahJongTexture.TryGetValue((int)card, out tex1))
+        LongCardTexture texture = null;
+        if (!mMahJongTexture.TryGetValue((int)card, out texture))
         {
             return null;
         }
-        return tex1;
+        return texture;
     }
 
     public string GetUserChoiceTexture(uint wik)
     {
-        UserChoiceTexture tex1 = null;
-        if (!mUserChoiceTexture.TryGetValue((int)wik, out tex1))
+        UserChoiceTexture texture = null;
+        if (!mUserChoiceTexture.TryGetValue((int)wik, out texture))
         {
             return string.Empty;
         }
-        return tex1.tex;
+        return texture.tex;
     }
     private void Reset()
     {
