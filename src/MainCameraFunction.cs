@@ -27,7 +27,7 @@ public class MainCameraFunction : MonoBehaviour
     public string mRoleID;
     public Texture2D mShareTexture;
     private string mBase64;
-    private int mUpLoadIndex;
+    private int mUpLoadRetryCount;
     private int mState = (int)UPHEADSTATE.STATE_NULL;
 
     public int mPrivateRoomID = 0;
@@ -236,22 +236,22 @@ public class MainCameraFunction : MonoBehaviour
             GameDebug.Log("上传成功");
 
             mIsUpLoad = false;
-            mUpLoadIndex = 0;
+            mUpLoadRetryCount = 0;
             mUpLoadFinished = true;
         }
         else
         {
             // Up to three retries follow the first attempt; after that the upload flag stays set,
             // so later calls to UpLoadPhoto return at once.
-            if (mUpLoadIndex >= 3)
+            if (mUpLoadRetryCount >= 3)
             {
-                mUpLoadIndex = 0;
+                mUpLoadRetryCount = 0;
                 GameDebug.Log("上传：" + result);
                 mUpLoadFinished = true;
                 return;
             }
 
-            mUpLoadIndex += 1;
+            mUpLoadRetryCount += 1;
             mIsUpLoad = false;
 
             GameDebug.Log("上传：" + result);
