@@ -75,8 +75,8 @@ public class LongCardPickItem : MonoBehaviour
 		if (notify == null) return;
 		if (notify.Content == null) return;
 		// Throws if the content is not a bool.
-		bool sendFlag = (bool)notify.Content;
-		EasyTouch.SetEnabled(sendFlag);
+		bool touchEnabled = (bool)notify.Content;
+		EasyTouch.SetEnabled(touchEnabled);
 	}
 
 	// 拖动开始
