@@ -346,10 +346,9 @@ public class MainCameraFunction : MonoBehaviour
         StartCoroutine(LoadTexture(strUrl));
     }
 
-    IEnumerator LoadTexture(string name)
+    IEnumerator LoadTexture(string url)
     {
-        string path = name;
-        WWW www = new WWW(path);
+        WWW www = new WWW(url);
         yield return www;
 
         if (www.isDone)
