@@ -366,8 +366,8 @@ public class OtherPlayerGUI_3 : BaseUI
         UInt64 itemID = mShopItemModule.GetItemIDByStoreID(storeItemPrototypeID);
         // The receiver is queued in PIDlist before SendSendGift.
         mSendThingsModule.PIDlist.Add(mPlayerData.LOOKROLEID);
-        int itemPrototypeIDByStoreItemPrototypeID = mShopItemModule.GetItemPrototypeIDByStoreItemPrototypeID(storeItemPrototypeID); 
-        mSendThingsModule.SendSendGift(itemID, (UInt32)storeItemPrototypeID, (UInt32)itemPrototypeIDByStoreItemPrototypeID);
+        int itemPrototypeID = mShopItemModule.GetItemPrototypeIDByStoreItemPrototypeID(storeItemPrototypeID); 
+        mSendThingsModule.SendSendGift(itemID, (UInt32)storeItemPrototypeID, (UInt32)itemPrototypeID);
 
         UIManager.GetInstance().CloseUI(EnumUIType.OtherPlayerGUI_3);
     }
