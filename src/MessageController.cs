@@ -321,8 +321,8 @@ public class MessageController
                     throw new Exception("controller repeat handlename is " + notificationName);
                 }
                 // The element's tag name is the key that was passed to RegisterHanlder.
-                Type clazzz = GetHandlerClassByName(controllerType);
-                BaseHandler handler = Utilities.CreateObjectByType<BaseHandler>(clazzz);
+                Type handlerClass = GetHandlerClassByName(controllerType);
+                BaseHandler handler = Utilities.CreateObjectByType<BaseHandler>(handlerClass);
                 // The handler is added before Parse. If Parse throws, this handler and every
                 // earlier one stay registered, and InitCompleted is not raised.
                 dicHandlers.Add(notificationName, handler);
