@@ -128,8 +128,8 @@ public class HandleCommonError : BaseObject
                 {
                     // These error codes carry a mail id, and the matching system mail is deleted
                     // locally.
-                    ulong mailId1 = msg.ReadUInt64();
-                    mMailModule.DeleteSystemMail(mailId1);
+                    ulong mailId = msg.ReadUInt64();
+                    mMailModule.DeleteSystemMail(mailId);
                     break;
                 }
             case TErrorType.GOLD_NOT_ENOUGH:
