@@ -327,8 +327,8 @@ public class HandleCommonError : BaseObject
                     Notification notify = new Notification(EnumMessage.SEND_MAIL.ToString(), this, mailId);
                     notify.Send();
 
-                    Notification notify1 = new Notification(EnumMessage.HALL_SHOW_FRIEND_RED_POINT.ToString(), this,null);
-                    notify1.Send();
+                    Notification redPointNotify = new Notification(EnumMessage.HALL_SHOW_FRIEND_RED_POINT.ToString(), this,null);
+                    redPointNotify.Send();
                     
                     break;
                 }
