@@ -370,31 +370,31 @@ public partial class ILRTManager : MonoBehaviour
    
     unsafe void SetupCLRRedirection()
     {
-        var arr = typeof(GameObject).GetMethods();
-        foreach (var i in arr)
+        var methods = typeof(GameObject).GetMethods();
+        foreach (var method in methods)
         {
-            if (i.Name == "AddComponent" && i.GetGenericArguments().Length == 1)
+            if (method.Name == "AddComponent" && method.GetGenericArguments().Length == 1)
             {
-                appdomain.RegisterCLRMethodRedirection(i, AddComponent);
+                appdomain.RegisterCLRMethodRedirection(method, AddComponent);
             }
         }
     }
     unsafe void SetupCLRRedirection2()
     {
-        var arr = typeof(GameObject).GetMethods();
-        foreach (var i in arr)
+        var methods = typeof(GameObject).GetMethods();
+        foreach (var method in methods)
         {
-            if (i.Name == "GetComponent" && i.GetGenericArguments().Length == 1)
+            if (method.Name == "GetComponent" && method.GetGenericArguments().Length == 1)
             {
-                appdomain.RegisterCLRMethodRedirection(i, GetComponent);
+                appdomain.RegisterCLRMethodRedirection(method, GetComponent);
             }
         }
     }
 
     MonoBehaviourAdapter.Adaptor GetComponent(ILRuntime.CLR.TypeSystem.ILType type)
     {
-        MonoBehaviourAdapter.Adaptor[] champs = GetComponents<MonoBehaviourAdapter.Adaptor>();
-        foreach (MonoBehaviourAdapter.Adaptor c in champs)
+        MonoBehaviourAdapter.Adaptor[] adaptors = GetComponents<MonoBehaviourAdapter.Adaptor>();
+        foreach (MonoBehaviourAdapter.Adaptor c in adaptors)
         {
             if (c.ILInstance != null)
             {
