@@ -33,13 +33,13 @@ public class GameChatTextCell : MonoBehaviour
         }
 
         mLabelName.text = player.PlayerInfo.name.ToString() + ":";
-        GameChatTextBorder mGameChatTextBorder = mLabelContent.GetComponent<GameChatTextBorder>();
+        GameChatTextBorder textBorder = mLabelContent.GetComponent<GameChatTextBorder>();
         // Content label must carry a GameChatTextBorder; without it the name is set but the text
         // is not.
-        if (null == mGameChatTextBorder)
+        if (null == textBorder)
         {
             return;
         }
-        mGameChatTextBorder.ShowTextInfo(sRetString);
+        textBorder.ShowTextInfo(sRetString);
     }
 }

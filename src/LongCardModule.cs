@@ -229,8 +229,8 @@ public class LongCardModule : BaseObject
         }
 
         // GPS is started on every "CP_1" snapshot, whichever branch ran above.
-        LocationModule mLocationModule = ModuleManager.Instance.GetModule<LocationModule>();
-        mLocationModule.StartGPS();
+        LocationModule locationModule = ModuleManager.Instance.GetModule<LocationModule>();
+        locationModule.StartGPS();
     }
 
     /// <summary>

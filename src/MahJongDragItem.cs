@@ -96,15 +96,15 @@ public class MahJongDragItem : MonoBehaviour
         }
         else
         {
-            HandCardGUI mCurHandCard = hitObj.gameObject.GetComponent<HandCardGUI>();
-            if (null == mCurHandCard)
+            HandCardGUI curHandCard = hitObj.gameObject.GetComponent<HandCardGUI>();
+            if (null == curHandCard)
             {
                 return;
             }
 
             // While still over the hand, the tracked tile follows whichever tile the pointer is
             // currently on.
-            mPickHandCard = mCurHandCard;
+            mPickHandCard = curHandCard;
             //传入新的手牌
             if (null != mOldHandCard)
             {

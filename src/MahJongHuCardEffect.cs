@@ -97,9 +97,9 @@ public class MahJongHuCardEffect : MahJongEffectBase
                 return;
             }
             mDianPaoEffecrObj = Instantiate(objectPrefab) as GameObject;
-            Vector3 mScale = mDianPaoEffecrObj.transform.localScale;
+            Vector3 scale = mDianPaoEffecrObj.transform.localScale;
             mDianPaoEffecrObj.transform.parent = this.transform;
-            mDianPaoEffecrObj.transform.localScale = mScale;
+            mDianPaoEffecrObj.transform.localScale = scale;
             // The lightning is placed over the discarded river tile, converted into this
             // transform's local space.
             mDianPaoEffecrObj.transform.localPosition = mDianPaoEffecrObj.transform.parent.InverseTransformPoint(RiverCard.transform.position);

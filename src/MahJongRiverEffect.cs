@@ -34,9 +34,9 @@ public class MahJongRiverEffect : MonoBehaviour
                 return;
             }
             mCreateObj = Instantiate(objectPrefab) as GameObject;
-            Vector3 mScale = mCreateObj.transform.localScale;
+            Vector3 scale = mCreateObj.transform.localScale;
             mCreateObj.transform.parent = transform;
-            mCreateObj.transform.localScale = mScale;
+            mCreateObj.transform.localScale = scale;
         }
         if (mMahJongCommonData == null)
         {

@@ -220,10 +220,10 @@ public class MissionModule:BaseObject
 	private void RevcAskMissionData(Net.Message msg)
 	{
 		MemoryStream stream = new MemoryStream (msg.ReadBytes ());
-		MsgMissionList mList = Game.Serial.Deserialize (stream, null, typeof(MsgMissionList)) as MsgMissionList;
-		for (int i = 0; i < mList.mission_list.Count; i++)
+		MsgMissionList missionList = Game.Serial.Deserialize (stream, null, typeof(MsgMissionList)) as MsgMissionList;
+		for (int i = 0; i < missionList.mission_list.Count; i++)
 		{
-			MsgMissionInfo tMissionInfor = mList.mission_list [i];
+			MsgMissionInfo tMissionInfor = missionList.mission_list [i];
 			MissionPrototype tMission = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> ((int)tMissionInfor.mission_id);
 			if (tMission == null)
 			{

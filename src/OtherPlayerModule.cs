@@ -63,12 +63,12 @@ public class OtherPlayerModule : BaseObject
             return null;
         }
 
-        OtherPlayerData mData = mOtherPlayerData[roleID];
-        if (Game.Instance.GetServerTime() - mData.mCurTime > 60)
+        OtherPlayerData playerData = mOtherPlayerData[roleID];
+        if (Game.Instance.GetServerTime() - playerData.mCurTime > 60)
         {
             SendAskOtherPlayerData(roleID);
         }
-        return mData.mOtherData;
+        return playerData.mOtherData;
     }
 
     /// <summary>
