@@ -204,10 +204,10 @@ public class MissionModule:BaseObject
 		{
 			mRoomMission[(int)rewardInfo.mission_id].mState = TMissionState.TMissionState_HasReward;
 		}
-		// Looks up the prototype for the mission ID. If none exists, m is null and the next line
+		// Looks up the prototype for the mission ID. If none exists, prototype is null and the next line
 		// throws.
-		MissionPrototype m = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> (missionId);
-		int type = m.GetPrototypeValue<int> ((ATTRIB_TYPE.TAttribType)PrototypeDefine.Mission.MISSION_EVENT_TYPE);
+		MissionPrototype prototype = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> (missionId);
+		int type = prototype.GetPrototypeValue<int> ((ATTRIB_TYPE.TAttribType)PrototypeDefine.Mission.MISSION_EVENT_TYPE);
 		
 		NotificationRefreshMissionList ();
 		NotificationMissionTipGUI (missionId);
