@@ -85,8 +85,7 @@ public class HandleCommonError : BaseObject
                 {
                     // The 64-bit value is truncated to uint before it is stored as the item
                     // checksum.
-                    uint num = (uint)msg.ReadUInt64();
-                    mSyncData.ItemCheckSum = num;
+                    mSyncData.ItemCheckSum = (uint)msg.ReadUInt64();
                     break;
                 }
             case TErrorType.OPEN_ROOM_FAIL:
@@ -129,8 +128,8 @@ public class HandleCommonError : BaseObject
                 {
                     // These error codes carry a mail id, and the matching system mail is deleted
                     // locally.
-                    ulong mailId1 = msg.ReadUInt64();
-                    mMailModule.DeleteSystemMail(mailId1);
+                    ulong mailId = msg.ReadUInt64();
+                    mMailModule.DeleteSystemMail(mailId);
                     break;
                 }
             case TErrorType.GOLD_NOT_ENOUGH:
@@ -328,8 +327,8 @@ public class HandleCommonError : BaseObject
                     Notification notify = new Notification(EnumMessage.SEND_MAIL.ToString(), this, mailId);
                     notify.Send();
 
-                    Notification notify1 = new Notification(EnumMessage.HALL_SHOW_FRIEND_RED_POINT.ToString(), this,null);
-                    notify1.Send();
+                    Notification redPointNotify = new Notification(EnumMessage.HALL_SHOW_FRIEND_RED_POINT.ToString(), this,null);
+                    redPointNotify.Send();
                     
                     break;
                 }

@@ -185,8 +185,8 @@ public class LoginModule:BaseObject
         }
         Net.NetManager.GetInstance().ClearData();
         int iRandom = UnityEngine.Random.Range(0, serverInfo.list.Count);
-        Game.Instance.GameState["192.168.1.199"] = serverInfo.list[iRandom].host;
-        Game.Instance.GameState["9703"] = serverInfo.list[iRandom].port;
+        Game.Instance.GameState[GameStateKey.ServerHost] = serverInfo.list[iRandom].host;
+        Game.Instance.GameState[GameStateKey.ServerPort] = serverInfo.list[iRandom].port;
         ExecutingGameState(GameLoginState.CHECKDBACC);
     }
 
@@ -503,10 +503,10 @@ public class LoginModule:BaseObject
         if (node == null) { return; }
         if (node.Name != "version") { return;}
         NoticeRefreshLoadingText("解析版本信息...");
-        Game.Instance.GameState["DataVersion"] = int.Parse(node.Attributes["data_ver"].Value);
-        Game.Instance.GameState["ResDownLoadPath"] = node.Attributes["src_path"].Value;
-        Game.Instance.GameState["HomePage"] = node.Attributes["homepage"].Value;
-        Game.Instance.GameState["VerSion"] = int.Parse(node.Attributes["min"].Value);
+        Game.Instance.GameState[GameStateKey.DataVersion] = int.Parse(node.Attributes["data_ver"].Value);
+        Game.Instance.GameState[GameStateKey.ResDownLoadPath] = node.Attributes["src_path"].Value;
+        Game.Instance.GameState[GameStateKey.HomePage] = node.Attributes["homepage"].Value;
+        Game.Instance.GameState[GameStateKey.VerSion] = int.Parse(node.Attributes["min"].Value);
     }
 
     /// <summary>
@@ -569,8 +569,8 @@ public class LoginModule:BaseObject
         Dictionary<string, object> dic1 = new Dictionary<string, object>();
         TalkingDataGA.OnEvent("(启动游戏登陆17).服务器登录成功，请求数据", dic1);
         NoticeRefreshLoadingText(146);
-        int sigin = msg.ReadInt32();
-        Game.Instance.CalculateService(sigin);
+        int serverTime = msg.ReadInt32();
+        Game.Instance.CalculateService(serverTime);
         MemoryStream stream = new MemoryStream(msg.ReadBytes());        
         MsgSetSession mss = Game.Serial.Deserialize(stream, null, typeof(MsgSetSession)) as MsgSetSession;
         ulong session = mss.session;
@@ -583,11 +583,11 @@ public class LoginModule:BaseObject
     {
         if (WeChatLogin.instance.UserWeChat == true)
         {
-            string createRoleName = "https://api.weixin.qq.com/sns/userinfo?access_token=";
-            createRoleName += WeChatLogin.instance.WechatToken;
-            createRoleName += "&openid=";
-            createRoleName += WeChatLogin.instance.WeChatOpenID;
-            WWW www = new WWW(createRoleName);
+            string userInfoUrl = "https://api.weixin.qq.com/sns/userinfo?access_token=";
+            userInfoUrl += WeChatLogin.instance.WechatToken;
+            userInfoUrl += "&openid=";
+            userInfoUrl += WeChatLogin.instance.WeChatOpenID;
+            WWW www = new WWW(userInfoUrl);
             Game.Instance.StartCoroutine(WaitCreateRoleName(www));
         }
         else

@@ -119,7 +119,7 @@ public class LongCardDissolveRoomGUI : BaseUI
         // The label reaches 0 one tick before the dialog closes.
         if (mTimeTotal <= 0)
         {
-            mLabelTimer.alpha = 0f;
+            mLabelTimer.alpha = LongCardGlobal.MinAlpha;
             UIManager.GetInstance().CloseUI(EnumUIType.LongCardDissolveRoomGUI);
             GAMETimer.GlobalTimerTrigger.RemoveTimerEvent(mTimerID);
 
@@ -177,7 +177,7 @@ public class LongCardDissolveRoomGUI : BaseUI
                 continue;
             }
 
-            // Once the local player has agreed, both buttons are dimmed, but their click handlers
+            // Once the local player has agreed, both buttons are fully transparent, but their click handlers
             // stay registered.
             mButtonAgreed.alpha = LongCardGlobal.MinAlpha;
             mButtonRefuse.alpha = LongCardGlobal.MinAlpha;

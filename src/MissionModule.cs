@@ -204,10 +204,10 @@ public class MissionModule:BaseObject
 		{
 			mRoomMission[(int)rewardInfo.mission_id].mState = TMissionState.TMissionState_HasReward;
 		}
-		// Looks up the prototype for the mission ID. If none exists, m is null and the next line
+		// Looks up the prototype for the mission ID. If none exists, prototype is null and the next line
 		// throws.
-		MissionPrototype m = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> (missionId);
-		int type = m.GetPrototypeValue<int> ((ATTRIB_TYPE.TAttribType)PrototypeDefine.Mission.MISSION_EVENT_TYPE);
+		MissionPrototype prototype = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> (missionId);
+		int type = prototype.GetPrototypeValue<int> ((ATTRIB_TYPE.TAttribType)PrototypeDefine.Mission.MISSION_EVENT_TYPE);
 		
 		NotificationRefreshMissionList ();
 		NotificationMissionTipGUI (missionId);
@@ -220,10 +220,10 @@ public class MissionModule:BaseObject
 	private void RevcAskMissionData(Net.Message msg)
 	{
 		MemoryStream stream = new MemoryStream (msg.ReadBytes ());
-		MsgMissionList mList = Game.Serial.Deserialize (stream, null, typeof(MsgMissionList)) as MsgMissionList;
-		for (int i = 0; i < mList.mission_list.Count; i++)
+		MsgMissionList missionList = Game.Serial.Deserialize (stream, null, typeof(MsgMissionList)) as MsgMissionList;
+		for (int i = 0; i < missionList.mission_list.Count; i++)
 		{
-			MsgMissionInfo tMissionInfor = mList.mission_list [i];
+			MsgMissionInfo tMissionInfor = missionList.mission_list [i];
 			MissionPrototype tMission = PrototypeManager.GetInstance ().GetPrototype<MissionPrototype> ((int)tMissionInfor.mission_id);
 			if (tMission == null)
 			{
