@@ -4,8 +4,8 @@ public class RoolValueTo:MonoBehaviour
 {
     float startTime;
     float endtime;
-    float num;//每秒变化率
-    float num2;
+    float rate;//每秒变化率
+    float value;
 
     UILabel lbl;
     static RoolValueTo r;
@@ -19,9 +19,9 @@ public class RoolValueTo:MonoBehaviour
         // the duration.
         if (startTime <= endtime)
         {
-            num2 += Mathf.Min(Time.deltaTime, endtime - startTime) * num;
+            value += Mathf.Min(Time.deltaTime, endtime - startTime) * rate;
             // The cast truncates toward zero.
-            lbl.text = ((int)num2).ToString();
+            lbl.text = ((int)value).ToString();
             startTime += Time.deltaTime;
         }
         else
@@ -37,9 +37,9 @@ public class RoolValueTo:MonoBehaviour
         label.gameObject.AddComponent<RoolValueTo>();
         r.lbl = label;
         r.endtime = time;
-        r.num2 = startValue;
+        r.value = startValue;
         // Rate per second. Going from 0 to 100 over 2 seconds gives 50.
-        r.num = (float)(endValue - startValue) / time;
+        r.rate = (float)(endValue - startValue) / time;
     }
 
 
