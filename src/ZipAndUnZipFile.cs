@@ -24,7 +24,7 @@ public class ZipAndUnzipFile {
         FileStream destFile = File.Open(zipfilename, FileMode.Create);
 
         GZipOutputStream outStream = new GZipOutputStream(destFile);
-        bool flag;
+        bool succeeded;
         try
         {
             byte[] dataf = new byte[s.Length];
@@ -38,12 +38,12 @@ public class ZipAndUnzipFile {
             byte[] datafs = new byte[(int)destFile.Length];
             destFile.Read(datafs, 0, (int)destFile.Length);
             data = datafs;
-            flag = true;
+            succeeded = true;
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
         s.Close();
         outStream.Close();
@@ -60,7 +60,7 @@ public class ZipAndUnzipFile {
         FileStream s = File.OpenRead(sourcefilename);
         FileStream destFile = File.Open(zipfilename, FileMode.Create);
         GZipOutputStream outStream = new GZipOutputStream(destFile);
-        bool flag;
+        bool succeeded;
         try
         {
             // The whole source is read into one buffer; a file longer than int.MaxValue bytes
@@ -69,16 +69,16 @@ public class ZipAndUnzipFile {
             s.Read(data, 0, (int)s.Length);
             outStream.Write(data, 0, data.Length);
 
-            flag = true;
+            succeeded = true;
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
         s.Close();
         outStream.Close();
-        return flag;
+        return succeeded;
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public class ZipAndUnzipFile {
         GZipInputStream s = new GZipInputStream(File.OpenRead(zipfilename));
         FileStream destFile = File.Open(unzipfilename, FileMode.Create);
 
-        bool flag;
+        bool succeeded;
         try
         {
             int size = 2048;
@@ -102,20 +102,20 @@ public class ZipAndUnzipFile {
                 size = s.Read(data, 0, size);
                 destFile.Write(data, 0, size);
             }
-            flag = true;
+            succeeded = true;
 
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
 
 
         destFile.Close();
         s.Close();
 
-        return flag;
+        return succeeded;
     }
 
     /// <summary>
