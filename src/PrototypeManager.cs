@@ -107,10 +107,10 @@ public class PrototypeManager : ILoad
     /// </summary>
     private void LoadData(string name)
     {
-        string[] array = GameTableParser.GetDataFromStaticTable("DataTable/" + name);
+        string[] rows = GameTableParser.GetDataFromStaticTable("DataTable/" + name);
 
         // A table with only a header row, or empty, adds nothing.
-        if (array.Length < 2)
+        if (rows.Length < 2)
         {
             return;
         }
@@ -127,18 +127,18 @@ public class PrototypeManager : ILoad
             return;
         }
 
-        string[] temp = array[0].Split('\t');
-        if (temp.Length < 1)
+        string[] headerCells = rows[0].Split('\t');
+        if (headerCells.Length < 1)
         {
             return;
         }
 
         List<ATTRIB_TYPE.TAttribType> m_ListAllData = new List<ATTRIB_TYPE.TAttribType>();
-        for (int i = 0; i < temp.Length; ++i)
+        for (int i = 0; i < headerCells.Length; ++i)
         {
             // Every header cell must be a TAttribType name; an unknown name makes Enum.Parse throw
             // and stops the whole load.
-            ATTRIB_TYPE.TAttribType m_CurType = (ATTRIB_TYPE.TAttribType)System.Enum.Parse(typeof(ATTRIB_TYPE.TAttribType), temp[i]);
+            ATTRIB_TYPE.TAttribType m_CurType = (ATTRIB_TYPE.TAttribType)System.Enum.Parse(typeof(ATTRIB_TYPE.TAttribType), headerCells[i]);
             m_ListAllData.Add(m_CurType);
         }
         // Add throws if the same table name is loaded twice, so each name may be passed to
@@ -146,19 +146,19 @@ public class PrototypeManager : ILoad
         m_DicTypeAllData.Add(name, m_ListAllData);
 
         List<PrototypeData> proList = null;
-        for (int i = 1; i < array.Length; ++i)
+        for (int i = 1; i < rows.Length; ++i)
         {
             // Lines with fewer than two cells, such as blank ones, are skipped.
-            string[] tempSource = array[i].Split('\t');
+            string[] cells = rows[i].Split('\t');
 
-            if (tempSource.Length < 2)
+            if (cells.Length < 2)
             {
                 continue;
             }
 
             PrototypeData pt = System.Activator.CreateInstance(t) as PrototypeData;
 
-            pt.LoadData(tempSource, typename);
+            pt.LoadData(cells, typename);
 
             if (!mAllPrototypeDict.ContainsKey(pt.mPrototypeID))
             {
@@ -208,19 +208,19 @@ public class PrototypeManager : ILoad
     /// </summary>
     void InitData()
     {
-        string[] array = GameTableParser.GetDataFromStaticTable("DataTable/" + "ProtoType");
+        string[] rows = GameTableParser.GetDataFromStaticTable("DataTable/" + "ProtoType");
 
-        for (int i = 1; i < array.Length; ++i)
+        for (int i = 1; i < rows.Length; ++i)
         {
-            string[] tempSource = array[i].Split(',');
+            string[] cells = rows[i].Split(',');
 
-            if (tempSource.Length < 2)
+            if (cells.Length < 2)
             {
                 continue;
             }
-            ATTRIB_TYPE.TAttribType m_EnumAttrib = (ATTRIB_TYPE.TAttribType)System.Enum.Parse(typeof(ATTRIB_TYPE.TAttribType), tempSource[1]);
-            string name = tempSource[3];
-			bool bReplace = System.Boolean.Parse(tempSource[5]);
+            ATTRIB_TYPE.TAttribType m_EnumAttrib = (ATTRIB_TYPE.TAttribType)System.Enum.Parse(typeof(ATTRIB_TYPE.TAttribType), cells[1]);
+            string name = cells[3];
+			bool bReplace = System.Boolean.Parse(cells[5]);
             // The first definition for an attribute type wins; later rows for the same type are
             // ignored.
             if (!m_DicDataTypeDefine.ContainsKey(m_EnumAttrib))
