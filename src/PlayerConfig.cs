@@ -237,8 +237,8 @@ public class PlayerConfig
             return;
         int id = Convert.ToInt32(root.Attributes["id"].Value);
         // The item id comes from the int attribute, not str.
-        int num = Convert.ToInt32(root.Attributes["int"].Value);
-        mInteractionItemDict.Add(id, num);
+        int itemId = Convert.ToInt32(root.Attributes["int"].Value);
+        mInteractionItemDict.Add(id, itemId);
     }
 
     private void AnalysisRank(XmlElement root)

@@ -268,10 +268,10 @@ public class PrivateRoomModule : BaseObject
         int result = GameCreateRoomCost.Instance.GetCreatePrivateRoomCard((uint)ConsumeID);
         PrivateRoomData roomData = ClientConfig.Instance.GetPrivateRoomData();
         if (roomData == null) return false;
-        int num = mBackPackModule.GetItemCount(roomData.id);
+        int itemCount = mBackPackModule.GetItemCount(roomData.id);
         // Only a negative count blocks creation with the buy-card prompt; the cost fetched into
         // result is not compared here.
-        if (num < 0)
+        if (itemCount < 0)
         {
             GameMessage.ShowMessage(MessageConfig.Instance.GetString(186));
             UIManager.GetInstance().OpenUI(EnumUIType.BuyRoomCardGUI);
