@@ -570,7 +570,7 @@ public class PlayerData : BaseObject
         {
             // A player is VIP while the expiry in VIPTIME is later than server time. An equal
             // value counts as expired.
-            long lastTime = (long)VIPTIME - (long)Game.Instance.GetServerTime();
+            long lastTime = (long)VIPTIME - Game.Instance.GetServerTime();
             if (lastTime > 0)
                 return true;
             return false;

@@ -143,11 +143,11 @@ public class PlayerModule : BaseObject
         TalkingDataManager.TDSaveMyBaseData(recv);
         // Settings are queried per player id here, so the marquee state read on the next line
         // reflects this player's saved settings.
-        db.UnityDBCS.GetInstance().QuerySettingTable((ulong)recv.pid);
+        db.UnityDBCS.GetInstance().QuerySettingTable(recv.pid);
 
         m_PaoMaDengModule.SetPaoMaDengState(m_settingModule.PaoMaDengSettingState);
         HeadPoolModule headPoolModule = ModuleManager.Instance.GetModule<HeadPoolModule>();
-        headPoolModule.LoadWeChatData(recv.username, (ulong)recv.pid);
+        headPoolModule.LoadWeChatData(recv.username, recv.pid);
     }
 
     void RevcCreateRole(Message msg)
@@ -200,8 +200,7 @@ public class PlayerModule : BaseObject
     {
         // The portrait id is read as a signed 32-bit value and cast to uint, so a negative value
         // on the wire becomes a large id.
-        uint PORTRAITID = (uint)msg.ReadInt32();
-        m_playerData.PORTRAITID = (uint)PORTRAITID;
+        m_playerData.PORTRAITID = (uint)msg.ReadInt32();
         Notification notification = new Notification("RHP", this, null);
         notification.Send();
     }

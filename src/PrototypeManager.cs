@@ -79,7 +79,7 @@ public class PrototypeManager : ILoad
         {
             XmlNode xn = xnList[i];
             PrototypeData pt = System.Activator.CreateInstance(t) as PrototypeData;
-            pt.LoadData((XmlNode)(xn));
+            pt.LoadData(xn);
 
             // Prototype IDs are global across all tables, so a duplicate ID is logged and the
             // later row dropped; the first loaded row wins.

@@ -763,7 +763,7 @@ public class UIManager
 
 		// With a BaseUI the dictionary entry is removed later, by CloseHandler when the state
 		// reaches Closing. Without one it is removed and destroyed here.
-		BaseUI baseUIComponent = uiObj.GetComponent<BaseUI>() as BaseUI;
+		BaseUI baseUIComponent = uiObj.GetComponent<BaseUI>();
 		if (baseUIComponent != null)
 		{
 			// Subscribed before Release so a state change raised inside Release is seen.

@@ -97,7 +97,7 @@ public class UpdateConfig
         }
         configDoc.LoadXml(str);
         //忽略掉第一个CountVersion节点
-        XmlNode fatherNode = (XmlNode)configDoc.FirstChild;
+        XmlNode fatherNode = configDoc.FirstChild;
 
         // Assumes the first node is the declaration and the second is the root whose children are
         // entries; each entry needs name, url, type and a numeric version, or it throws.
@@ -153,7 +153,7 @@ public class UpdateConfig
             var str = Encoding.UTF8.GetString(www.bytes);
             xmlDoc.LoadXml(str);
 
-            XmlNode node = (XmlNode)xmlDoc.FirstChild;
+            XmlNode node = xmlDoc.FirstChild;
             node = node.NextSibling;
             XmlNodeList nodeList = node.ChildNodes;
             for (int i = 0; i < nodeList.Count; i++)
@@ -311,7 +311,7 @@ public class UpdateConfig
         XmlDocument xmlDoc = new XmlDocument();
         xmlDoc.LoadXml(fileStr);
 
-        XmlNode node = (XmlNode)xmlDoc.FirstChild;
+        XmlNode node = xmlDoc.FirstChild;
         node = node.NextSibling;
         XmlNodeList nodeList = node.ChildNodes;
         for (int i = 0; i < nodeList.Count; i++)

@@ -175,7 +175,7 @@ public class GameDebug
         {
             // GetModule returns null when DebugModule is unregistered, so the Add below needs the
             // module registered first.
-            DebugModule module = (DebugModule)ModuleManager.Instance.GetModule<DebugModule>();
+            DebugModule module = ModuleManager.Instance.GetModule<DebugModule>();
             module.DebugStringList.Add(message.ToString());
         }
     }
