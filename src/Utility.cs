@@ -129,14 +129,12 @@ public class Utility : MonoBehaviour
 
 		public static string GetCasinoMoney (long value)
 		{
-				string str = value.ToString ("#,##0");
-				return str;
+				return value.ToString ("#,##0");
 		}
 	
 		public static string GetCasinoMoney (int value)
 		{
-				string str = value.ToString ("#,##0");
-				return str;
+				return value.ToString ("#,##0");
 		}
 	
 	

@@ -184,8 +184,7 @@ public class WeChatLogin : MonoBehaviour
     private string retuUTF8(string str)
     {
         string chuanliu = str;
-        System.Text.Encoding gbk = System.Text.Encoding.GetEncoding("utf-8");
-        string result = gbk.GetString(gbk.GetBytes(chuanliu));
-        return result;
+        System.Text.Encoding utf8 = System.Text.Encoding.GetEncoding("utf-8");
+        return utf8.GetString(utf8.GetBytes(chuanliu));
     }
 }

@@ -449,8 +449,7 @@ public class ZipAndUnzipFile {
         // Close writes the gzip trailer; ms.ToArray still works after ms is closed.
         httpStream.Close();
         byte[] bts = ms.ToArray();
-        string retString = System.Convert.ToBase64String(bts);
-        return retString;
+        return System.Convert.ToBase64String(bts);
     }
 
     /// <summary>
@@ -469,8 +468,7 @@ public class ZipAndUnzipFile {
             msout.Write(bufferout, 0, read);
         }
         byte[] bts = msout.ToArray();
-        string uncompress = System.Text.Encoding.UTF8.GetString(bts);
-        return uncompress;
+        return System.Text.Encoding.UTF8.GetString(bts);
     }
 
     /// <summary>
@@ -488,8 +486,7 @@ public class ZipAndUnzipFile {
             msout.Write(bufferout, 0, read);
         }
         byte[] bts = msout.ToArray();
-        string uncompress = Encoding.UTF8.GetString(bts);
-        return uncompress;
+        return Encoding.UTF8.GetString(bts);
     }
 
 }
