@@ -45,13 +45,13 @@ public class RunFastGameChatPanel : MonoBehaviour {
         // For OnPress, args is the pressed state as a bool: true on press, false on release.
         if ((bool)args)
         {
-            mSpriteAnimation.alpha = 1.0f;
+            mSpriteAnimation.alpha = RunFastGlobal.MaxAlpha;
             Notification button = new Notification("BEGIN_IM", this, null);
             button.Send();
         }
         else
         {
-            mSpriteAnimation.alpha = 0.0f;
+            mSpriteAnimation.alpha = RunFastGlobal.MinAlpha;
             // Release sends the current room id with END_CHANNEL; mGameScenes is null if the
             // current scene is not a RunFastGameScene.
             Notification button = new Notification("END_CHANNEL", this, mGameScenes.CurrRoomId);

@@ -126,13 +126,13 @@ public class RunFastOtherPlayerGUI : BaseUI
     {
         if (sex == 2)
         {
-            mSpriteWoMan.alpha = 1f;
-            mSpriteMan.alpha = 0f;
+            mSpriteWoMan.alpha = RunFastGlobal.MaxAlpha;
+            mSpriteMan.alpha = RunFastGlobal.MinAlpha;
         }
         else
         {
-            mSpriteWoMan.alpha = 0f;
-            mSpriteMan.alpha = 1f;
+            mSpriteWoMan.alpha = RunFastGlobal.MinAlpha;
+            mSpriteMan.alpha = RunFastGlobal.MaxAlpha;
         }
     }
 

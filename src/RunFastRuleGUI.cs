@@ -29,7 +29,7 @@ public class RunFastRuleGUI : BaseUI
 
     private void RefreshGUI()
     {
-        mTextureTitleBJ.alpha = 1;
+        mTextureTitleBJ.alpha = RunFastGlobal.MaxAlpha;
         // Config stores line breaks as the two characters backslash and n; they are turned into
         // real newlines here.
         mLabelDescription.text = ClientConfig.Instance.GetDesString(RunFastGlobal.RunFastRoom).Replace("\\n", "\n");
