@@ -299,13 +299,13 @@ public class PlayerModule : BaseObject
     {
         // FLAGBIT is converted to a signed long, and Convert.ToInt64 throws OverflowException if
         // bit 63 is set.
-        long itemp = Convert.ToInt64(m_playerData.FLAGBIT);
-        int v = (int)flag;
-        long y = 1;
-        y <<= v;
+        long flagBits = Convert.ToInt64(m_playerData.FLAGBIT);
+        int bitIndex = (int)flag;
+        long mask = 1;
+        mask <<= bitIndex;
         // Comparing with > 0 means a flag at bit 63 would read as a negative mask and always
         // return false.
-        return (itemp & y) > 0;
+        return (flagBits & mask) > 0;
     }
 
     public void SetFlag(TPlayerFlagBit flag)
@@ -313,12 +313,12 @@ public class PlayerModule : BaseObject
         // Setting a bit that is already set is a no-op, so repeated calls leave FLAGBIT unchanged.
         if( !GetFlag(flag) )
         {
-            long itemp = Convert.ToInt64(m_playerData.FLAGBIT);
-            int v = (int)flag;
-            long y = 1;
-            y <<= v;
-            itemp |= y;
-            m_playerData.FLAGBIT = (ulong)itemp;
+            long flagBits = Convert.ToInt64(m_playerData.FLAGBIT);
+            int bitIndex = (int)flag;
+            long mask = 1;
+            mask <<= bitIndex;
+            flagBits |= mask;
+            m_playerData.FLAGBIT = (ulong)flagBits;
         }
     }
 
