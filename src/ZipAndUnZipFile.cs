@@ -271,9 +271,9 @@ public class ZipAndUnzipFile {
 
             using (var compressedStream = new MemoryStream())
             {
-                var fuckyou = BitConverter.ToInt32(bytes, 0);
+                var decompressedLength = BitConverter.ToInt32(bytes, 0);
                 compressedStream.Write(bytes, 4, bytes.Length - 4);
-                decompressedBytes = new byte[fuckyou];
+                decompressedBytes = new byte[decompressedLength];
                 compressedStream.Position = 0;
                 using (var gzipStream = new System.IO.Compression.GZipStream(compressedStream, System.IO.Compression.CompressionMode.Decompress))
                 {
@@ -322,14 +322,14 @@ public class ZipAndUnzipFile {
     {
         string result = string.Empty;
 
-        byte[] temp = Encoding.UTF8.GetBytes(param);
+        byte[] paramBytes = Encoding.UTF8.GetBytes(param);
 
         MemoryStream stream = new MemoryStream();
         DeflaterOutputStream defstream = new DeflaterOutputStream(stream);
         try
         {
             byte[] compressedData = new byte[defstream.Length];
-            defstream.Write(temp, 0, temp.Length);
+            defstream.Write(paramBytes, 0, paramBytes.Length);
             defstream.Finish();
             stream.Position = 0;
 
