@@ -127,12 +127,12 @@ public class RunFastSeatsEffect : MonoBehaviour
             return;
         }
 
-        var temp = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/baodan");
-        if(null == temp)
+        var prefab = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/baodan");
+        if(null == prefab)
         {
             return;
         }
-        this.mSpineBaoDanObj = GameObject.Instantiate(temp);
+        this.mSpineBaoDanObj = GameObject.Instantiate(prefab);
         Vector3 basePosition = this.mSpineBaoDanObj.transform.localPosition;
         this.mSpineBaoDanObj.transform.parent = this.mSpriteBaoDan.transform.parent;
         // The prefab is scaled by 100 under the NGUI parent, presumably so its units match the
@@ -179,12 +179,12 @@ public class RunFastSeatsEffect : MonoBehaviour
             return;
         }
 
-        var temp = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/baodan");
-        if (null == temp)
+        var prefab = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/baodan");
+        if (null == prefab)
         {
             return;
         }
-        this.mSpineBaoDanObj = GameObject.Instantiate(temp);
+        this.mSpineBaoDanObj = GameObject.Instantiate(prefab);
         Vector3 basePosition = this.mSpineBaoDanObj.transform.localPosition;
         this.mSpineBaoDanObj.transform.parent = this.mSpriteBaoDan.transform.parent;
         this.mSpineBaoDanObj.transform.localScale = Vector3.one*100;
@@ -262,12 +262,12 @@ public class RunFastSeatsEffect : MonoBehaviour
             default:
                 break;
         }
-        var temp = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/" + name);
-        if (null == temp)
+        var prefab = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/" + name);
+        if (null == prefab)
         {
             return;
         }
-        this.mSpineObj = GameObject.Instantiate(temp);
+        this.mSpineObj = GameObject.Instantiate(prefab);
         Vector3 sacle = this.mSpineObj.transform.localScale;
         Vector3 basePosition = this.mSpineObj.transform.localPosition;
         this.mSpineObj.transform.parent = this.transform;
@@ -292,8 +292,8 @@ public class RunFastSeatsEffect : MonoBehaviour
     }
     public void PlayerWinEffect(string name)
     {
-        var temp = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/" + name);
-        if (null == temp)
+        var prefab = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/" + name);
+        if (null == prefab)
         {
             return;
         }
@@ -303,7 +303,7 @@ public class RunFastSeatsEffect : MonoBehaviour
             GameObject.Destroy(this.mSpineObj);
             this.mSpineObj = null;
         }
-        this.mSpineObj = GameObject.Instantiate(temp);
+        this.mSpineObj = GameObject.Instantiate(prefab);
         Vector3 sacle = this.mSpineObj.transform.localScale;
         Vector3 basePosition = this.mSpineObj.transform.localPosition;
         this.mSpineObj.transform.parent = this.transform;
@@ -326,13 +326,13 @@ public class RunFastSeatsEffect : MonoBehaviour
     }
     public void PlayYaoBuQi()
     {
-        var temp = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/yaobuqi");
-        if (null == temp)
+        var prefab = (GameObject)ResourcesManager.Instance.GetResources("Prefab/Spine/RunFast/yaobuqi");
+        if (null == prefab)
         {
             return;
         }
         GameObject yapobuqi = null;
-        yapobuqi = GameObject.Instantiate(temp);
+        yapobuqi = GameObject.Instantiate(prefab);
         // Parented to the last-card sprite's parent, so mSpriteBaoDan must be assigned.
         yapobuqi.transform.parent = this.mSpriteBaoDan.transform.parent;
         yapobuqi.transform.localScale = Vector3.one;

@@ -57,8 +57,8 @@ public class SendThingsModule : BaseObject {
     }
 
     void RecvSendGift( Message msg ) {
-        byte[] data1 = msg.ReadBytes();
-        MemoryStream ms = new MemoryStream(data1);
+        byte[] data = msg.ReadBytes();
+        MemoryStream ms = new MemoryStream(data);
         // The cast yields null if the payload does not decode to MsgTipItemUpdate, and the
         // notification is then sent with a null payload.
         SolnoVia.MsgTipItemUpdate recvPacks = Game.Serial.Deserialize( ms, null, typeof(SolnoVia.MsgTipItemUpdate) ) as SolnoVia.MsgTipItemUpdate;

@@ -104,8 +104,8 @@ public class UpdateModule:BaseObject
     private void RefreshSchedule(Notification notify)
     {
         LoginModule loginMd = ModuleManager.Instance.GetModule<LoginModule>();
-        int pain = notify.Content != null ? (int)notify.Content : 0;
-        switch (pain)
+        int progress = notify.Content != null ? (int)notify.Content : 0;
+        switch (progress)
         {
             case 0:
                 Dictionary<string, object> dic1 = new Dictionary<string, object>();
@@ -142,9 +142,9 @@ public class UpdateModule:BaseObject
     /// <summary>
     /// 刷新进度条
     /// </summary>
-    private void ChangeSchedule(int pain)
+    private void ChangeSchedule(int progress)
     {
-        Notification notifySend = new Notification("GAME_START_NOTIFICATION", this, pain);
+        Notification notifySend = new Notification("GAME_START_NOTIFICATION", this, progress);
         notifySend.Send();
     }
 }
