@@ -144,8 +144,8 @@ public class HeadPoolModule : BaseObject
         {
             try
             {
-                string test = www.text.Trim();
-                Hashtable res = (Hashtable)MiniJSON.jsonDecode(test);
+                string json = www.text.Trim();
+                Hashtable res = (Hashtable)MiniJSON.jsonDecode(json);
                 WeChatData Data = new WeChatData();
                 Data.RoleID = RoleID;
                 Data.OpenID = openID;
