@@ -146,8 +146,7 @@ public class PlatformTools
 			return string.Empty;
 		}
 		
-		string phone = javaObject.Call<string>("getPhoneInfo");
-		return phone;
+		return javaObject.Call<string>("getPhoneInfo");
 	}
 	
 	/// <summary>
@@ -163,8 +162,7 @@ public class PlatformTools
 				return 1280;
 			}
 			
-			int width = javaObject.Call<int>("getPhoneWidth");
-			return width;
+			return javaObject.Call<int>("getPhoneWidth");
 		} catch (System.Exception) {
 			return 1280;
 		}
@@ -181,8 +179,7 @@ public class PlatformTools
 				return 720;
 			}
 			
-			int height = javaObject.Call<int>("getPhoneHeight");
-			return height;
+			return javaObject.Call<int>("getPhoneHeight");
 		} catch (System.Exception) {
 			return 720;
 		}

@@ -78,8 +78,7 @@ public class SendThingsModule : BaseObject {
         if ( null == spinePrefab ) {
             return null;
         }
-        GameObject go = MonoBehaviour.Instantiate<GameObject>( spinePrefab );
-        return go;
+        return MonoBehaviour.Instantiate<GameObject>( spinePrefab );
     }
 
     public void PlayAnimation( Gift gift ) {

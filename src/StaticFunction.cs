@@ -61,8 +61,6 @@ public static class StaticFunction
         float scalerx = (screenPos.x - Screen.width / 2f) / panel.transform.localScale.x;
         float scalery = (screenPos.y - Screen.height / 2f) / panel.transform.localScale.y;
 
-        Vector3 rScr = new Vector3(scalerx, scalery, 0);
-
-        return rScr;
+        return new Vector3(scalerx, scalery, 0);
     }
 }

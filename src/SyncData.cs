@@ -50,8 +50,7 @@ public class SyncData : BaseObject
         // alters it.
         Game.Serial.Serialize(stream, value);
         byte[] bytes = stream.ToArray();
-        uint crcValue = Net.NetCrC32.crc32(0, bytes, (uint)bytes.Length);
-        return crcValue;
+        return Net.NetCrC32.crc32(0, bytes, (uint)bytes.Length);
     }
 
     private void CheckSumItemList()
