@@ -143,11 +143,11 @@ public class PlayerModule : BaseObject
         TalkingDataManager.TDSaveMyBaseData(recv);
         // Settings are queried per player id here, so the marquee state read on the next line
         // reflects this player's saved settings.
-        db.UnityDBCS.GetInstance().QuerySettingTable((ulong)recv.pid);
+        db.UnityDBCS.GetInstance().QuerySettingTable(recv.pid);
 
         m_PaoMaDengModule.SetPaoMaDengState(m_settingModule.PaoMaDengSettingState);
         HeadPoolModule headPoolModule = ModuleManager.Instance.GetModule<HeadPoolModule>();
-        headPoolModule.LoadWeChatData(recv.username, (ulong)recv.pid);
+        headPoolModule.LoadWeChatData(recv.username, recv.pid);
     }
 
     void RevcCreateRole(Message msg)
@@ -200,8 +200,7 @@ public class PlayerModule : BaseObject
     {
         // The portrait id is read as a signed 32-bit value and cast to uint, so a negative value
         // on the wire becomes a large id.
-        uint PORTRAITID = (uint)msg.ReadInt32();
-        m_playerData.PORTRAITID = (uint)PORTRAITID;
+        m_playerData.PORTRAITID = (uint)msg.ReadInt32();
         Notification notification = new Notification("RHP", this, null);
         notification.Send();
     }
@@ -300,13 +299,13 @@ public class PlayerModule : BaseObject
     {
         // FLAGBIT is converted to a signed long, and Convert.ToInt64 throws OverflowException if
         // bit 63 is set.
-        long itemp = Convert.ToInt64(m_playerData.FLAGBIT);
-        int v = (int)flag;
-        long y = 1;
-        y <<= v;
+        long flagBits = Convert.ToInt64(m_playerData.FLAGBIT);
+        int bitIndex = (int)flag;
+        long mask = 1;
+        mask <<= bitIndex;
         // Comparing with > 0 means a flag at bit 63 would read as a negative mask and always
         // return false.
-        return (itemp & y) > 0;
+        return (flagBits & mask) > 0;
     }
 
     public void SetFlag(TPlayerFlagBit flag)
@@ -314,12 +313,12 @@ public class PlayerModule : BaseObject
         // Setting a bit that is already set is a no-op, so repeated calls leave FLAGBIT unchanged.
         if( !GetFlag(flag) )
         {
-            long itemp = Convert.ToInt64(m_playerData.FLAGBIT);
-            int v = (int)flag;
-            long y = 1;
-            y <<= v;
-            itemp |= y;
-            m_playerData.FLAGBIT = (ulong)itemp;
+            long flagBits = Convert.ToInt64(m_playerData.FLAGBIT);
+            int bitIndex = (int)flag;
+            long mask = 1;
+            mask <<= bitIndex;
+            flagBits |= mask;
+            m_playerData.FLAGBIT = (ulong)flagBits;
         }
     }
 

@@ -24,7 +24,7 @@ public class ZipAndUnzipFile {
         FileStream destFile = File.Open(zipfilename, FileMode.Create);
 
         GZipOutputStream outStream = new GZipOutputStream(destFile);
-        bool flag;
+        bool succeeded;
         try
         {
             byte[] dataf = new byte[s.Length];
@@ -38,12 +38,12 @@ public class ZipAndUnzipFile {
             byte[] datafs = new byte[(int)destFile.Length];
             destFile.Read(datafs, 0, (int)destFile.Length);
             data = datafs;
-            flag = true;
+            succeeded = true;
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
         s.Close();
         outStream.Close();
@@ -60,7 +60,7 @@ public class ZipAndUnzipFile {
         FileStream s = File.OpenRead(sourcefilename);
         FileStream destFile = File.Open(zipfilename, FileMode.Create);
         GZipOutputStream outStream = new GZipOutputStream(destFile);
-        bool flag;
+        bool succeeded;
         try
         {
             // The whole source is read into one buffer; a file longer than int.MaxValue bytes
@@ -69,16 +69,16 @@ public class ZipAndUnzipFile {
             s.Read(data, 0, (int)s.Length);
             outStream.Write(data, 0, data.Length);
 
-            flag = true;
+            succeeded = true;
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
         s.Close();
         outStream.Close();
-        return flag;
+        return succeeded;
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public class ZipAndUnzipFile {
         GZipInputStream s = new GZipInputStream(File.OpenRead(zipfilename));
         FileStream destFile = File.Open(unzipfilename, FileMode.Create);
 
-        bool flag;
+        bool succeeded;
         try
         {
             int size = 2048;
@@ -102,20 +102,20 @@ public class ZipAndUnzipFile {
                 size = s.Read(data, 0, size);
                 destFile.Write(data, 0, size);
             }
-            flag = true;
+            succeeded = true;
 
         }
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
-            flag = false;
+            succeeded = false;
         }
 
 
         destFile.Close();
         s.Close();
 
-        return flag;
+        return succeeded;
     }
 
     /// <summary>
@@ -271,9 +271,9 @@ public class ZipAndUnzipFile {
 
             using (var compressedStream = new MemoryStream())
             {
-                var fuckyou = BitConverter.ToInt32(bytes, 0);
+                var decompressedLength = BitConverter.ToInt32(bytes, 0);
                 compressedStream.Write(bytes, 4, bytes.Length - 4);
-                decompressedBytes = new byte[fuckyou];
+                decompressedBytes = new byte[decompressedLength];
                 compressedStream.Position = 0;
                 using (var gzipStream = new System.IO.Compression.GZipStream(compressedStream, System.IO.Compression.CompressionMode.Decompress))
                 {
@@ -322,14 +322,14 @@ public class ZipAndUnzipFile {
     {
         string result = string.Empty;
 
-        byte[] temp = Encoding.UTF8.GetBytes(param);
+        byte[] paramBytes = Encoding.UTF8.GetBytes(param);
 
         MemoryStream stream = new MemoryStream();
         DeflaterOutputStream defstream = new DeflaterOutputStream(stream);
         try
         {
             byte[] compressedData = new byte[defstream.Length];
-            defstream.Write(temp, 0, temp.Length);
+            defstream.Write(paramBytes, 0, paramBytes.Length);
             defstream.Finish();
             stream.Position = 0;
 
@@ -449,8 +449,7 @@ public class ZipAndUnzipFile {
         // Close writes the gzip trailer; ms.ToArray still works after ms is closed.
         httpStream.Close();
         byte[] bts = ms.ToArray();
-        string retString = System.Convert.ToBase64String(bts);
-        return retString;
+        return System.Convert.ToBase64String(bts);
     }
 
     /// <summary>
@@ -469,8 +468,7 @@ public class ZipAndUnzipFile {
             msout.Write(bufferout, 0, read);
         }
         byte[] bts = msout.ToArray();
-        string uncompress = System.Text.Encoding.UTF8.GetString(bts);
-        return uncompress;
+        return System.Text.Encoding.UTF8.GetString(bts);
     }
 
     /// <summary>
@@ -488,8 +486,7 @@ public class ZipAndUnzipFile {
             msout.Write(bufferout, 0, read);
         }
         byte[] bts = msout.ToArray();
-        string uncompress = Encoding.UTF8.GetString(bts);
-        return uncompress;
+        return Encoding.UTF8.GetString(bts);
     }
 
 }
