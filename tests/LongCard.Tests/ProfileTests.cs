@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LongCard.Tests
 {
-    // Issue 12: the profile, a new name, head and signature, phone binding, settings, help and rules.
+    // The profile, a new name, head and signature, phone binding, settings, help and rules.
     public class ProfileTests
     {
         static string Msg(int id)

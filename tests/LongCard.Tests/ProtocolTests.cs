@@ -6,7 +6,7 @@ using Xunit;
 namespace LongCard.Tests
 {
     // The protocol job: a message encoded with the precompiled serializer (as Game.Serial does)
-    // decodes back through the key dispatch of 002's pieces 60/61/62.
+    // decodes back through the serializer's key dispatch.
     public class ProtocolTests
     {
         static readonly ProtobufSerializer Serial = new ProtobufSerializer();

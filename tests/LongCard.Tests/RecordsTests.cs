@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LongCard.Tests
 {
-    // Records (issue 9): from the hall's record screen a room's hands, and a hand played back.
+    // Records: from the hall's record screen a room's hands, and a hand played back.
     public class RecordsTests
     {
         static ulong Me

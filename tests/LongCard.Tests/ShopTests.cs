@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LongCard.Tests
 {
-    // Issue 11 and the GM/debug half of issue 13: shop and pay, bag and gifts, sign-in, missions,
+    // Shop and pay, bag and gifts, sign-in, missions,
     // the hall's banners, GM and debug, through the program's screens and modules against the stand-in.
     public class ShopTests
     {

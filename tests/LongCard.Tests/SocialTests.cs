@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LongCard.Tests
 {
-    // Chat, the marquee, mail and sharing (issue 10); records (issue 9).
+    // Chat, the marquee, mail and sharing; records.
     public class SocialTests
     {
         static PlayerData Player
