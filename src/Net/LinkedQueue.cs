@@ -43,8 +43,8 @@ namespace Net
                 }
                 else
                 {
-                    // The tail is lagging behind a linked node, so it is helped forward before
-                    // retrying.
+                    // The tail has moved since it was read, so this CAS finds it no longer at t
+                    // and changes nothing; the loop retries with the new tail.
                     Interlocked.CompareExchange(ref _tail, tn, t);
                 }
             }
