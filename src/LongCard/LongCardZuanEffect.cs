@@ -11,8 +11,8 @@ namespace LongCard
             {
                 mZuanEffect.gameObject.SetActive(true);
             }
-            // Reset restarts the skeleton; the End handler hides the object once the animation
-            // finishes, and repeat calls add further handlers.
+            // Reset restarts the skeleton with a new state; the End handler hides the object once
+            // the animation finishes, and is the only handler on that state.
             SkeletonAnimation Peng = mZuanEffect.GetComponent<SkeletonAnimation>();
             mZuanEffect.Reset();
             Spine.Animation PengAnimation = Peng.skeleton.data.FindAnimation("play");

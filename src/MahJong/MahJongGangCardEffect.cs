@@ -56,7 +56,7 @@ namespace MahJong
             SkeletonAnimation Gang = mGangEffect.GetComponent<SkeletonAnimation>();
             mGangEffect.Reset();
             var Gangs = Gang.skeleton.Data.FindAnimation("play");
-            // Each call adds one more End handler to the same state.
+            // Reset above made a new state, so each call's End handler is the only one on it.
             Gang.state.End += delegate
             {
                 Gang.gameObject.SetActive(false);
