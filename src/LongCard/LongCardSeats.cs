@@ -871,8 +871,7 @@ namespace LongCard
             }
             // Sex 2 picks the female voice. Any other value, or missing profile data, falls back
             // to the male clip.
-            bool flag = weChat.Sex == 2;
-            AudioManager.Instance.PlayGameAudio(flag ? 10004100 : 10004050);
+            AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004100 : 10004050);
         }
         public void PlayMingBarCardSound(uint barkind)
         {
@@ -893,8 +892,7 @@ namespace LongCard
                     AudioManager.Instance.PlayGameAudio(10004048);
                     return;
                 }
-                bool flag = weChat.Sex == 2;
-                AudioManager.Instance.PlayGameAudio(flag ? 10004098 : 10004048);
+                AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004098 : 10004048);
             }
             else
             {
@@ -913,8 +911,7 @@ namespace LongCard
                     AudioManager.Instance.PlayGameAudio(10004103);
                     return;
                 }
-                bool flag = weChat.Sex == 2;
-                AudioManager.Instance.PlayGameAudio(flag ? 10004104 : 10004103);
+                AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004104 : 10004103);
             }
         }
         public void PlayTouchCardSound()
@@ -934,8 +931,7 @@ namespace LongCard
                 AudioManager.Instance.PlayGameAudio(10004049);
                 return;
             }
-            bool flag = weChat.Sex == 2;
-            AudioManager.Instance.PlayGameAudio(flag ? 10004099 : 10004049);
+            AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004099 : 10004049);
         }
         public void PlayEatCardSound()
         {
@@ -954,8 +950,7 @@ namespace LongCard
                 AudioManager.Instance.PlayGameAudio(10004045);
                 return;
             }
-            bool flag = weChat.Sex == 2;
-            AudioManager.Instance.PlayGameAudio(flag ? 10004095 : 10004045);
+            AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004095 : 10004045);
         }
         public void PlayGuoCardSound()
         {
@@ -974,8 +969,7 @@ namespace LongCard
                 AudioManager.Instance.PlayGameAudio(10004035);
                 return;
             }
-            bool flag = weChat.Sex == 2;
-            AudioManager.Instance.PlayGameAudio(flag ? 10004085 : 10004035);
+            AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? 10004085 : 10004035);
         }
 
         public void PlayCathecticSound(uint unValue)
@@ -1006,14 +1000,14 @@ namespace LongCard
                 }
                 return;
             }
-            bool flag = weChat.Sex == 2;
+            bool isWoman = weChat.Sex == 2;
             switch (unValue)
             {
                 case 0:
-                    AudioManager.Instance.PlayGameAudio(flag ? 10005038 : 10005035);
+                    AudioManager.Instance.PlayGameAudio(isWoman ? 10005038 : 10005035);
                     break;
                 case 1:
-                    AudioManager.Instance.PlayGameAudio(flag ? 10005037 : 10005034);
+                    AudioManager.Instance.PlayGameAudio(isWoman ? 10005037 : 10005034);
                     break;
                 default:
                     break;
@@ -1139,8 +1133,7 @@ namespace LongCard
                 AudioManager.Instance.PlayGameAudio(chatFace.face_man);
                 return;
             }
-            bool flag = weChat.Sex == 2;
-            AudioManager.Instance.PlayGameAudio(flag ? chatFace.face_wuman : chatFace.face_man);
+            AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? chatFace.face_wuman : chatFace.face_man);
         }
 
         public void ShowRiverMask(LongCardHandCardGUI HandCard)
@@ -1386,8 +1379,7 @@ namespace LongCard
                  AudioManager.Instance.PlayGameAudio(longCardTexture.manAudioID);
                  return;
              }
-             bool flag = weChat.Sex == 2;
-             AudioManager.Instance.PlayGameAudio(flag ? longCardTexture.wumanAudioID : longCardTexture.manAudioID);
+             AudioManager.Instance.PlayGameAudio(weChat.Sex == 2 ? longCardTexture.wumanAudioID : longCardTexture.manAudioID);
          }
 
         public uint GetHandListValue()
