@@ -146,8 +146,8 @@ namespace LongCard
             // The shown total is money plus pack_score. Above 0 it uses the win font and string
             // 68. Zero or below uses the lose font and string 69 with the absolute value, e.g. -30
             // + 5 shows as 25.
-            long num = mShowDownData.money + mShowDownData.pack_score;
-            if (num > 0)
+            long total = mShowDownData.money + mShowDownData.pack_score;
+            if (total > 0)
             {
                 mLabelMoney.bitmapFont = mWinAtlas;
                 mLabelMoney.text = string.Format(MessageConfig.Instance.GetString(68), mShowDownData.money + mShowDownData.pack_score);
