@@ -74,7 +74,7 @@ namespace RunFast
         /// Index of the next hint in CurrCanOutCardList; each press moves to the next one and wraps
         /// at the end.
         /// </summary>
-        private int num = 0;
+        private int mHintIndex = 0;
 
         // 显示时间的计时器ID
         int mShowTimeTimerID = -1;
@@ -225,7 +225,7 @@ namespace RunFast
         }
         public void ChangeNum()
         {
-            num = 0;
+            mHintIndex = 0;
         }
         public void ReadyState(bool state)
         {
@@ -277,7 +277,7 @@ namespace RunFast
         {
           
             // Recomputes the playable combinations from the current hand on every press, then
-            // raises the cards of the combination at index num.
+            // raises the cards of the combination at index mHintIndex.
             mGameScenes.GetCanOutCardList(mSeatsBottom.GamePlayer.HandList);
             if (mGameScenes.CurrCanOutCardList.Count <= 0)
                 return;
@@ -291,12 +291,12 @@ namespace RunFast
 
             // Wraps the hint index, so with 3 combinations presses show 0,1,2,0 and so on. The
             // index also wraps if the list got shorter since the last press.
-            if (num >= mGameScenes.CurrCanOutCardList.Count)
+            if (mHintIndex >= mGameScenes.CurrCanOutCardList.Count)
             {
-                num = 0;
+                mHintIndex = 0;
             }
 
-            List<RFCard> outCardInfo = new List<RFCard>(mGameScenes.CurrCanOutCardList[num]);
+            List<RFCard> outCardInfo = new List<RFCard>(mGameScenes.CurrCanOutCardList[mHintIndex]);
 
             if (outCardInfo.Count == 0)
             {
@@ -315,7 +315,7 @@ namespace RunFast
                 }
             }
        
-            num++;
+            mHintIndex++;
         }
 
         public void ResetGuiZEPanel(bool state)
