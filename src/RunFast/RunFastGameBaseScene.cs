@@ -409,13 +409,13 @@ namespace RunFast
         /// <returns></returns>
         private bool IsSizhangLZBomb(List<RFCard> cardList)
         {
-            uint num = 0;
+            uint count = 0;
             for (int i = 0; i < cardList.Count; i++)
             {
                 if (GetCardLogicValue(cardList[i].card) == GetCardLogicValue(m_nValue))
-                    num++;
+                    count++;
             }
-            return num == 4 ? true : false;
+            return count == 4 ? true : false;
         }
         /// <summary>
         /// 判断是否是4张同牌硬炸（四张相同的牌组成）
@@ -601,13 +601,13 @@ namespace RunFast
                 {
                     // Attached cards are limited to two per triple. When the local hand has fewer
                     // spare cards than that, the hand must use exactly the spare cards it has.
-                    uint num = (uint)mPlayerList[i].HandList.Count - 3 * feijiCount;
-                    if (num >= feijiCount * 2)
+                    uint spareCount = (uint)mPlayerList[i].HandList.Count - 3 * feijiCount;
+                    if (spareCount >= feijiCount * 2)
                     {
                         if (cardList.Count - feijiCount * 3 != feijiCount * 2)
                             return false;
                     }
-                    else if (cardList.Count - feijiCount * 3 != num)
+                    else if (cardList.Count - feijiCount * 3 != spareCount)
                         return false;
                     return true;
                 }
@@ -941,11 +941,11 @@ namespace RunFast
                 return;
             if (cardList.Count < 3)
                 return;
-            uint num = GetThreeDian();
+            uint threeDian = GetThreeDian();
             List<RFCard> list = new List<RFCard>();
             for (int i = cardList.Count - 1; i >= 0; i--)
             {
-                if (GetCardLogicValue(cardList[i].card) > num)
+                if (GetCardLogicValue(cardList[i].card) > threeDian)
                 {
                     uint count = 1;
                     int j = i;
@@ -992,12 +992,12 @@ namespace RunFast
                 return;
             if (cardList.Count < 3)
                 return;
-            uint num = GetThreeDian();
+            uint threeDian = GetThreeDian();
             List<RFCard> list1 = new List<RFCard>();
             List<RFCard> list2 = new List<RFCard>();
             for (int i = cardList.Count - 1; i >= 0; i--)
             {
-                if (GetCardLogicValue(cardList[i].card) > num)
+                if (GetCardLogicValue(cardList[i].card) > threeDian)
                 {
                     uint count = 1;
                     for (int j = i; j > 0; j--)
