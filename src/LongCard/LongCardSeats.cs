@@ -132,7 +132,7 @@ namespace LongCard
             }
             else
             {
-                ShowCathenSprite((uint)0);
+                ShowCathenSprite(0);
             }
         }
 
@@ -1189,7 +1189,7 @@ namespace LongCard
             // When the winning card is included, the hand size is 2 modulo 3 (for example 14). It
             // is removed from the list so the hand row does not show it twice; it goes into the
             // separate drawn-card slot further down. Remove changes the ShowDown message itself.
-            if (ShowDown.hu_card != (uint)0 && ((ShowDown.hand_card.Count - 2) % 3) == 0)
+            if (ShowDown.hu_card != 0 && ((ShowDown.hand_card.Count - 2) % 3) == 0)
             {
                 ShowDown.hand_card.Remove(ShowDown.hu_card);
             }
@@ -1233,7 +1233,7 @@ namespace LongCard
 
             // The winning card is only shown in its slot while more than one card is left in the
             // wall.
-            if (ShowDown.hu_card != (uint)0 && mGameScenes.CurrSurplusCount > 1)
+            if (ShowDown.hu_card != 0 && mGameScenes.CurrSurplusCount > 1)
             {
                 SetHuierColor(ShowDown.hu_card, mAholdShowDownCard.mHandBMSprite);
                 mAholdShowDownCard.RefreshCardState(State);

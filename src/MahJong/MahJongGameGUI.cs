@@ -1271,7 +1271,7 @@ namespace MahJong
                 // Only at exactly 8 is the bar card's sub_money_id used.
                 if (!mGameScenes.CurrFlowerBarCount.Equals((uint)8))
                 {
-                    PlayAmerceEffect((int)8);
+                    PlayAmerceEffect(8);
                 }
                 else
                 {
@@ -1300,11 +1300,11 @@ namespace MahJong
                 // flower-count check.
                 if (mGameScenes.isBaiLaoCard(mGameScenes.CurrBarCard.card) && mGameScenes.CurrBarCard.barkind != 0)
                 {
-                    PlayAmerceEffect((int)4);
+                    PlayAmerceEffect(4);
                 }
                 else if (!mGameScenes.CurrFlowerBarCount.Equals((uint)8))
                 {
-                    PlayAmerceEffect((int)8);
+                    PlayAmerceEffect(8);
                 }
                 else
                 {
@@ -1565,12 +1565,12 @@ namespace MahJong
             // A flower-gang count of 7 or 8 each plays the penalty effect of the same number.
             if (mGameScenes.CurrFlowerBarCount.Equals((uint)7))
             {
-                PlayAmerceEffect((int)7);
+                PlayAmerceEffect(7);
             }
 
             if (mGameScenes.CurrFlowerBarCount.Equals((uint)8))
             {
-                PlayAmerceEffect((int)8);
+                PlayAmerceEffect(8);
             }
         }
 
