@@ -18,12 +18,12 @@ namespace LongCard
                 mGuoEffect.gameObject.SetActive(true);
             }
 
-            SkeletonAnimation Peng = mGuoEffect.GetComponent<SkeletonAnimation>();
+            SkeletonAnimation Guo = mGuoEffect.GetComponent<SkeletonAnimation>();
             mGuoEffect.Reset();
-            Spine.Animation tAnimation = Peng.skeleton.data.FindAnimation("play");
-            Peng.state.End += (Spine.AnimationState state, int trackIndex) =>
+            Spine.Animation tAnimation = Guo.skeleton.data.FindAnimation("play");
+            Guo.state.End += (Spine.AnimationState state, int trackIndex) =>
             {
-                Peng.gameObject.SetActive(false);
+                Guo.gameObject.SetActive(false);
             };
         }																																				
 

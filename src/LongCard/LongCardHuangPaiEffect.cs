@@ -20,13 +20,13 @@ namespace LongCard
                 mHuangZhangEffect.gameObject.SetActive(true);
             }
 
-            SkeletonAnimation StartGame = mHuangZhangEffect.GetComponent<SkeletonAnimation>();
+            SkeletonAnimation HuangPai = mHuangZhangEffect.GetComponent<SkeletonAnimation>();
             mHuangZhangEffect.Reset();
-            Spine.Animation tAnimation = StartGame.skeleton.data.FindAnimation("1");
+            Spine.Animation tAnimation = HuangPai.skeleton.data.FindAnimation("1");
             // The object hides itself when its animation ends.
-            StartGame.state.End += (Spine.AnimationState state, int trackIndex) =>
+            HuangPai.state.End += (Spine.AnimationState state, int trackIndex) =>
             {
-                StartGame.gameObject.SetActive(false);
+                HuangPai.gameObject.SetActive(false);
             };
         }
     }

@@ -16,7 +16,7 @@ namespace LongCard
             }
             SkeletonAnimation StartGame = mStartGameEffect.GetComponent<SkeletonAnimation>();
             mStartGameEffect.Reset();
-            Spine.Animation PengAnimation = StartGame.skeleton.data.FindAnimation("play");
+            Spine.Animation tAnimation = StartGame.skeleton.data.FindAnimation("play");
             // Reset above made a new state, so this End handler is the only one on it; it hides
             // the effect and sends MJ_BK_ET to signal the opening animation is done.
             StartGame.state.End += delegate

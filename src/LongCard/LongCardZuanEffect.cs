@@ -13,12 +13,12 @@ namespace LongCard
             }
             // Reset restarts the skeleton with a new state; the End handler hides the object once
             // the animation finishes, and is the only handler on that state.
-            SkeletonAnimation Peng = mZuanEffect.GetComponent<SkeletonAnimation>();
+            SkeletonAnimation Zuan = mZuanEffect.GetComponent<SkeletonAnimation>();
             mZuanEffect.Reset();
-            Spine.Animation PengAnimation = Peng.skeleton.data.FindAnimation("play");
-            Peng.state.End += delegate
+            Spine.Animation tAnimation = Zuan.skeleton.data.FindAnimation("play");
+            Zuan.state.End += delegate
             {
-                Peng.gameObject.SetActive(false);
+                Zuan.gameObject.SetActive(false);
             };
         }
     }
