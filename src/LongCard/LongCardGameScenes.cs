@@ -529,9 +529,9 @@ namespace LongCard
         private void RevcActionUser(Notification notify)
         {
             // Action messages are dropped unless FirstBrand has already executed or the room's
-            // special_kind has bit 0x00800000 set. The values are unsigned, so "<= 0" here means
-            // the bit is clear.
-            if (!IsExecState(SolnoVia.TMahJongState.TMahJongState_FirstBrand) && (CurrMsgPrivateRoom.special_kind & 0x00800000u) <= 0)
+            // special_kind has the SPK_DZJB bit (buying the banker) set. The values are unsigned,
+            // so "<= 0" here means the bit is clear.
+            if (!IsExecState(SolnoVia.TMahJongState.TMahJongState_FirstBrand) && (CurrMsgPrivateRoom.special_kind & (uint)SpecialKindMask.SPK_DZJB) <= 0)
             {
                 return;
             }
