@@ -79,9 +79,9 @@ namespace LongCard
             // The FSM is created first because InitRoomData and ChangeState write to it during
             // load.
             mFSM = new LongCardStateMachine(this);
-            mMahJongModule = ModuleManager.Instance.GetModule<LongCardModule>() as LongCardModule;
-            mPlayerData = ModuleManager.Instance.GetModule<PlayerData>() as PlayerData;
-            mPrivateRoomModule = ModuleManager.Instance.GetModule<PrivateRoomModule>() as PrivateRoomModule;
+            mMahJongModule = ModuleManager.Instance.GetModule<LongCardModule>();
+            mPlayerData = ModuleManager.Instance.GetModule<PlayerData>();
+            mPrivateRoomModule = ModuleManager.Instance.GetModule<PrivateRoomModule>();
             mPlayerData.SelectRoom = mMahJongModule.MahJongRoomData.room_type;
 
             LongCardRoomData room = LongCardConfig.Instance.GetLongCardRoomData(mPlayerData.SelectRoom);
@@ -877,7 +877,7 @@ namespace LongCard
             {
                 return;
             }
-            SettingModule module = ModuleManager.Instance.GetModule<SettingModule>() as SettingModule;
+            SettingModule module = ModuleManager.Instance.GetModule<SettingModule>();
             // This assumes SettingModule is registered. If the cast returns null, it will throw.
             module.RoomID = 0;
         }
@@ -1508,7 +1508,7 @@ namespace LongCard
             uint value = 0x01;
             // Each state sets one bit in a 32-bit mask, and the & 0x1F keeps the shift in 0..31.
             // For example, state 3 sets bit 0x8, and adding it again leaves the mask unchanged.
-            mExecState = (uint)(mExecState | (value << ((int)state & 0x1F)));
+            mExecState = mExecState | (value << ((int)state & 0x1F));
         }
 
         public bool IsCanBuyZhuang()

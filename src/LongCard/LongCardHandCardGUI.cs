@@ -278,7 +278,7 @@ namespace LongCard
             module.SendOutCard(mCardValue, mCardIndex, curPlayer.HandNum);
             var gamegui = UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.LongCardPrivateGameGUI);
             if (null != gamegui)
-                gamegui.ShowRiverMask((LongCardHandCardGUI)null);
+                gamegui.ShowRiverMask(null);
         }
         #endregion
 
@@ -354,7 +354,7 @@ namespace LongCard
             this.gameObject.transform.localPosition = mHandCardDownPosition;
             var gamegui = UIManager.GetInstance().GetUI<LongCardGameGUI>(EnumUIType.LongCardPrivateGameGUI);
             if (null == gamegui) return;
-            gamegui.ShowRiverMask((LongCardHandCardGUI)null);
+            gamegui.ShowRiverMask(null);
             SetSpriteColor();
         }
 

@@ -814,7 +814,7 @@ namespace LongCard
                     return null;
                 }
 
-                LongCardHandCardGUI otherHand = mHandCardList[(int)mGameScenes.CurrOutCard.index];
+                LongCardHandCardGUI otherHand = mHandCardList[mGameScenes.CurrOutCard.index];
                 if (null == otherHand)
                 {
                     return null;
@@ -827,10 +827,10 @@ namespace LongCard
             if (mAholdCard.CardValue == mGameScenes.CurrOutCard.card
                     || mAholdCard.CardIndex == mGameScenes.CurrOutCard.index)
             {
-                return mAholdCard as LongCardHandCardGUI;
+                return mAholdCard;
             }
 
-            for (int index = (int)(mHandCardList.Count) - 1; index >= 0; index--)
+            for (int index = mHandCardList.Count - 1; index >= 0; index--)
             {
                 LongCardHandCardGUI hand = mHandCardList[index];
                 if (null == hand)
@@ -840,7 +840,7 @@ namespace LongCard
                 if (hand.CardValue == mGameScenes.CurrOutCard.card)
                 {
 
-                    return hand as LongCardHandCardGUI;
+                    return hand;
                 }
             }
             return null;

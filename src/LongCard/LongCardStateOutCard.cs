@@ -55,7 +55,7 @@ namespace LongCard
 			scenes.RefreshHandNum(scenes.CurrActionUser, scenes.CurrOutCard.hand_num);
 
 			// 自己的出牌亮出手中的牌
-			PlayerData pPlayer = ModuleManager.Instance.GetModule<PlayerData>() as PlayerData;
+			PlayerData pPlayer = ModuleManager.Instance.GetModule<PlayerData>();
 			// Only the local player's hand cards are refreshed from the discard message.
 			if (scenes.CurrActionUser == pPlayer.PID)
 			{

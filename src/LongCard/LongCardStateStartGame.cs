@@ -120,7 +120,7 @@ namespace LongCard
 			// owner; a missing module or player skips it silently.
 			if (scenes.CurrGameCount <= 0)
 			{
-				PlayerData data = ModuleManager.Instance.GetModule<PlayerData>() as PlayerData;
+				PlayerData data = ModuleManager.Instance.GetModule<PlayerData>();
 				if (data == null)
 				{
 					return;
@@ -134,7 +134,7 @@ namespace LongCard
 
 				if (pPlayer.IsOwenrRoom())
 				{
-					PrivateRoomModule pModule = ModuleManager.Instance.GetModule<PrivateRoomModule>() as PrivateRoomModule;
+					PrivateRoomModule pModule = ModuleManager.Instance.GetModule<PrivateRoomModule>();
 					if (pModule == null)
 					{
 						return;

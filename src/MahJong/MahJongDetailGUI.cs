@@ -61,7 +61,7 @@ namespace MahJong
 	        }
 
 	        //圈数
-	        int ibureau = GameCreateRoomCost.Instance.GetCreateRoomBureauNumber((uint)curScenes.CurrMsgPrivateRoom.consume_id);
+	        int ibureau = GameCreateRoomCost.Instance.GetCreateRoomBureauNumber(curScenes.CurrMsgPrivateRoom.consume_id);
 	        mLabelQuanCount.text = ibureau.ToString();
 
 	        //封顶

@@ -156,7 +156,7 @@ namespace MahJong
                     return;
                 }
 
-                List<ulong> list = pair.Value as List<ulong>;
+                List<ulong> list = pair.Value;
 
                 // An empty host list stops the whole loop, so hosts after it are not shown either.
                 if (list.Count <= 0)

@@ -269,7 +269,7 @@ namespace MahJong
 			if(state){
 				mChatVoiceAnimation.ShowVoiceAnimation(0);
 				// Showing the voice animation hides the text bubble so they do not overlap.
-				ChatTextBorder textBorder = mChatTextBorder as ChatTextBorder ;
+				ChatTextBorder textBorder = mChatTextBorder ;
 				textBorder.gameObject.SetActive(false);
 			}else{
 				mChatVoiceAnimation.HideFaceAnimation();

@@ -198,11 +198,11 @@ namespace RunFast
 
             //大小王
             if (bCardColor == 64u)
-                return (uint)(bCardValue + 15);
+                return bCardValue + 15;
 
             //转换数值     A---14       2---15
-            if (bCardValue == 1) return (uint)(14);
-            else if (bCardValue == 2) return (uint)(15);
+            if (bCardValue == 1) return 14;
+            else if (bCardValue == 2) return 15;
             else return bCardValue;
         }
         /// <summary>

@@ -95,7 +95,7 @@ namespace RunFast
                 {
                     return;
                 }
-                List<ulong> mList = item.Value as List<ulong>;
+                List<ulong> mList = item.Value;
                 if (mList.Count <= 0)
                 {
                     return;
