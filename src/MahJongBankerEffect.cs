@@ -27,8 +27,7 @@ public class MahJongBankerEffect : MahJongEffectBase
         SkeletonAnimation BankerEffect = mBankerEffect.GetComponent<SkeletonAnimation>();
         mBankerEffect.Reset();
         var BankerEffects = BankerEffect.skeleton.Data.FindAnimation("play");
-        // Each call adds another End handler to the same state, so handlers pile up over repeated
-        // plays.
+        // Reset above made a new state, so each call's End handler is the only one on it.
         BankerEffect.state.End += delegate
         {
             BankerEffect.gameObject.SetActive(false);

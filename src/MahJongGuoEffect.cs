@@ -21,7 +21,7 @@ public class MahJongGuoEffect : MahJongEffectBase
         SkeletonAnimation Peng = mGuoEffect.GetComponent<SkeletonAnimation>();
         mGuoEffect.Reset();
         var Pengs = Peng.skeleton.Data.FindAnimation("play");
-        // Handlers pile up across calls because a new one is added on every play.
+        // Reset above made a new state, so each call's End handler is the only one on it.
         Peng.state.End += delegate
         {
             Peng.gameObject.SetActive(false);

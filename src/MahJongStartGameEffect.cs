@@ -21,8 +21,8 @@ public class MahJongStartGameEffect : MahJongEffectBase
         SkeletonAnimation StartGame = mStartGameEffect.GetComponent<SkeletonAnimation>();
         mStartGameEffect.Reset();
         var StartGames = StartGame.skeleton.Data.FindAnimation("play");
-        // The notification is sent from the End handler. Since handlers pile up across plays, one
-        // end can send it more than once.
+        // The notification is sent from the End handler. Reset above made a new state, so this
+        // handler is the only one on it and one end sends it once.
         StartGame.state.End += delegate
         {
             StartGame.gameObject.SetActive(false);

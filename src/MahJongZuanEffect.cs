@@ -11,8 +11,8 @@ public class MahJongZuanEffect : MahJongEffectBase
         {
             mZuanEffect.gameObject.SetActive(true);
         }
-        // Re-enables the object if hidden, then resets the skeleton. A new End handler is added on
-        // every call and never removed, so handlers pile up on the same state.
+        // Re-enables the object if hidden, then resets the skeleton with a new state, so the End
+        // handler added below is the only one on it.
         SkeletonAnimation peng = mZuanEffect.GetComponent<SkeletonAnimation>();
         mZuanEffect.Reset();
         Spine.Animation ctv = peng.skeleton.data.FindAnimation("play");
