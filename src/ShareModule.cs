@@ -533,7 +533,7 @@ public class ShareModule : BaseObject
                         PayString += "不带喜牌";
                     }
                     //买庄
-                    if ((mLongCardGameScene.CurrMsgPrivateRoom.special_kind & 8388608) > 0)
+                    if ((mLongCardGameScene.CurrMsgPrivateRoom.special_kind & (uint)LongCard.SpecialKindMask.SPK_DZJB) > 0)
                     {
                         if (PayString != null)
                             PayString += ",";

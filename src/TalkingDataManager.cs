@@ -95,7 +95,7 @@ public class TalkingDataManager
 	/// </summary>
 	public static void TDSaveMyGameServe()
 	{
-		mTDGA.SetGameServer((string)Game.Instance.GameState["192.168.1.199"]);
+		mTDGA.SetGameServer((string)Game.Instance.GameState[GameStateKey.ServerHost]);
 	}
 
 	/// <summary>
