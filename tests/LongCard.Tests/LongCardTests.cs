@@ -45,10 +45,12 @@ namespace LongCard.Tests
             get { return Table.mUserChoice.mChoiceGrid.transform; }
         }
 
-        /// <summary>From the hall: creates a LongCard room by its button; the stand-in fills the seats left.</summary>
+        static int sPlayers;
+
+        /// <summary>From the hall, as a new player (a number no other test signs in with): creates a LongCard room by its button; the stand-in fills the seats left.</summary>
         static MsgMahJongRoom SitDown(bool cathectic, List<uint> deck = null, Action<ulong> join = null, bool fill = true)
         {
-            Host.EnterHall("1380000" + new System.Random().Next(1000, 10000));
+            Host.EnterHall("1360000" + (1000 + ++sPlayers));
             Host.AddRoomCards(3);
             UIManager.GetInstance().OpenUI(EnumUIType.CreateMahJongPrivateRoomGUI);
             Host.Frames(5);
