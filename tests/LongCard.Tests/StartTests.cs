@@ -81,7 +81,9 @@ namespace LongCard.Tests
             Host.Until(() => ModuleManager.Instance.GetModule<PlayerModule>() != null, "the modules");
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "LongCard.csproj"))) root = Path.GetDirectoryName(root);
-            string code = string.Join("\n", Directory.GetFiles(Path.Combine(root, "src"), "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
+            // The client's code; the protocol and its serializer in src/SolnoVia name no ids.
+            string protocol = Path.Combine(root, "src", "SolnoVia");
+            string code = string.Join("\n", Directory.GetFiles(Path.Combine(root, "src"), "*.cs", SearchOption.AllDirectories).Where(f => !f.StartsWith(protocol)).Select(File.ReadAllText));
             var missing = new List<string>();
             // The argument's numbers (after the '?' of a choice), or the enum member that it names.
             foreach (Match m in Regex.Matches(code, @"(?:MessageConfig\.Instance\.GetString|NoticeRefreshLoadingText)\(((?:[^()]|\([^()]*\))*)\)"))
