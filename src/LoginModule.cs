@@ -448,7 +448,7 @@ public class LoginModule:BaseObject
             Dictionary<string, object> dic1 = new Dictionary<string, object>();
             TalkingDataGA.OnEvent("(启动游戏登陆1).请求ServerXml", dic1);
             UIManager.GetInstance().OpenUI(EnumUIType.ChrysanthemumGUI);
-            WWW www = new WWW("http://server.serverlist.example/www/serverlist.xml?" + UnityEngine.Random.Range(0, 100000));
+            WWW www = new WWW("https://server.serverlist.example/www/serverlist.xml?" + UnityEngine.Random.Range(0, 100000));
             Game.Instance.StartCoroutine(WaitForRequestXml(www));
         }
         catch (System.Exception e)

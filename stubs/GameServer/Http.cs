@@ -98,7 +98,8 @@ namespace GameServer
             string cmd;
             form.TryGetValue("cmd", out cmd);
             string text = null;
-            if (uri.AbsolutePath.EndsWith("/serverlist.xml"))
+            // The server list, which names the game hosts and the resources' path, goes out over HTTPS only.
+            if (uri.Scheme == "https" && uri.AbsolutePath.EndsWith("/serverlist.xml"))
             {
                 type = "text/xml; charset=utf-8";
                 text = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<root>\n"
