@@ -26,16 +26,13 @@ namespace GAMETimer
 
         protected override bool OnTick(float deltatime)
         {
-            if (base.OnTick(deltatime))
+            // Counts down once each tick, a second apart. The base class is not asked, as it would
+            // raise the global second event once more for every timer.
+            if ((_leftSecond -= 1) <= 0)
             {
-                // Counts down only on ticks where the base trigger reports a full second has
-                // passed.
-                if ((_leftSecond -= 1) <= 0)
-                {
-                    triggerFunc();
+                triggerFunc();
 
-                    return true;
-                }
+                return true;
             }
 
             return false;
