@@ -34,13 +34,13 @@ namespace LongCard
             LongCardGameScenes LCGS = Game.Instance.CurScene as LongCardGameScenes;
             if (LCGS == null)
                 return;
-            MahJongRoomData MahJRoom = MahJongConfig.Instance.GetMahJongRoomData(pd.SelectRoom);
-            if (MahJRoom == null)
+            LongCardRoomData LongCardRoom = LongCardConfig.Instance.GetLongCardRoomData(pd.SelectRoom);
+            if (LongCardRoom == null)
                 return;
             LongCardPlayer Player = LCGS.GetRolePlayer(RoleID);
             if (Player == null)
                 return;
-            MahJongOtherMahJongScore Score = MahJongConfig.Instance.GetOtherMahJongScore(pd.SelectRoom);
+            LongCardOtherLongCardScore Score = LongCardConfig.Instance.GetOtherLongCardScore(pd.SelectRoom);
             if (Score == null)
                 return;
             // With a score of 10, the acting seat gets +30 and each of the three others gets -10,
