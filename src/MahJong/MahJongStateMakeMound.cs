@@ -32,11 +32,12 @@ namespace MahJong
         }
         public override void enter(MahJongGameScenes scenes)
         {
-            scenes.AddExecState(TMahJongState.MAHJONG_STATE_MAKE_MOUND);
             if (scenes == null) return;
             // Once this phase is recorded as finished, the notification and base entry are
             // skipped.
             if (scenes.mFSM.StateFinish == TMahJongState.MAHJONG_STATE_MAKE_MOUND) return;
+
+            scenes.AddExecState(TMahJongState.MAHJONG_STATE_MAKE_MOUND);
 
             Notification notif = new Notification("MJ_CT_HD", this);
             notif.Send();
