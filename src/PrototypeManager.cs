@@ -347,6 +347,9 @@ public class PrototypeManager : ILoad
     }
 
 
+    /// <summary>
+    /// The main ID is the kind ID less its last three digits: 7001001 is of kind 7001, main 7.
+    /// </summary>
     public List<PrototypeData> GetDataByMainID(int mainID)
     {
         if (mAllPrototypeDict == null || mAllPrototypeDict.Count <= 0)
@@ -354,7 +357,7 @@ public class PrototypeManager : ILoad
         List<PrototypeData> rList = new List<PrototypeData>();
         foreach (KeyValuePair<int, PrototypeData> iter in mAllPrototypeDict)
         {
-            if (PrototypeData.GetKindID(iter.Key) == mainID)
+            if (PrototypeData.GetKindID(iter.Key) / 1000 == mainID)
             {
                 rList.Add(iter.Value);
             }
