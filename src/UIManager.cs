@@ -931,11 +931,13 @@ public class UIManager
     public void OpenMessageBox(EnumMessageBoxType type, string str)
 	{
 		OpenMessageBox(type);
+		mMessageBoxObject.GetComponent<MessageBox>().SetText(str);
 	}
 
 	public void OpenMessageBox(EnumMessageBoxType type, string str,bool isRepeat)
 	{
 		OpenMessageBox(type, isRepeat);
+		mMessageBoxObject.GetComponent<MessageBox>().SetText(str);
 	}
 
 	/// <summary>
