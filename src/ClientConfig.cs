@@ -241,6 +241,7 @@ public class ClientConfig
             AnalysDes(xe);
             AnalysTitle(xe);
             AnalyPlayerTitle(xe);
+            AnalyBonusData(xe);
         }
     }
     void AnalysTitle(XmlElement rootNode) {
