@@ -242,6 +242,7 @@ public class ClientConfig
             AnalysTitle(xe);
             AnalyPlayerTitle(xe);
             AnalyBonusData(xe);
+            AnalyGMData(xe);
         }
     }
     void AnalysTitle(XmlElement rootNode) {
