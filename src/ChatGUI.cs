@@ -107,8 +107,9 @@ public class ChatGUI : BaseUI
     /// <param name="param2"></param>
     private void EventChangeText(ButtonScript obj, object args, int param1, int param2)
     {
-        // The sprite shows the mode you would switch to, not the current one: in text mode the
-        // button shows the IM icon.
+        // Each click switches the mode. The sprite shows the mode you would switch to, not the
+        // current one: in text mode the button shows the IM icon.
+        mChatModule.SetFriendChatType(mChatModule.GetIsText() ? FriendChatType.IM : FriendChatType.Text);
         if (mChatModule.GetIsText())
         {
             mSpriteChagae.spriteName = ChatConfig.Instance.GetChangeText((int)EnumChatType.IM);

@@ -62,6 +62,11 @@ public class ChatModule : BaseObject
 	{
 		return mFriendChatType == FriendChatType.IM;
 	}
+
+	public void SetFriendChatType(FriendChatType type)
+	{
+		mFriendChatType = type;
+	}
 	public bool GetIsSpeak()
 	{
 		return mChannelSpeakState == ChannelSpeakState.PlaySpeak;
