@@ -89,14 +89,16 @@ public class _JsonDataConvert : MonoBehaviour {
                     hs = (Hashtable)arrayList[0];
                     ArrayList alist = (ArrayList)hs["event"];
 
-                    // The same event object is overwritten on every pass and never added to
-                    // events, so only the last entry's values remain in it.
+                    // Each entry gets its own event, and the showdown row keeps them all.
                     for (int m = 0; m < alist.Count; m++)
                     {
                         Hashtable h = (Hashtable)alist[m];
+                        e = new MsgRecordEvent();
                         e.event_id = uint.Parse(h["event_id"].ToString());
                         e.count = uint.Parse(h["count"].ToString());
+                        events.Add(e);
                     }
+                    down.@event.AddRange(events);
                     down.id = ulong.Parse(hs["role"].ToString());
                     down.hucard = uint.Parse(hs["hu"].ToString());
                     // Scores are parsed as long, so negative values in the JSON are accepted.
