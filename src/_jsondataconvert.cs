@@ -82,7 +82,6 @@ public class _JsonDataConvert : MonoBehaviour {
                 if (Exclude[j].ContainsKey("down"))
                 {
                     List<MsgRecordEvent> events = new List<MsgRecordEvent>();
-                    MsgRecordEvent e = new MsgRecordEvent();
                     Hashtable hs = new System.Collections.Hashtable();
                     ArrayList arrayList = (ArrayList)Exclude[j]["down"];
                     // Only the first entry of "down" is read; an empty array throws.
@@ -93,7 +92,7 @@ public class _JsonDataConvert : MonoBehaviour {
                     for (int m = 0; m < alist.Count; m++)
                     {
                         Hashtable h = (Hashtable)alist[m];
-                        e = new MsgRecordEvent();
+                        MsgRecordEvent e = new MsgRecordEvent();
                         e.event_id = uint.Parse(h["event_id"].ToString());
                         e.count = uint.Parse(h["count"].ToString());
                         events.Add(e);
